@@ -95,7 +95,7 @@ namespace MelleTix
 				under_blk_led.SelectedIndex = group1_settings.Under_blk_led - 2;
 				under_blk_input.SelectedIndex = (int)group1_settings.Under_blk_input;
 
-				under_en_thershold.Value = group1_settings.Under_en_thershold;
+				under_en_thershold.Value = (decimal)group1_settings.Under_en_thershold;
 
 				input_con.SelectedIndex = (int)group1_settings.Input_con;
 				over_input_con.SelectedIndex = (int)group1_settings.Over_input_con;
@@ -137,22 +137,22 @@ namespace MelleTix
 				checkBox_andEnable.Checked = overCurrentSetting_L1.Any(t => t == (byte)2);
 
 				//Protection
-				RMSI.Value = group1_settings.Rms_I;
+				RMSI.Value = (decimal)group1_settings.Rms_I;
 
-				RMSII.Value = group1_settings.Rms_II;
-				RMSIII.Value = group1_settings.Rms_III;
-				RMSIE.Value = group1_settings.Rms_IE;
-				RMSIIE.Value = group1_settings.Rms_IIE;
-				RMSIIIE.Value = group1_settings.Rms_IIIE;
-				RMSI2.Value = group1_settings.Rms_I2;
+				RMSII.Value = (decimal)group1_settings.Rms_II;
+				RMSIII.Value = (decimal)group1_settings.Rms_III;
+				RMSIE.Value = (decimal)group1_settings.Rms_IE;
+				RMSIIE.Value = (decimal)group1_settings.Rms_IIE;
+				RMSIIIE.Value = (decimal)group1_settings.Rms_IIIE;
+				RMSI2.Value = (decimal)group1_settings.Rms_I2;
 
-				RMSI_2.Value = group2_settings.Rms_I;
-				RMSII_2.Value = group2_settings.Rms_II;
-				RMSIII_2.Value = group2_settings.Rms_III;
-				RMSIE_2.Value = group2_settings.Rms_IE;
-				RMSIIE_2.Value = group2_settings.Rms_IIE;
-				RMSIIIE_2.Value = group2_settings.Rms_IIIE;
-				RMSI2_2.Value = group2_settings.Rms_I2;
+				RMSI_2.Value = (decimal)group2_settings.Rms_I;
+				RMSII_2.Value = (decimal)group2_settings.Rms_II;
+				RMSIII_2.Value = (decimal)group2_settings.Rms_III;
+				RMSIE_2.Value = (decimal)group2_settings.Rms_IE;
+				RMSIIE_2.Value = (decimal)group2_settings.Rms_IIE;
+				RMSIIIE_2.Value = (decimal)group2_settings.Rms_IIIE;
+				RMSI2_2.Value = (decimal)group2_settings.Rms_I2;
 
 
 
@@ -178,37 +178,37 @@ namespace MelleTix
 
 				// Timing multipliers and delays are stored as hundredths. Example: 150 shows as
 				// 1.50.
-				TMSI.Value = group1_settings.KI / 100m;
-				TMSII.Value = group1_settings.KII / 100m;
-				TMSIII.Value = group1_settings.KIII / 100m;
-				TMSIE.Value = group1_settings.KIE / 100m;
-				TMSIIE.Value = group1_settings.KIIE / 100m;
-				TMSIIIE.Value = group1_settings.KIIIE / 100m;
-				TMSI2.Value = group1_settings.KI2 / 100m;
+				TMSI.Value = (decimal)group1_settings.KI / 100m;
+				TMSII.Value = (decimal)group1_settings.KII / 100m;
+				TMSIII.Value = (decimal)group1_settings.KIII / 100m;
+				TMSIE.Value = (decimal)group1_settings.KIE / 100m;
+				TMSIIE.Value = (decimal)group1_settings.KIIE / 100m;
+				TMSIIIE.Value = (decimal)group1_settings.KIIIE / 100m;
+				TMSI2.Value = (decimal)group1_settings.KI2 / 100m;
 
-				TMSI_2.Value = group2_settings.KI / 100m;
-				TMSII_2.Value = group2_settings.KII / 100m;
-				TMSIII_2.Value = group2_settings.KIII / 100m;
-				TMSIE_2.Value = group2_settings.KIE / 100m;
-				TMSIIE_2.Value = group2_settings.KIIE / 100m;
-				TMSIIIE_2.Value = group2_settings.KIIIE / 100m;
-				TMSI2_2.Value = group2_settings.KI2 / 100m;
+				TMSI_2.Value = (decimal)group2_settings.KI / 100m;
+				TMSII_2.Value = (decimal)group2_settings.KII / 100m;
+				TMSIII_2.Value = (decimal)group2_settings.KIII / 100m;
+				TMSIE_2.Value = (decimal)group2_settings.KIE / 100m;
+				TMSIIE_2.Value = (decimal)group2_settings.KIIE / 100m;
+				TMSIIIE_2.Value = (decimal)group2_settings.KIIIE / 100m;
+				TMSI2_2.Value = (decimal)group2_settings.KI2 / 100m;
 
-				DMTI.Value = group1_settings.DMTI / 100m;
-				DMTII.Value = group1_settings.DMTII / 100m;
-				DMTIII.Value = group1_settings.DMTIII / 100m;
-				DMTIE.Value = group1_settings.DMTIE / 100m;
-				DMTIIE.Value = group1_settings.DMTIIE / 100m;
-				DMTIIIE.Value = group1_settings.DMTIIIE / 100m;
-				DMTI2.Value = group1_settings.DMTI2 / 100m;
+				DMTI.Value = (decimal)group1_settings.DMTI / 100m;
+				DMTII.Value = (decimal)group1_settings.DMTII / 100m;
+				DMTIII.Value = (decimal)group1_settings.DMTIII / 100m;
+				DMTIE.Value = (decimal)group1_settings.DMTIE / 100m;
+				DMTIIE.Value = (decimal)group1_settings.DMTIIE / 100m;
+				DMTIIIE.Value = (decimal)group1_settings.DMTIIIE / 100m;
+				DMTI2.Value = (decimal)group1_settings.DMTI2 / 100m;
 
-				DMTI_2.Value = group2_settings.DMTI / 100m;
-				DMTII_2.Value = group2_settings.DMTII / 100m;
-				DMTIII_2.Value = group2_settings.DMTIII / 100m;
-				DMTIE_2.Value = group2_settings.DMTIE / 100m;
-				DMTIIE_2.Value = group2_settings.DMTIIE / 100m;
-				DMTIIIE_2.Value = group2_settings.DMTIIIE / 100m;
-				DMTI2_2.Value = group2_settings.DMTI2 / 100m;
+				DMTI_2.Value = (decimal)group2_settings.DMTI / 100m;
+				DMTII_2.Value = (decimal)group2_settings.DMTII / 100m;
+				DMTIII_2.Value = (decimal)group2_settings.DMTIII / 100m;
+				DMTIE_2.Value = (decimal)group2_settings.DMTIE / 100m;
+				DMTIIE_2.Value = (decimal)group2_settings.DMTIIE / 100m;
+				DMTIIIE_2.Value = (decimal)group2_settings.DMTIIIE / 100m;
+				DMTI2_2.Value = (decimal)group2_settings.DMTI2 / 100m;
 
 
 
@@ -280,42 +280,42 @@ namespace MelleTix
 				latch_output_I2_2.Checked = group2_settings.Latch_output_I2 == 1 ? true : false;
 
 
-				DMTRI.Value = group1_settings.Reset_time_I / 100m;
-				DMTRII.Value = group1_settings.Reset_time_II / 100m;
-				DMTRIII.Value = group1_settings.Reset_time_III / 100m;
-				DMTRIE.Value = group1_settings.Reset_time_IE / 100m;
-				DMTRIIE.Value = group1_settings.Reset_time_IIE / 100m;
-				DMTRIIIE.Value = group1_settings.Reset_time_IIIE / 100m;
-				DMTRI2.Value = group1_settings.Reset_time_I2 / 100m;
+				DMTRI.Value = (decimal)group1_settings.Reset_time_I / 100m;
+				DMTRII.Value = (decimal)group1_settings.Reset_time_II / 100m;
+				DMTRIII.Value = (decimal)group1_settings.Reset_time_III / 100m;
+				DMTRIE.Value = (decimal)group1_settings.Reset_time_IE / 100m;
+				DMTRIIE.Value = (decimal)group1_settings.Reset_time_IIE / 100m;
+				DMTRIIIE.Value = (decimal)group1_settings.Reset_time_IIIE / 100m;
+				DMTRI2.Value = (decimal)group1_settings.Reset_time_I2 / 100m;
 
-				DMTRI_2.Value = group2_settings.Reset_time_I / 100m;
-				DMTRII_2.Value = group2_settings.Reset_time_II / 100m;
-				DMTRIII_2.Value = group2_settings.Reset_time_III / 100m;
-				DMTRIE_2.Value = group2_settings.Reset_time_IE / 100m;
-				DMTRIIE_2.Value = group2_settings.Reset_time_IIE / 100m;
-				DMTRIIIE_2.Value = group2_settings.Reset_time_IIIE / 100m;
-				DMTRI2_2.Value = group2_settings.Reset_time_I2 / 100m;
+				DMTRI_2.Value = (decimal)group2_settings.Reset_time_I / 100m;
+				DMTRII_2.Value = (decimal)group2_settings.Reset_time_II / 100m;
+				DMTRIII_2.Value = (decimal)group2_settings.Reset_time_III / 100m;
+				DMTRIE_2.Value = (decimal)group2_settings.Reset_time_IE / 100m;
+				DMTRIIE_2.Value = (decimal)group2_settings.Reset_time_IIE / 100m;
+				DMTRIIIE_2.Value = (decimal)group2_settings.Reset_time_IIIE / 100m;
+				DMTRI2_2.Value = (decimal)group2_settings.Reset_time_I2 / 100m;
 
 
 
 
             // Reset multipliers are shown unscaled, unlike the other times, which are divided by
             // 100.
-            TMSRI.Value = group1_settings.IDMT_Rst_time_mul_I;
-				TMSRII.Value = group1_settings.IDMT_Rst_time_mul_II;
-				TMSRIII.Value = group1_settings.IDMT_Rst_time_mul_III;
-				TMSRIE.Value = group1_settings.IDMT_Rst_time_mul_IE;
-				TMSRIIE.Value = group1_settings.IDMT_Rst_time_mul_IIE;
-				TMSRIIIE.Value = group1_settings.IDMT_Rst_time_mul_IIIE;
-				TMSRI2.Value = group1_settings.IDMT_Rst_time_mul_I2;
+            TMSRI.Value = (decimal)group1_settings.IDMT_Rst_time_mul_I;
+				TMSRII.Value = (decimal)group1_settings.IDMT_Rst_time_mul_II;
+				TMSRIII.Value = (decimal)group1_settings.IDMT_Rst_time_mul_III;
+				TMSRIE.Value = (decimal)group1_settings.IDMT_Rst_time_mul_IE;
+				TMSRIIE.Value = (decimal)group1_settings.IDMT_Rst_time_mul_IIE;
+				TMSRIIIE.Value = (decimal)group1_settings.IDMT_Rst_time_mul_IIIE;
+				TMSRI2.Value = (decimal)group1_settings.IDMT_Rst_time_mul_I2;
 
-				TMSRI_2.Value = group2_settings.IDMT_Rst_time_mul_I;
-				TMSRII_2.Value = group2_settings.IDMT_Rst_time_mul_II;
-				TMSRIII_2.Value = group2_settings.IDMT_Rst_time_mul_III;
-				TMSRIE_2.Value = group2_settings.IDMT_Rst_time_mul_IE;
-				TMSRIIE_2.Value = group2_settings.IDMT_Rst_time_mul_IIE;
-				TMSRIIIE_2.Value = group2_settings.IDMT_Rst_time_mul_IIIE;
-				TMSRI2_2.Value = group2_settings.IDMT_Rst_time_mul_I2;
+				TMSRI_2.Value = (decimal)group2_settings.IDMT_Rst_time_mul_I;
+				TMSRII_2.Value = (decimal)group2_settings.IDMT_Rst_time_mul_II;
+				TMSRIII_2.Value = (decimal)group2_settings.IDMT_Rst_time_mul_III;
+				TMSRIE_2.Value = (decimal)group2_settings.IDMT_Rst_time_mul_IE;
+				TMSRIIE_2.Value = (decimal)group2_settings.IDMT_Rst_time_mul_IIE;
+				TMSRIIIE_2.Value = (decimal)group2_settings.IDMT_Rst_time_mul_IIIE;
+				TMSRI2_2.Value = (decimal)group2_settings.IDMT_Rst_time_mul_I2;
 
 
 
@@ -423,16 +423,16 @@ namespace MelleTix
 
 
 
-				RMSV.Value = group1_settings.Rms_V;
+				RMSV.Value = (decimal)group1_settings.Rms_V;
 				FunctionV.SelectedIndex = group1_settings.V_Formula;
-				TMSV.Value = group1_settings.KV / 100m;
-				DMTV.Value = group1_settings.DMTV / 100m;
+				TMSV.Value = (decimal)group1_settings.KV / 100m;
+				DMTV.Value = (decimal)group1_settings.DMTV / 100m;
 				pick_up_led_V.SelectedIndex = group1_settings.Pick_up_led_V - 2;
 				trip_led_V.SelectedIndex = group1_settings.Trip_led_V - 2;
 				trip_relay_V.Value = group1_settings.Trip_relay_V;
 				latch_output_V.Checked = group1_settings.Latch_output_V == 1 ? true : false;
-				DMTRV.Value = group1_settings.Reset_time_V / 100m;
-				TMSRV.Value = group1_settings.IDMT_Rst_time_mul_V;
+				DMTRV.Value = (decimal)group1_settings.Reset_time_V / 100m;
+				TMSRV.Value = (decimal)group1_settings.IDMT_Rst_time_mul_V;
 				FunctionRV.SelectedIndex = group1_settings.IDMT_Rst_Curve_V;
 
 
@@ -450,10 +450,10 @@ namespace MelleTix
 					VU_CMB.SelectedIndex = group1_settings.V_bigger;
 				}
 
-				RMSV_2.Value = group2_settings.Rms_V;
+				RMSV_2.Value = (decimal)group2_settings.Rms_V;
 				FunctionV_2.SelectedIndex = group2_settings.V_Formula;
-				TMSV_2.Value = group2_settings.KV / 100m;
-				DMTV_2.Value = group2_settings.DMTV / 100m;
+				TMSV_2.Value = (decimal)group2_settings.KV / 100m;
+				DMTV_2.Value = (decimal)group2_settings.DMTV / 100m;
 				pick_up_led_V_2.SelectedIndex = group2_settings.Pick_up_led_V - 2;
 				trip_led_V_2.SelectedIndex = group2_settings.Trip_led_V - 2;
 				trip_relay_V_2.Value = group2_settings.Trip_relay_V;
@@ -461,8 +461,8 @@ namespace MelleTix
 					  latch_output_V_2.Checked = true;
 					  else
 						  latch_output_V_2.Checked = false;
-				DMTRV_2.Value = group2_settings.Reset_time_V / 100m;
-				TMSRV_2.Value = group2_settings.IDMT_Rst_time_mul_V;
+				DMTRV_2.Value = (decimal)group2_settings.Reset_time_V / 100m;
+				TMSRV_2.Value = (decimal)group2_settings.IDMT_Rst_time_mul_V;
 				FunctionRV_2.SelectedIndex = group2_settings.IDMT_Rst_Curve_V;
 
 
@@ -485,16 +485,16 @@ namespace MelleTix
 
 
 
-				RMSVV.Value = group1_settings.Rms_VV;
+				RMSVV.Value = (decimal)group1_settings.Rms_VV;
 				FunctionVV.SelectedIndex = group1_settings.VV_Formula;
-				TMSVV.Value = group1_settings.KVV / 100m;
-				DMTVV.Value = group1_settings.DMTVV / 100m;
+				TMSVV.Value = (decimal)group1_settings.KVV / 100m;
+				DMTVV.Value = (decimal)group1_settings.DMTVV / 100m;
 				pick_up_led_VV.SelectedIndex = group1_settings.Pick_up_led_VV - 2;
 				trip_led_VV.SelectedIndex = group1_settings.Trip_led_VV - 2;
 				trip_relay_VV.Value = group1_settings.Trip_relay_VV;
 				latch_output_VV.Checked = group1_settings.Latch_output_VV == 1 ? true : false;
-				DMTRVV.Value = group1_settings.Reset_time_VV / 100m;
-				TMSRVV.Value = group1_settings.IDMT_Rst_time_mul_VV;
+				DMTRVV.Value = (decimal)group1_settings.Reset_time_VV / 100m;
+				TMSRVV.Value = (decimal)group1_settings.IDMT_Rst_time_mul_VV;
 				FunctionRVV.SelectedIndex = group1_settings.IDMT_Rst_Curve_VV;
 
 
@@ -514,10 +514,10 @@ namespace MelleTix
 					VUU_CMB.SelectedIndex = group1_settings.VV_bigger;
 				}
 
-				RMSVV_2.Value = group2_settings.Rms_VV;
+				RMSVV_2.Value = (decimal)group2_settings.Rms_VV;
 				FunctionVV_2.SelectedIndex = group2_settings.VV_Formula;
-				TMSVV_2.Value = group2_settings.KVV / 100m;
-				DMTVV_2.Value = group2_settings.DMTVV / 100m;
+				TMSVV_2.Value = (decimal)group2_settings.KVV / 100m;
+				DMTVV_2.Value = (decimal)group2_settings.DMTVV / 100m;
 				pick_up_led_VV_2.SelectedIndex = group2_settings.Pick_up_led_VV - 2;
 				trip_led_VV_2.SelectedIndex = group2_settings.Trip_led_VV - 2;
 				trip_relay_VV_2.Value =  group2_settings.Trip_relay_VV;
@@ -525,8 +525,8 @@ namespace MelleTix
 					latch_output_VV_2.Checked = true;
 				else
 					latch_output_VV_2.Checked = false;
-				DMTRVV_2.Value = group2_settings.Reset_time_VV / 100m;
-				TMSRVV_2.Value = group2_settings.IDMT_Rst_time_mul_VV;
+				DMTRVV_2.Value = (decimal)group2_settings.Reset_time_VV / 100m;
+				TMSRVV_2.Value = (decimal)group2_settings.IDMT_Rst_time_mul_VV;
 				FunctionRVV_2.SelectedIndex = group2_settings.IDMT_Rst_Curve_VV;
 
 
@@ -548,16 +548,16 @@ namespace MelleTix
 
 
 
-				RMSVVV.Value = group1_settings.Rms_VVV;
+				RMSVVV.Value = (decimal)group1_settings.Rms_VVV;
 				FunctionVVV.SelectedIndex = group1_settings.VVV_Formula;
-				TMSVVV.Value = group1_settings.KVVV / 100m;
-				DMTVVV.Value = group1_settings.DMTVVV / 100m;
+				TMSVVV.Value = (decimal)group1_settings.KVVV / 100m;
+				DMTVVV.Value = (decimal)group1_settings.DMTVVV / 100m;
 				pick_up_led_VVV.SelectedIndex = group1_settings.Pick_up_led_VVV - 2;
 				trip_led_VVV.SelectedIndex = group1_settings.Trip_led_VVV - 2;
 				trip_relay_VVV.Value = group1_settings.Trip_relay_VVV;
 				latch_output_VVV.Checked = group1_settings.Latch_output_VVV == 1 ? true : false;
-				DMTRVVV.Value = group1_settings.Reset_time_VVV / 100m;
-				TMSRVVV.Value = group1_settings.IDMT_Rst_time_mul_VVV;
+				DMTRVVV.Value = (decimal)group1_settings.Reset_time_VVV / 100m;
+				TMSRVVV.Value = (decimal)group1_settings.IDMT_Rst_time_mul_VVV;
 				FunctionRVVV.SelectedIndex = group1_settings.IDMT_Rst_Curve_VVV;
 
 
@@ -577,16 +577,16 @@ namespace MelleTix
 					VUUU_CMB.SelectedIndex = group1_settings.VVV_bigger;
 				}
 
-				RMSVVV_2.Value = group2_settings.Rms_VVV;
+				RMSVVV_2.Value = (decimal)group2_settings.Rms_VVV;
 				FunctionVVV_2.SelectedIndex = group2_settings.VVV_Formula;
-				TMSVVV_2.Value = group2_settings.KVVV / 100m;
-				DMTVVV_2.Value = group2_settings.DMTVVV / 100m;
+				TMSVVV_2.Value = (decimal)group2_settings.KVVV / 100m;
+				DMTVVV_2.Value = (decimal)group2_settings.DMTVVV / 100m;
 				pick_up_led_VVV_2.SelectedIndex = group2_settings.Pick_up_led_VVV - 2;
 				trip_led_VVV_2.SelectedIndex = group2_settings.Trip_led_VVV - 2;
 				trip_relay_VVV_2.Value = group2_settings.Trip_relay_VVV;
 				latch_output_VVV_2.Checked = group2_settings.Latch_output_VVV == 1 ? true : false;
-				DMTRVVV_2.Value = group2_settings.Reset_time_VVV / 100m;
-				TMSRVVV_2.Value = group2_settings.IDMT_Rst_time_mul_VVV;
+				DMTRVVV_2.Value = (decimal)group2_settings.Reset_time_VVV / 100m;
+				TMSRVVV_2.Value = (decimal)group2_settings.IDMT_Rst_time_mul_VVV;
 				FunctionRVVV_2.SelectedIndex = group2_settings.IDMT_Rst_Curve_VVV;
 
 
@@ -606,10 +606,10 @@ namespace MelleTix
 					VUUU_CMB_2.SelectedIndex = group2_settings.VVV_bigger;
 				}
 
-				RMSV1.Value = group1_settings.Rms_V2;
+				RMSV1.Value = (decimal)group1_settings.Rms_V2;
 				FunctionV1.SelectedIndex = group1_settings.V2_Formula;
-				TMSV1.Value = group1_settings.KV2 / 100m;
-				DMTV1.Value = group1_settings.DMTV2 / 100m;
+				TMSV1.Value = (decimal)group1_settings.KV2 / 100m;
+				DMTV1.Value = (decimal)group1_settings.DMTV2 / 100m;
 				pick_up_led_V1.SelectedIndex = group1_settings.Pick_up_led_V2 - 2;
 				trip_led_V1.SelectedIndex = group1_settings.Trip_led_V2 - 2;
 				trip_relay_V1.Value = group1_settings.Trip_relay_V2;
@@ -617,8 +617,8 @@ namespace MelleTix
 					latch_output_V1.Checked = true;
 				else
 					latch_output_V1.Checked = false;
-				DMTRV1.Value = group1_settings.Reset_time_V2 / 100m;
-				TMSRV1.Value = group1_settings.IDMT_Rst_time_mul_V2;
+				DMTRV1.Value = (decimal)group1_settings.Reset_time_V2 / 100m;
+				TMSRV1.Value = (decimal)group1_settings.IDMT_Rst_time_mul_V2;
 				FunctionRV1.SelectedIndex = group1_settings.IDMT_Rst_Curve_V2;
 				if (group1_settings.V2_bigger == 1)
 					V1_bigger.Checked = true;
@@ -626,10 +626,10 @@ namespace MelleTix
 					V1_bigger.Checked = false;
 
 
-				RMSV1_2.Value = group2_settings.Rms_V2;
+				RMSV1_2.Value = (decimal)group2_settings.Rms_V2;
 				FunctionV1_2.SelectedIndex = group2_settings.V2_Formula;
-				TMSV1_2.Value = group2_settings.KV2 / 100m;
-				DMTV1_2.Value = group2_settings.DMTV2 / 100m;
+				TMSV1_2.Value = (decimal)group2_settings.KV2 / 100m;
+				DMTV1_2.Value = (decimal)group2_settings.DMTV2 / 100m;
 				pick_up_led_V1_2.SelectedIndex = group2_settings.Pick_up_led_V2 - 2;
 				trip_led_V1_2.SelectedIndex = group2_settings.Trip_led_V2 - 2;
 				trip_relay_V1_2.Value = group2_settings.Trip_relay_V2;
@@ -637,8 +637,8 @@ namespace MelleTix
 					latch_output_V1_2.Checked = true;
 				else
 					latch_output_V1_2.Checked = false;
-				DMTRV1_2.Value = group2_settings.Reset_time_V2 / 100m;
-				TMSRV1_2.Value = group2_settings.IDMT_Rst_time_mul_V2;
+				DMTRV1_2.Value = (decimal)group2_settings.Reset_time_V2 / 100m;
+				TMSRV1_2.Value = (decimal)group2_settings.IDMT_Rst_time_mul_V2;
             FunctionRV1_2.SelectedIndex = group2_settings.IDMT_Rst_Curve_V2;
 				if (group2_settings.V2_bigger == 1)
 					V1_bigger_2.Checked = true;
@@ -718,10 +718,10 @@ namespace MelleTix
 
 
 
-				RMSISE.Value = group1_settings.Rms_ISE;
+				RMSISE.Value = (decimal)group1_settings.Rms_ISE;
 				FunctionISE.SelectedIndex = group1_settings.ISE_Formula;
-				TMSISE.Value = group1_settings.KISE / 100m;
-				DMTISE.Value = group1_settings.DMTISE / 100m;
+				TMSISE.Value = (decimal)group1_settings.KISE / 100m;
+				DMTISE.Value = (decimal)group1_settings.DMTISE / 100m;
 				pick_up_led_ISE.SelectedIndex = group1_settings.Pick_up_led_ISE - 2;
 				trip_led_ISE.SelectedIndex = group1_settings.Trip_led_ISE - 2;
 				trip_relay_ISE.Value = group1_settings.Trip_relay_ISE;
@@ -729,8 +729,8 @@ namespace MelleTix
 					latch_output_ISE.Checked = true;
 				else
 					latch_output_ISE.Checked = false;
-				DMTRISE.Value = group1_settings.Reset_time_ISE / 100m;
-				TMSRISE.Value = group1_settings.IDMT_Rst_time_mul_ISE;
+				DMTRISE.Value = (decimal)group1_settings.Reset_time_ISE / 100m;
+				TMSRISE.Value = (decimal)group1_settings.IDMT_Rst_time_mul_ISE;
 				FunctionRISE.SelectedIndex = group1_settings.IDMT_Rst_Curve_ISE;
 				if (group1_settings.ISE_bigger == 1)
 					ISE_bigger.Checked = true;
@@ -738,10 +738,10 @@ namespace MelleTix
 					ISE_bigger.Checked = false;
 				
 
-				RMSISE_2.Value = group2_settings.Rms_ISE;
+				RMSISE_2.Value = (decimal)group2_settings.Rms_ISE;
 				FunctionISE_2.SelectedIndex = group2_settings.ISE_Formula;
-				TMSISE_2.Value = group2_settings.KISE / 100m;
-				DMTISE_2.Value = group2_settings.DMTISE / 100m;
+				TMSISE_2.Value = (decimal)group2_settings.KISE / 100m;
+				DMTISE_2.Value = (decimal)group2_settings.DMTISE / 100m;
 				pick_up_led_ISE_2.SelectedIndex = group2_settings.Pick_up_led_ISE - 2;
 				trip_led_ISE_2.SelectedIndex = group2_settings.Trip_led_ISE - 2;
 				trip_relay_ISE_2.Value = group2_settings.Trip_relay_ISE;
@@ -749,18 +749,18 @@ namespace MelleTix
 					latch_output_ISE_2.Checked = true;
 				else
 					latch_output_ISE_2.Checked = false;
-				DMTRISE_2.Value = group2_settings.Reset_time_ISE / 100m;
-				TMSRISE_2.Value = group2_settings.IDMT_Rst_time_mul_ISE;
+				DMTRISE_2.Value = (decimal)group2_settings.Reset_time_ISE / 100m;
+				TMSRISE_2.Value = (decimal)group2_settings.IDMT_Rst_time_mul_ISE;
 				FunctionRISE_2.SelectedIndex = group2_settings.IDMT_Rst_Curve_ISE;
 				if (group2_settings.ISE_bigger == 1)
 					ISE_bigger_2.Checked = true;
 				else
 					ISE_bigger_2.Checked = false;
 
-				RMSIISE.Value = group1_settings.Rms_IISE;
+				RMSIISE.Value = (decimal)group1_settings.Rms_IISE;
 				FunctionIISE.SelectedIndex = group1_settings.IISE_Formula;
-				TMSIISE.Value = group1_settings.KIISE / 100m;
-				DMTIISE.Value = group1_settings.DMTIISE / 100m;
+				TMSIISE.Value = (decimal)group1_settings.KIISE / 100m;
+				DMTIISE.Value = (decimal)group1_settings.DMTIISE / 100m;
 				pick_up_led_IISE.SelectedIndex = group1_settings.Pick_up_led_IISE - 2;
 				trip_led_IISE.SelectedIndex = group1_settings.Trip_led_IISE - 2;
 				trip_relay_IISE.Value = group1_settings.Trip_relay_IISE;
@@ -768,18 +768,18 @@ namespace MelleTix
 					latch_output_IISE.Checked = true;
 				else
 					latch_output_IISE.Checked = false;
-				DMTRIISE.Value = group1_settings.Reset_time_IISE / 100m;
-				TMSRIISE.Value = group1_settings.IDMT_Rst_time_mul_IISE;
+				DMTRIISE.Value = (decimal)group1_settings.Reset_time_IISE / 100m;
+				TMSRIISE.Value = (decimal)group1_settings.IDMT_Rst_time_mul_IISE;
 				FunctionRIISE.SelectedIndex = group1_settings.IDMT_Rst_Curve_IISE;
 				if(group1_settings.IISE_bigger == 1)
 					IISE_bigger.Checked = true;
 				else
 					IISE_bigger.Checked = false;
 
-				RMSIISE_2.Value = group2_settings.Rms_IISE;
+				RMSIISE_2.Value = (decimal)group2_settings.Rms_IISE;
 				FunctionIISE_2.SelectedIndex = group2_settings.IISE_Formula;
-				TMSIISE_2.Value = group2_settings.KIISE / 100m;
-				DMTIISE_2.Value = group2_settings.DMTIISE / 100m;
+				TMSIISE_2.Value = (decimal)group2_settings.KIISE / 100m;
+				DMTIISE_2.Value = (decimal)group2_settings.DMTIISE / 100m;
 				pick_up_led_IISE_2.SelectedIndex = group2_settings.Pick_up_led_IISE - 2;
 				trip_led_IISE_2.SelectedIndex = group2_settings.Trip_led_IISE - 2;
 				trip_relay_IISE_2.Value = group2_settings.Trip_relay_IISE;
@@ -787,18 +787,18 @@ namespace MelleTix
 					latch_output_IISE_2.Checked = true;
 				else
 					latch_output_IISE_2.Checked = false;
-				DMTRIISE_2.Value = group2_settings.Reset_time_IISE / 100m;
-				TMSRIISE_2.Value = group2_settings.IDMT_Rst_time_mul_IISE;
+				DMTRIISE_2.Value = (decimal)group2_settings.Reset_time_IISE / 100m;
+				TMSRIISE_2.Value = (decimal)group2_settings.IDMT_Rst_time_mul_IISE;
 				FunctionRIISE_2.SelectedIndex = group2_settings.IDMT_Rst_Curve_IISE;
 				if (group2_settings.IISE_bigger == 1)
 					IISE_bigger_2.Checked = true;
 				else
 					IISE_bigger_2.Checked = false;
 
-				RMSIIISE.Value = group1_settings.Rms_IIISE;
+				RMSIIISE.Value = (decimal)group1_settings.Rms_IIISE;
 				FunctionIIISE.SelectedIndex = group1_settings.IIISE_Formula;
-				TMSIIISE.Value = group1_settings.KIIISE / 100m;
-				DMTIIISE.Value = group1_settings.DMTIIISE / 100m;
+				TMSIIISE.Value = (decimal)group1_settings.KIIISE / 100m;
+				DMTIIISE.Value = (decimal)group1_settings.DMTIIISE / 100m;
 				pick_up_led_IIISE.SelectedIndex = group1_settings.Pick_up_led_IIISE - 2;
 				trip_led_IIISE.SelectedIndex = group1_settings.Trip_led_IIISE - 2;
 				trip_relay_IIISE.Value = group1_settings.Trip_relay_IIISE;
@@ -806,18 +806,18 @@ namespace MelleTix
 					latch_output_IIISE.Checked = true;
 				else
 					latch_output_IIISE.Checked = false;
-				DMTRIIISE.Value = group1_settings.Reset_time_IIISE / 100m;
-				TMSRIIISE.Value = group1_settings.IDMT_Rst_time_mul_IIISE;
+				DMTRIIISE.Value = (decimal)group1_settings.Reset_time_IIISE / 100m;
+				TMSRIIISE.Value = (decimal)group1_settings.IDMT_Rst_time_mul_IIISE;
 				FunctionRIIISE.SelectedIndex = group1_settings.IDMT_Rst_Curve_IIISE;
 				if (group1_settings.IIISE_bigger == 1)
 					IIISE_bigger.Checked = true;
 				else
 					IIISE_bigger.Checked = false;
 
-				RMSIIISE_2.Value = group2_settings.Rms_IIISE;
+				RMSIIISE_2.Value = (decimal)group2_settings.Rms_IIISE;
 				FunctionIIISE_2.SelectedIndex = group2_settings.IIISE_Formula;
-				TMSIIISE_2.Value = group2_settings.KIIISE / 100m;
-				DMTIIISE_2.Value = group2_settings.DMTIIISE / 100m;
+				TMSIIISE_2.Value = (decimal)group2_settings.KIIISE / 100m;
+				DMTIIISE_2.Value = (decimal)group2_settings.DMTIIISE / 100m;
 				pick_up_led_IIISE_2.SelectedIndex = group2_settings.Pick_up_led_IIISE - 2;
 				trip_led_IIISE_2.SelectedIndex = group2_settings.Trip_led_IIISE - 2;
 				trip_relay_IIISE_2.Value = group2_settings.Trip_relay_IIISE;
@@ -825,8 +825,8 @@ namespace MelleTix
 					latch_output_IIISE_2.Checked = true;
 				else
 					latch_output_IIISE_2.Checked = false;
-				DMTRIIISE_2.Value = group2_settings.Reset_time_IIISE / 100m;
-				TMSRIIISE_2.Value = group2_settings.IDMT_Rst_time_mul_IIISE;
+				DMTRIIISE_2.Value = (decimal)group2_settings.Reset_time_IIISE / 100m;
+				TMSRIIISE_2.Value = (decimal)group2_settings.IDMT_Rst_time_mul_IIISE;
 				FunctionRIIISE_2.SelectedIndex = group2_settings.IDMT_Rst_Curve_IIISE;
 				if (group2_settings.IIISE_bigger == 1)
 					IIISE_bigger_2.Checked = true;
@@ -885,8 +885,8 @@ namespace MelleTix
 				Logic4_LED_2.SelectedIndex = (int)group2_settings.Logic_led[3];
 				Logic5_LED_2.SelectedIndex = (int)group2_settings.Logic_led[4];
 
-				ISH_rms.Value = group1_settings.ISH_rms;
-				ISH_time.Value = group1_settings.ISH_time / 100m;
+				ISH_rms.Value = (decimal)group1_settings.ISH_rms;
+				ISH_time.Value = (decimal)group1_settings.ISH_time / 100m;
 
 				// ISH_PC indices 0 to 9 follow the order I, II, III, IE, IIE, IIIE, I2, ISE, IISE,
 				// IIISE. Cold_load_I below uses a different order, with I2 last.
@@ -933,8 +933,8 @@ namespace MelleTix
 
 				ISH_in52a.SelectedIndex = group1_settings.ISH_in52a - 1;
 
-				ISH_rms_2.Value = group2_settings.ISH_rms;
-				ISH_time_2.Value = group2_settings.ISH_time / 100m;
+				ISH_rms_2.Value = (decimal)group2_settings.ISH_rms;
+				ISH_time_2.Value = (decimal)group2_settings.ISH_time / 100m;
 
 				if (group2_settings.ISH_PC[0] == 1)
 					ISH_I_2.Checked = true;
