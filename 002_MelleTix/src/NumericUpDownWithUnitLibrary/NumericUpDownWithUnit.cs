@@ -28,6 +28,8 @@ namespace NumericUpDownWithUnitLibrary
             base.UpdateEditText();
             if (unit.Length > 0)
             {
+                // Marks the change as the control's own, not as a user edit to be parsed.
+                ChangingText = true;
                 Text += " " + unit;
             }
         }
