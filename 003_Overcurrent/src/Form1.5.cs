@@ -127,15 +127,15 @@ namespace Over_current
                     trip_led_IIE.SelectedIndex = (int)formatter.Deserialize(openStream);
                     trip_led_IIIE.SelectedIndex = (int)formatter.Deserialize(openStream);
                     trip_led_I2.SelectedIndex = (int)formatter.Deserialize(openStream);
-                    // The trip relay numbers are stored as Int32 and widened to decimal for
-                    // NumericUpDown.Value. Unboxing them as decimal would fail.
-                    trip_relay_I.Value = (int)formatter.Deserialize(openStream);
-                    trip_relay_II.Value = (int)formatter.Deserialize(openStream);
-                    trip_relay_III.Value = (int)formatter.Deserialize(openStream);
-                    trip_relay_IE.Value = (int)formatter.Deserialize(openStream);
-                    trip_relay_IIE.Value = (int)formatter.Deserialize(openStream);
-                    trip_relay_IIIE.Value = (int)formatter.Deserialize(openStream);
-                    trip_relay_I2.Value = (int)formatter.Deserialize(openStream);
+                    // The trip relay numbers are NumericUpDown values, so Save stores them as
+                    // decimal, and they are unboxed as decimal here.
+                    trip_relay_I.Value = (decimal)formatter.Deserialize(openStream);
+                    trip_relay_II.Value = (decimal)formatter.Deserialize(openStream);
+                    trip_relay_III.Value = (decimal)formatter.Deserialize(openStream);
+                    trip_relay_IE.Value = (decimal)formatter.Deserialize(openStream);
+                    trip_relay_IIE.Value = (decimal)formatter.Deserialize(openStream);
+                    trip_relay_IIIE.Value = (decimal)formatter.Deserialize(openStream);
+                    trip_relay_I2.Value = (decimal)formatter.Deserialize(openStream);
                     latch_output_I.Checked = (bool)formatter.Deserialize(openStream);
                     latch_output_II.Checked = (bool)formatter.Deserialize(openStream);
                     latch_output_III.Checked = (bool)formatter.Deserialize(openStream);
@@ -234,13 +234,13 @@ namespace Over_current
                     trip_led_IIE_2.SelectedIndex = (int)formatter.Deserialize(openStream);
                     trip_led_IIIE_2.SelectedIndex = (int)formatter.Deserialize(openStream);
                     trip_led_I2_2.SelectedIndex = (int)formatter.Deserialize(openStream);
-                    trip_relay_I_2.Value = (int)formatter.Deserialize(openStream);
-                    trip_relay_II_2.Value = (int)formatter.Deserialize(openStream);
-                    trip_relay_III_2.Value = (int)formatter.Deserialize(openStream);
-                    trip_relay_IE_2.Value = (int)formatter.Deserialize(openStream);
-                    trip_relay_IIE_2.Value = (int)formatter.Deserialize(openStream);
-                    trip_relay_IIIE_2.Value = (int)formatter.Deserialize(openStream);
-                    trip_relay_I2_2.Value = (int)formatter.Deserialize(openStream);
+                    trip_relay_I_2.Value = (decimal)formatter.Deserialize(openStream);
+                    trip_relay_II_2.Value = (decimal)formatter.Deserialize(openStream);
+                    trip_relay_III_2.Value = (decimal)formatter.Deserialize(openStream);
+                    trip_relay_IE_2.Value = (decimal)formatter.Deserialize(openStream);
+                    trip_relay_IIE_2.Value = (decimal)formatter.Deserialize(openStream);
+                    trip_relay_IIIE_2.Value = (decimal)formatter.Deserialize(openStream);
+                    trip_relay_I2_2.Value = (decimal)formatter.Deserialize(openStream);
                     latch_output_I_2.Checked = (bool)formatter.Deserialize(openStream);
                     latch_output_II_2.Checked = (bool)formatter.Deserialize(openStream);
                     latch_output_III_2.Checked = (bool)formatter.Deserialize(openStream);
@@ -302,7 +302,7 @@ namespace Over_current
                     DMTV.Value = (decimal)formatter.Deserialize(openStream);
                     pick_up_led_V.SelectedIndex = (int)formatter.Deserialize(openStream);
                     trip_led_V.SelectedIndex = (int)formatter.Deserialize(openStream);
-                    trip_relay_V.Value = (int)formatter.Deserialize(openStream);
+                    trip_relay_V.Value = (decimal)formatter.Deserialize(openStream);
                     latch_output_V.Checked = (bool)formatter.Deserialize(openStream);
                     DMTRV.Value = (decimal)formatter.Deserialize(openStream);
                     TMSRV.Value = (decimal)formatter.Deserialize(openStream);
@@ -321,7 +321,7 @@ namespace Over_current
                     DMTV_2.Value = (decimal)formatter.Deserialize(openStream);
                     pick_up_led_V_2.SelectedIndex = (int)formatter.Deserialize(openStream);
                     trip_led_V_2.SelectedIndex = (int)formatter.Deserialize(openStream);
-                    trip_relay_V_2.Value = (int)formatter.Deserialize(openStream);
+                    trip_relay_V_2.Value = (decimal)formatter.Deserialize(openStream);
                     latch_output_V_2.Checked = (bool)formatter.Deserialize(openStream);
                     DMTRV_2.Value = (decimal)formatter.Deserialize(openStream);
                     TMSRV_2.Value = (decimal)formatter.Deserialize(openStream);
@@ -337,7 +337,7 @@ namespace Over_current
                     DMTVV.Value = (decimal)formatter.Deserialize(openStream);
                     pick_up_led_VV.SelectedIndex = (int)formatter.Deserialize(openStream);
                     trip_led_VV.SelectedIndex = (int)formatter.Deserialize(openStream);
-                    trip_relay_VV.Value = (int)formatter.Deserialize(openStream);
+                    trip_relay_VV.Value = (decimal)formatter.Deserialize(openStream);
                     latch_output_VV.Checked = (bool)formatter.Deserialize(openStream);
                     DMTRVV.Value = (decimal)formatter.Deserialize(openStream);
                     TMSRVV.Value = (decimal)formatter.Deserialize(openStream);
@@ -353,7 +353,7 @@ namespace Over_current
                     DMTVV_2.Value = (decimal)formatter.Deserialize(openStream);
                     pick_up_led_VV_2.SelectedIndex = (int)formatter.Deserialize(openStream);
                     trip_led_VV_2.SelectedIndex = (int)formatter.Deserialize(openStream);
-                    trip_relay_VV_2.Value = (int)formatter.Deserialize(openStream);
+                    trip_relay_VV_2.Value = (decimal)formatter.Deserialize(openStream);
                     latch_output_VV_2.Checked = (bool)formatter.Deserialize(openStream);
                     DMTRVV_2.Value = (decimal)formatter.Deserialize(openStream);
                     TMSRVV_2.Value = (decimal)formatter.Deserialize(openStream);
@@ -370,7 +370,7 @@ namespace Over_current
                     DMTVVV.Value = (decimal)formatter.Deserialize(openStream);
                     pick_up_led_VVV.SelectedIndex = (int)formatter.Deserialize(openStream);
                     trip_led_VVV.SelectedIndex = (int)formatter.Deserialize(openStream);
-                    trip_relay_VVV.Value = (int)formatter.Deserialize(openStream);
+                    trip_relay_VVV.Value = (decimal)formatter.Deserialize(openStream);
                     latch_output_VVV.Checked = (bool)formatter.Deserialize(openStream);
                     DMTRVVV.Value = (decimal)formatter.Deserialize(openStream);
                     TMSRVVV.Value = (decimal)formatter.Deserialize(openStream);
@@ -387,7 +387,7 @@ namespace Over_current
                     DMTVVV_2.Value = (decimal)formatter.Deserialize(openStream);
                     pick_up_led_VVV_2.SelectedIndex = (int)formatter.Deserialize(openStream);
                     trip_led_VVV_2.SelectedIndex = (int)formatter.Deserialize(openStream);
-                    trip_relay_VVV_2.Value = (int)formatter.Deserialize(openStream);
+                    trip_relay_VVV_2.Value = (decimal)formatter.Deserialize(openStream);
                     latch_output_VVV_2.Checked = (bool)formatter.Deserialize(openStream);
                     DMTRVVV_2.Value = (decimal)formatter.Deserialize(openStream);
                     TMSRVVV_2.Value = (decimal)formatter.Deserialize(openStream);
@@ -407,7 +407,7 @@ namespace Over_current
                     DMTV1.Value = (decimal)formatter.Deserialize(openStream);
                     pick_up_led_V1.SelectedIndex = (int)formatter.Deserialize(openStream);
                     trip_led_V1.SelectedIndex = (int)formatter.Deserialize(openStream);
-                    trip_relay_V1.Value = (int)formatter.Deserialize(openStream);
+                    trip_relay_V1.Value = (decimal)formatter.Deserialize(openStream);
                     latch_output_V1.Checked = (bool)formatter.Deserialize(openStream);
                     DMTRV1.Value = (decimal)formatter.Deserialize(openStream);
                     TMSRV1.Value = (decimal)formatter.Deserialize(openStream);
@@ -420,7 +420,7 @@ namespace Over_current
                     DMTV1_2.Value = (decimal)formatter.Deserialize(openStream);
                     pick_up_led_V1_2.SelectedIndex = (int)formatter.Deserialize(openStream);
                     trip_led_V1_2.SelectedIndex = (int)formatter.Deserialize(openStream);
-                    trip_relay_V1_2.Value = (int)formatter.Deserialize(openStream);
+                    trip_relay_V1_2.Value = (decimal)formatter.Deserialize(openStream);
                     latch_output_V1_2.Checked = (bool)formatter.Deserialize(openStream);
                     DMTRV1_2.Value = (decimal)formatter.Deserialize(openStream);
                     TMSRV1_2.Value = (decimal)formatter.Deserialize(openStream);
@@ -448,8 +448,8 @@ namespace Over_current
                     input_for_Ext_Control.SelectedIndex = (int)formatter.Deserialize(openStream);
                     input_for_52a.SelectedIndex = (int)formatter.Deserialize(openStream);
                     input_for_CB_fail.SelectedIndex = (int)formatter.Deserialize(openStream);
-                    // close_relay is stored as Int32, like the trip relay numbers.
-                    close_relay.Value = (int)formatter.Deserialize(openStream);
+                    // close_relay is stored as decimal, like the trip relay numbers.
+                    close_relay.Value = (decimal)formatter.Deserialize(openStream);
                     AR_d1.Value = (decimal)formatter.Deserialize(openStream);
                     AR_d2.Value = (decimal)formatter.Deserialize(openStream);
                     AR_d3.Value = (decimal)formatter.Deserialize(openStream);
@@ -473,7 +473,7 @@ namespace Over_current
                     input_for_Ext_Control_2.SelectedIndex = (int)formatter.Deserialize(openStream);
                     input_for_52a_2.SelectedIndex = (int)formatter.Deserialize(openStream);
                     input_for_CB_fail_2.SelectedIndex = (int)formatter.Deserialize(openStream);
-                    close_relay_2.Value = (int)formatter.Deserialize(openStream);
+                    close_relay_2.Value = (decimal)formatter.Deserialize(openStream);
                     AR_d1_2.Value = (decimal)formatter.Deserialize(openStream);
                     AR_d2_2.Value = (decimal)formatter.Deserialize(openStream);
                     AR_d3_2.Value = (decimal)formatter.Deserialize(openStream);
