@@ -567,14 +567,16 @@ namespace MelleTix
             if (!(sender as NumericUpDownWithUnitLibrary.NumericUpDownWithUnit).Name.Contains("_2"))
             {
                 var val = unit * AR_under_current_thershold.Value * 0.01M;
-                // Values of 1 or less get the "mA" suffix; the number itself is not rescaled.
+                // Values of 1 A or less are shown in mA.
                 var unitSign = val > 1 ? "A" : "mA";
+                if (val <= 1) val *= 1000;
                 actValueLabel.Text = string.Format("Act. value = {0} {1}", val, unitSign);
             }
             else
             {
                 decimal val = unit * AR_under_current_thershold_2.Value * 0.01M;
                 string unitSign = val > 1 ? "A" : "mA";
+                if (val <= 1) val *= 1000;
                 actValueLabel_2.Text = string.Format("Act. value = {0} {1}", val, unitSign); 
             }
         }
@@ -588,9 +590,11 @@ namespace MelleTix
             decimal unit = secondary_PHcurrent.SelectedIndex == 0 ? 1 : 5;
             decimal val = unit * AR_under_current_thershold.Value * 0.01M;
             string unitSign = val > 1 ? "A" : "mA";
+            if (val <= 1) val *= 1000;
             actValueLabel.Text = string.Format("Act. value = {0} {1}", val, unitSign);
             val = unit * AR_under_current_thershold_2.Value * 0.01M;
             unitSign = val > 1 ? "A" : "mA";
+            if (val <= 1) val *= 1000;
             actValueLabel_2.Text = string.Format("Act. value = {0} {1}", val, unitSign); 
         }
 
