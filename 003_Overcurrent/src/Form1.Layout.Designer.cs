@@ -1594,7 +1594,7 @@ namespace Over_current
             this.Update_I_BTN.Location = new System.Drawing.Point(6, 234);
             this.Update_I_BTN.Name = "Update_I_BTN";
             this.Update_I_BTN.Size = new System.Drawing.Size(150, 25);
-            this.Update_I_BTN.Text = "Update I>";
+            this.Update_I_BTN.Text = "Update the relay";
             this.Update_I_BTN.Click += new System.EventHandler(this.Update_I_BTN_Click);
             // groupBox6
             this.groupBox6.Controls.Add(this.II_bigger);
@@ -1904,7 +1904,7 @@ namespace Over_current
             this.Update_II_BTN.Location = new System.Drawing.Point(6, 234);
             this.Update_II_BTN.Name = "Update_II_BTN";
             this.Update_II_BTN.Size = new System.Drawing.Size(150, 25);
-            this.Update_II_BTN.Text = "Update I>>";
+            this.Update_II_BTN.Text = "Update the relay";
             this.Update_II_BTN.Click += new System.EventHandler(this.Update_II_BTN_Click);
             // groupBox8
             this.groupBox8.Controls.Add(this.III_bigger);
@@ -2214,7 +2214,7 @@ namespace Over_current
             this.Update_III_BTN.Location = new System.Drawing.Point(6, 234);
             this.Update_III_BTN.Name = "Update_III_BTN";
             this.Update_III_BTN.Size = new System.Drawing.Size(150, 25);
-            this.Update_III_BTN.Text = "Update I>>>";
+            this.Update_III_BTN.Text = "Update the relay";
             this.Update_III_BTN.Click += new System.EventHandler(this.Update_III_BTN_Click);
             // groupBox10
             this.groupBox10.Controls.Add(this.IE_bigger);
@@ -2512,7 +2512,7 @@ namespace Over_current
             this.Update_IE_BTN.Location = new System.Drawing.Point(6, 234);
             this.Update_IE_BTN.Name = "Update_IE_BTN";
             this.Update_IE_BTN.Size = new System.Drawing.Size(150, 25);
-            this.Update_IE_BTN.Text = "Update IE>";
+            this.Update_IE_BTN.Text = "Update the relay";
             this.Update_IE_BTN.Click += new System.EventHandler(this.Update_IE_BTN_Click);
             // groupBox12
             this.groupBox12.Controls.Add(this.IIE_bigger);
@@ -2810,7 +2810,7 @@ namespace Over_current
             this.Update_IIE_BTN.Location = new System.Drawing.Point(6, 234);
             this.Update_IIE_BTN.Name = "Update_IIE_BTN";
             this.Update_IIE_BTN.Size = new System.Drawing.Size(150, 25);
-            this.Update_IIE_BTN.Text = "Update IE>>";
+            this.Update_IIE_BTN.Text = "Update the relay";
             this.Update_IIE_BTN.Click += new System.EventHandler(this.Update_IIE_BTN_Click);
             // groupBox14
             this.groupBox14.Controls.Add(this.IIIE_bigger);
@@ -3108,7 +3108,7 @@ namespace Over_current
             this.Update_IIIE_BTN.Location = new System.Drawing.Point(6, 234);
             this.Update_IIIE_BTN.Name = "Update_IIIE_BTN";
             this.Update_IIIE_BTN.Size = new System.Drawing.Size(150, 25);
-            this.Update_IIIE_BTN.Text = "Update IE>>>";
+            this.Update_IIIE_BTN.Text = "Update the relay";
             this.Update_IIIE_BTN.Click += new System.EventHandler(this.Update_IIIE_BTN_Click);
             // groupBox16
             this.groupBox16.Controls.Add(this.I2_bigger_1);
@@ -3406,7 +3406,7 @@ namespace Over_current
             this.Update_I2_BTN.Location = new System.Drawing.Point(6, 234);
             this.Update_I2_BTN.Name = "Update_I2_BTN";
             this.Update_I2_BTN.Size = new System.Drawing.Size(150, 25);
-            this.Update_I2_BTN.Text = "Update I2>";
+            this.Update_I2_BTN.Text = "Update the relay";
             this.Update_I2_BTN.Click += new System.EventHandler(this.Update_I2_BTN_Click);
             // groupBox18
             this.groupBox18.Controls.Add(this.V_bigger);
@@ -3716,7 +3716,7 @@ namespace Over_current
             this.Update_V_BTN.Location = new System.Drawing.Point(6, 234);
             this.Update_V_BTN.Name = "Update_V_BTN";
             this.Update_V_BTN.Size = new System.Drawing.Size(150, 25);
-            this.Update_V_BTN.Text = "Update V<";
+            this.Update_V_BTN.Text = "Update the relay";
             this.Update_V_BTN.Click += new System.EventHandler(this.Update_V_BTN_Click);
             // groupBox20
             this.groupBox20.Controls.Add(this.VV_bigger);
@@ -4026,7 +4026,7 @@ namespace Over_current
             this.Update_VV_BTN.Location = new System.Drawing.Point(6, 234);
             this.Update_VV_BTN.Name = "Update_VV_BTN";
             this.Update_VV_BTN.Size = new System.Drawing.Size(150, 25);
-            this.Update_VV_BTN.Text = "Update V<<";
+            this.Update_VV_BTN.Text = "Update the relay";
             this.Update_VV_BTN.Click += new System.EventHandler(this.Update_VV_BTN_Click);
             // groupBox22
             this.groupBox22.Controls.Add(this.VVV_bigger);
@@ -4336,7 +4336,7 @@ namespace Over_current
             this.Update_VVV_BTN.Location = new System.Drawing.Point(6, 234);
             this.Update_VVV_BTN.Name = "Update_VVV_BTN";
             this.Update_VVV_BTN.Size = new System.Drawing.Size(150, 25);
-            this.Update_VVV_BTN.Text = "Update V<<<";
+            this.Update_VVV_BTN.Text = "Update the relay";
             this.Update_VVV_BTN.Click += new System.EventHandler(this.Update_VVV_BTN_Click);
             // groupBox24
             this.groupBox24.Controls.Add(this.V1_bigger);
@@ -4634,7 +4634,7 @@ namespace Over_current
             this.Update_V1_BTN.Location = new System.Drawing.Point(6, 234);
             this.Update_V1_BTN.Name = "Update_V1_BTN";
             this.Update_V1_BTN.Size = new System.Drawing.Size(150, 25);
-            this.Update_V1_BTN.Text = "Update V1<";
+            this.Update_V1_BTN.Text = "Update the relay";
             this.Update_V1_BTN.Click += new System.EventHandler(this.Update_V1_BTN_Click);
             // groupBox26
             this.groupBox26.Controls.Add(this.Auto_reclose);
@@ -4719,118 +4719,118 @@ namespace Over_current
             this.ar_IIIE.Text = "AR on IE>>>";
             // label449
             this.label449.AutoSize = true;
-            this.label449.Location = new System.Drawing.Point(310, 23);
+            this.label449.Location = new System.Drawing.Point(300, 23);
             this.label449.Name = "label449";
             this.label449.Text = "CB fail time (s)";
             // EXT_CB_fail_time
             this.EXT_CB_fail_time.DecimalPlaces = 2;
-            this.EXT_CB_fail_time.Location = new System.Drawing.Point(405, 20);
+            this.EXT_CB_fail_time.Location = new System.Drawing.Point(392, 20);
             this.EXT_CB_fail_time.Maximum = new decimal(new int[] { 600, 0, 0, 0 });
             this.EXT_CB_fail_time.Name = "EXT_CB_fail_time";
             this.EXT_CB_fail_time.Value = new decimal(new int[] { 1, 0, 0, 0 });
             // label450
             this.label450.AutoSize = true;
-            this.label450.Location = new System.Drawing.Point(310, 51);
+            this.label450.Location = new System.Drawing.Point(300, 51);
             this.label450.Name = "label450";
             this.label450.Text = "Ext control input";
             // input_for_Ext_Control
             this.input_for_Ext_Control.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.input_for_Ext_Control.Items.AddRange(new object[] { "Input 1", "Input 2", "Input 3", "Input 4" });
-            this.input_for_Ext_Control.Location = new System.Drawing.Point(405, 48);
+            this.input_for_Ext_Control.Location = new System.Drawing.Point(392, 48);
             this.input_for_Ext_Control.Name = "input_for_Ext_Control";
             // label451
             this.label451.AutoSize = true;
-            this.label451.Location = new System.Drawing.Point(310, 79);
+            this.label451.Location = new System.Drawing.Point(300, 79);
             this.label451.Name = "label451";
             this.label451.Text = "52a input";
             // input_for_52a
             this.input_for_52a.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.input_for_52a.Items.AddRange(new object[] { "Input 1", "Input 2", "Input 3", "Input 4" });
-            this.input_for_52a.Location = new System.Drawing.Point(405, 76);
+            this.input_for_52a.Location = new System.Drawing.Point(392, 76);
             this.input_for_52a.Name = "input_for_52a";
             // label452
             this.label452.AutoSize = true;
-            this.label452.Location = new System.Drawing.Point(310, 107);
+            this.label452.Location = new System.Drawing.Point(300, 107);
             this.label452.Name = "label452";
             this.label452.Text = "CB fail input";
             // input_for_CB_fail
             this.input_for_CB_fail.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.input_for_CB_fail.Items.AddRange(new object[] { "Input 1", "Input 2", "Input 3", "Input 4" });
-            this.input_for_CB_fail.Location = new System.Drawing.Point(405, 104);
+            this.input_for_CB_fail.Location = new System.Drawing.Point(392, 104);
             this.input_for_CB_fail.Name = "input_for_CB_fail";
             // label453
             this.label453.AutoSize = true;
-            this.label453.Location = new System.Drawing.Point(530, 23);
+            this.label453.Location = new System.Drawing.Point(515, 23);
             this.label453.Name = "label453";
             this.label453.Text = "Close relay";
             // close_relay
-            this.close_relay.Location = new System.Drawing.Point(625, 20);
+            this.close_relay.Location = new System.Drawing.Point(607, 20);
             this.close_relay.Maximum = new decimal(new int[] { 16, 0, 0, 0 });
             this.close_relay.Name = "close_relay";
             this.close_relay.Value = new decimal(new int[] { 1, 0, 0, 0 });
             // label454
             this.label454.AutoSize = true;
-            this.label454.Location = new System.Drawing.Point(530, 51);
+            this.label454.Location = new System.Drawing.Point(515, 51);
             this.label454.Name = "label454";
             this.label454.Text = "Cycles";
             // AR_cycles
-            this.AR_cycles.Location = new System.Drawing.Point(625, 48);
+            this.AR_cycles.Location = new System.Drawing.Point(607, 48);
             this.AR_cycles.Maximum = new decimal(new int[] { 4, 0, 0, 0 });
             this.AR_cycles.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
             this.AR_cycles.Name = "AR_cycles";
             this.AR_cycles.Value = new decimal(new int[] { 1, 0, 0, 0 });
             // label455
             this.label455.AutoSize = true;
-            this.label455.Location = new System.Drawing.Point(530, 79);
+            this.label455.Location = new System.Drawing.Point(515, 79);
             this.label455.Name = "label455";
             this.label455.Text = "Dead time 1 (s)";
             // AR_d1
             this.AR_d1.DecimalPlaces = 2;
-            this.AR_d1.Location = new System.Drawing.Point(625, 76);
+            this.AR_d1.Location = new System.Drawing.Point(607, 76);
             this.AR_d1.Maximum = new decimal(new int[] { 600, 0, 0, 0 });
             this.AR_d1.Name = "AR_d1";
             this.AR_d1.Value = new decimal(new int[] { 1, 0, 0, 0 });
             // label456
             this.label456.AutoSize = true;
-            this.label456.Location = new System.Drawing.Point(530, 107);
+            this.label456.Location = new System.Drawing.Point(515, 107);
             this.label456.Name = "label456";
             this.label456.Text = "Dead time 2 (s)";
             // AR_d2
             this.AR_d2.DecimalPlaces = 2;
-            this.AR_d2.Location = new System.Drawing.Point(625, 104);
+            this.AR_d2.Location = new System.Drawing.Point(607, 104);
             this.AR_d2.Maximum = new decimal(new int[] { 600, 0, 0, 0 });
             this.AR_d2.Name = "AR_d2";
             this.AR_d2.Value = new decimal(new int[] { 1, 0, 0, 0 });
             // label457
             this.label457.AutoSize = true;
-            this.label457.Location = new System.Drawing.Point(750, 23);
+            this.label457.Location = new System.Drawing.Point(730, 23);
             this.label457.Name = "label457";
             this.label457.Text = "Dead time 3 (s)";
             // AR_d3
             this.AR_d3.DecimalPlaces = 2;
-            this.AR_d3.Location = new System.Drawing.Point(845, 20);
+            this.AR_d3.Location = new System.Drawing.Point(822, 20);
             this.AR_d3.Maximum = new decimal(new int[] { 600, 0, 0, 0 });
             this.AR_d3.Name = "AR_d3";
             this.AR_d3.Value = new decimal(new int[] { 1, 0, 0, 0 });
             // label458
             this.label458.AutoSize = true;
-            this.label458.Location = new System.Drawing.Point(750, 51);
+            this.label458.Location = new System.Drawing.Point(730, 51);
             this.label458.Name = "label458";
             this.label458.Text = "Dead time 4 (s)";
             // AR_d4
             this.AR_d4.DecimalPlaces = 2;
-            this.AR_d4.Location = new System.Drawing.Point(845, 48);
+            this.AR_d4.Location = new System.Drawing.Point(822, 48);
             this.AR_d4.Maximum = new decimal(new int[] { 600, 0, 0, 0 });
             this.AR_d4.Name = "AR_d4";
             this.AR_d4.Value = new decimal(new int[] { 1, 0, 0, 0 });
             // label459
             this.label459.AutoSize = true;
-            this.label459.Location = new System.Drawing.Point(750, 79);
+            this.label459.Location = new System.Drawing.Point(730, 79);
             this.label459.Name = "label459";
             this.label459.Text = "Reclaim time (s)";
             // AR_recalim_time
             this.AR_recalim_time.DecimalPlaces = 2;
-            this.AR_recalim_time.Location = new System.Drawing.Point(845, 76);
+            this.AR_recalim_time.Location = new System.Drawing.Point(822, 76);
             this.AR_recalim_time.Maximum = new decimal(new int[] { 600, 0, 0, 0 });
             this.AR_recalim_time.Name = "AR_recalim_time";
             this.AR_recalim_time.Value = new decimal(new int[] { 1, 0, 0, 0 });
@@ -4917,118 +4917,118 @@ namespace Over_current
             this.ar_IIIE_2.Text = "AR on IE>>>";
             // label460
             this.label460.AutoSize = true;
-            this.label460.Location = new System.Drawing.Point(310, 23);
+            this.label460.Location = new System.Drawing.Point(300, 23);
             this.label460.Name = "label460";
             this.label460.Text = "CB fail time (s)";
             // EXT_CB_fail_time_2
             this.EXT_CB_fail_time_2.DecimalPlaces = 2;
-            this.EXT_CB_fail_time_2.Location = new System.Drawing.Point(405, 20);
+            this.EXT_CB_fail_time_2.Location = new System.Drawing.Point(392, 20);
             this.EXT_CB_fail_time_2.Maximum = new decimal(new int[] { 600, 0, 0, 0 });
             this.EXT_CB_fail_time_2.Name = "EXT_CB_fail_time_2";
             this.EXT_CB_fail_time_2.Value = new decimal(new int[] { 1, 0, 0, 0 });
             // label461
             this.label461.AutoSize = true;
-            this.label461.Location = new System.Drawing.Point(310, 51);
+            this.label461.Location = new System.Drawing.Point(300, 51);
             this.label461.Name = "label461";
             this.label461.Text = "Ext control input";
             // input_for_Ext_Control_2
             this.input_for_Ext_Control_2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.input_for_Ext_Control_2.Items.AddRange(new object[] { "Input 1", "Input 2", "Input 3", "Input 4" });
-            this.input_for_Ext_Control_2.Location = new System.Drawing.Point(405, 48);
+            this.input_for_Ext_Control_2.Location = new System.Drawing.Point(392, 48);
             this.input_for_Ext_Control_2.Name = "input_for_Ext_Control_2";
             // label462
             this.label462.AutoSize = true;
-            this.label462.Location = new System.Drawing.Point(310, 79);
+            this.label462.Location = new System.Drawing.Point(300, 79);
             this.label462.Name = "label462";
             this.label462.Text = "52a input";
             // input_for_52a_2
             this.input_for_52a_2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.input_for_52a_2.Items.AddRange(new object[] { "Input 1", "Input 2", "Input 3", "Input 4" });
-            this.input_for_52a_2.Location = new System.Drawing.Point(405, 76);
+            this.input_for_52a_2.Location = new System.Drawing.Point(392, 76);
             this.input_for_52a_2.Name = "input_for_52a_2";
             // label463
             this.label463.AutoSize = true;
-            this.label463.Location = new System.Drawing.Point(310, 107);
+            this.label463.Location = new System.Drawing.Point(300, 107);
             this.label463.Name = "label463";
             this.label463.Text = "CB fail input";
             // input_for_CB_fail_2
             this.input_for_CB_fail_2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.input_for_CB_fail_2.Items.AddRange(new object[] { "Input 1", "Input 2", "Input 3", "Input 4" });
-            this.input_for_CB_fail_2.Location = new System.Drawing.Point(405, 104);
+            this.input_for_CB_fail_2.Location = new System.Drawing.Point(392, 104);
             this.input_for_CB_fail_2.Name = "input_for_CB_fail_2";
             // label464
             this.label464.AutoSize = true;
-            this.label464.Location = new System.Drawing.Point(530, 23);
+            this.label464.Location = new System.Drawing.Point(515, 23);
             this.label464.Name = "label464";
             this.label464.Text = "Close relay";
             // close_relay_2
-            this.close_relay_2.Location = new System.Drawing.Point(625, 20);
+            this.close_relay_2.Location = new System.Drawing.Point(607, 20);
             this.close_relay_2.Maximum = new decimal(new int[] { 16, 0, 0, 0 });
             this.close_relay_2.Name = "close_relay_2";
             this.close_relay_2.Value = new decimal(new int[] { 1, 0, 0, 0 });
             // label465
             this.label465.AutoSize = true;
-            this.label465.Location = new System.Drawing.Point(530, 51);
+            this.label465.Location = new System.Drawing.Point(515, 51);
             this.label465.Name = "label465";
             this.label465.Text = "Cycles";
             // AR_cycles_2
-            this.AR_cycles_2.Location = new System.Drawing.Point(625, 48);
+            this.AR_cycles_2.Location = new System.Drawing.Point(607, 48);
             this.AR_cycles_2.Maximum = new decimal(new int[] { 4, 0, 0, 0 });
             this.AR_cycles_2.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
             this.AR_cycles_2.Name = "AR_cycles_2";
             this.AR_cycles_2.Value = new decimal(new int[] { 1, 0, 0, 0 });
             // label466
             this.label466.AutoSize = true;
-            this.label466.Location = new System.Drawing.Point(530, 79);
+            this.label466.Location = new System.Drawing.Point(515, 79);
             this.label466.Name = "label466";
             this.label466.Text = "Dead time 1 (s)";
             // AR_d1_2
             this.AR_d1_2.DecimalPlaces = 2;
-            this.AR_d1_2.Location = new System.Drawing.Point(625, 76);
+            this.AR_d1_2.Location = new System.Drawing.Point(607, 76);
             this.AR_d1_2.Maximum = new decimal(new int[] { 600, 0, 0, 0 });
             this.AR_d1_2.Name = "AR_d1_2";
             this.AR_d1_2.Value = new decimal(new int[] { 1, 0, 0, 0 });
             // label467
             this.label467.AutoSize = true;
-            this.label467.Location = new System.Drawing.Point(530, 107);
+            this.label467.Location = new System.Drawing.Point(515, 107);
             this.label467.Name = "label467";
             this.label467.Text = "Dead time 2 (s)";
             // AR_d2_2
             this.AR_d2_2.DecimalPlaces = 2;
-            this.AR_d2_2.Location = new System.Drawing.Point(625, 104);
+            this.AR_d2_2.Location = new System.Drawing.Point(607, 104);
             this.AR_d2_2.Maximum = new decimal(new int[] { 600, 0, 0, 0 });
             this.AR_d2_2.Name = "AR_d2_2";
             this.AR_d2_2.Value = new decimal(new int[] { 1, 0, 0, 0 });
             // label468
             this.label468.AutoSize = true;
-            this.label468.Location = new System.Drawing.Point(750, 23);
+            this.label468.Location = new System.Drawing.Point(730, 23);
             this.label468.Name = "label468";
             this.label468.Text = "Dead time 3 (s)";
             // AR_d3_2
             this.AR_d3_2.DecimalPlaces = 2;
-            this.AR_d3_2.Location = new System.Drawing.Point(845, 20);
+            this.AR_d3_2.Location = new System.Drawing.Point(822, 20);
             this.AR_d3_2.Maximum = new decimal(new int[] { 600, 0, 0, 0 });
             this.AR_d3_2.Name = "AR_d3_2";
             this.AR_d3_2.Value = new decimal(new int[] { 1, 0, 0, 0 });
             // label469
             this.label469.AutoSize = true;
-            this.label469.Location = new System.Drawing.Point(750, 51);
+            this.label469.Location = new System.Drawing.Point(730, 51);
             this.label469.Name = "label469";
             this.label469.Text = "Dead time 4 (s)";
             // AR_d4_2
             this.AR_d4_2.DecimalPlaces = 2;
-            this.AR_d4_2.Location = new System.Drawing.Point(845, 48);
+            this.AR_d4_2.Location = new System.Drawing.Point(822, 48);
             this.AR_d4_2.Maximum = new decimal(new int[] { 600, 0, 0, 0 });
             this.AR_d4_2.Name = "AR_d4_2";
             this.AR_d4_2.Value = new decimal(new int[] { 1, 0, 0, 0 });
             // label470
             this.label470.AutoSize = true;
-            this.label470.Location = new System.Drawing.Point(750, 79);
+            this.label470.Location = new System.Drawing.Point(730, 79);
             this.label470.Name = "label470";
             this.label470.Text = "Reclaim time (s)";
             // AR_recalim_time_2
             this.AR_recalim_time_2.DecimalPlaces = 2;
-            this.AR_recalim_time_2.Location = new System.Drawing.Point(845, 76);
+            this.AR_recalim_time_2.Location = new System.Drawing.Point(822, 76);
             this.AR_recalim_time_2.Maximum = new decimal(new int[] { 600, 0, 0, 0 });
             this.AR_recalim_time_2.Name = "AR_recalim_time_2";
             this.AR_recalim_time_2.Value = new decimal(new int[] { 1, 0, 0, 0 });
