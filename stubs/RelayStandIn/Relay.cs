@@ -12,6 +12,8 @@ using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading;
+using Mono.Unix;
+using Mono.Unix.Native;
 
 namespace RelayStandIn
 {
@@ -93,11 +95,9 @@ namespace RelayStandIn
             catch (Exception e) { Console.Error.WriteLine(e.Message); return 2; }
             relay.Start();
             Console.WriteLine("{0} at {1} baud on {2} ({3}), records in {4}", relay.Identity, relay.Baud, relay.Port, relay.pty.SlaveName, Path.GetFullPath(relay.Records));
-            var done = new ManualResetEvent(false);
-            Console.CancelKeyPress += (s, e) => { e.Cancel = true; done.Set(); };
-            AppDomain.CurrentDomain.ProcessExit += (s, e) => relay.Stop();
-            // SIGTERM (kill) ends the process through ProcessExit; Ctrl+C through CancelKeyPress.
-            done.WaitOne();
+            // kill (SIGTERM) and Ctrl+C (SIGINT) stop the relay, which removes its device link.
+            var signals = new[] { new UnixSignal(Signum.SIGTERM), new UnixSignal(Signum.SIGINT) };
+            UnixSignal.WaitAny(signals);
             relay.Stop();
             return 0;
         }
