@@ -1327,7 +1327,7 @@ namespace MelleTix
             this.label153.Name = "label153";
             this.label153.Text = "PH Prim (A)";
             // primary_PHcurrent
-            this.primary_PHcurrent.Location = new Point(150, 12);
+            this.primary_PHcurrent.Location = new Point(170, 12);
             this.primary_PHcurrent.Maximum = 65535M;
             this.primary_PHcurrent.Name = "primary_PHcurrent";
             // label152
@@ -1340,7 +1340,7 @@ namespace MelleTix
             this.secondary_PHcurrent.Items.AddRange(new object[] {
             "1A",
             "5A"});
-            this.secondary_PHcurrent.Location = new Point(150, 40);
+            this.secondary_PHcurrent.Location = new Point(170, 40);
             this.secondary_PHcurrent.Name = "secondary_PHcurrent";
             // label246
             this.label246.AutoSize = true;
@@ -1348,7 +1348,7 @@ namespace MelleTix
             this.label246.Name = "label246";
             this.label246.Text = "E Prim (A)";
             // primary_Ecurrent
-            this.primary_Ecurrent.Location = new Point(150, 68);
+            this.primary_Ecurrent.Location = new Point(170, 68);
             this.primary_Ecurrent.Maximum = 65535M;
             this.primary_Ecurrent.Name = "primary_Ecurrent";
             // label242
@@ -1361,7 +1361,7 @@ namespace MelleTix
             this.secondary_Ecurrent.Items.AddRange(new object[] {
             "1A",
             "5A"});
-            this.secondary_Ecurrent.Location = new Point(150, 96);
+            this.secondary_Ecurrent.Location = new Point(170, 96);
             this.secondary_Ecurrent.Name = "secondary_Ecurrent";
             // label275
             this.label275.AutoSize = true;
@@ -1369,7 +1369,7 @@ namespace MelleTix
             this.label275.Name = "label275";
             this.label275.Text = "SE Prim (A)";
             // primary_SEcurrent
-            this.primary_SEcurrent.Location = new Point(150, 124);
+            this.primary_SEcurrent.Location = new Point(170, 124);
             this.primary_SEcurrent.Maximum = 65535M;
             this.primary_SEcurrent.Name = "primary_SEcurrent";
             // label274
@@ -1382,7 +1382,7 @@ namespace MelleTix
             this.secondary_SEcurrent.Items.AddRange(new object[] {
             "1A",
             "5A"});
-            this.secondary_SEcurrent.Location = new Point(150, 152);
+            this.secondary_SEcurrent.Location = new Point(170, 152);
             this.secondary_SEcurrent.Name = "secondary_SEcurrent";
             // Relay_name_LBL
             this.Relay_name_LBL.AutoSize = true;
@@ -1390,7 +1390,7 @@ namespace MelleTix
             this.Relay_name_LBL.Name = "Relay_name_LBL";
             this.Relay_name_LBL.Text = "Relay name";
             // Relay_name
-            this.Relay_name.Location = new Point(150, 180);
+            this.Relay_name.Location = new Point(170, 180);
             this.Relay_name.MaxLength = 31;
             this.Relay_name.Name = "Relay_name";
             // Relay_serial_LBL
@@ -1399,12 +1399,12 @@ namespace MelleTix
             this.Relay_serial_LBL.Name = "Relay_serial_LBL";
             this.Relay_serial_LBL.Text = "Serial number";
             // Relay_serial
-            this.Relay_serial.Location = new Point(150, 208);
+            this.Relay_serial.Location = new Point(170, 208);
             this.Relay_serial.MaxLength = 31;
             this.Relay_serial.Name = "Relay_serial";
             // FFT_RMS_LBL
             this.FFT_RMS_LBL.AutoSize = true;
-            this.FFT_RMS_LBL.Location = new Point(330, 15);
+            this.FFT_RMS_LBL.Location = new Point(335, 15);
             this.FFT_RMS_LBL.Name = "FFT_RMS_LBL";
             this.FFT_RMS_LBL.Text = "Measuring method";
             // FFT_RMS
@@ -1412,11 +1412,11 @@ namespace MelleTix
             this.FFT_RMS.Items.AddRange(new object[] {
             "FFT",
             "RMS"});
-            this.FFT_RMS.Location = new Point(470, 12);
+            this.FFT_RMS.Location = new Point(495, 12);
             this.FFT_RMS.Name = "FFT_RMS";
             // active_group_LBL
             this.active_group_LBL.AutoSize = true;
-            this.active_group_LBL.Location = new Point(330, 43);
+            this.active_group_LBL.Location = new Point(335, 43);
             this.active_group_LBL.Name = "active_group_LBL";
             this.active_group_LBL.Text = "Active group";
             // active_group
@@ -1424,11 +1424,11 @@ namespace MelleTix
             this.active_group.Items.AddRange(new object[] {
             "Group 1",
             "Group 2"});
-            this.active_group.Location = new Point(470, 40);
+            this.active_group.Location = new Point(495, 40);
             this.active_group.Name = "active_group";
             // RemoteRST_LBL
             this.RemoteRST_LBL.AutoSize = true;
-            this.RemoteRST_LBL.Location = new Point(330, 71);
+            this.RemoteRST_LBL.Location = new Point(335, 71);
             this.RemoteRST_LBL.Name = "RemoteRST_LBL";
             this.RemoteRST_LBL.Text = "Remote reset input";
             // RemoteRST
@@ -1439,11 +1439,11 @@ namespace MelleTix
             "Input 3",
             "Input 4",
             "Input 5"});
-            this.RemoteRST.Location = new Point(470, 68);
+            this.RemoteRST.Location = new Point(495, 68);
             this.RemoteRST.Name = "RemoteRST";
             // pickUp_Relay_LBL
             this.pickUp_Relay_LBL.AutoSize = true;
-            this.pickUp_Relay_LBL.Location = new Point(330, 99);
+            this.pickUp_Relay_LBL.Location = new Point(335, 99);
             this.pickUp_Relay_LBL.Name = "pickUp_Relay_LBL";
             this.pickUp_Relay_LBL.Text = "Pick-up relay";
             // pickUp_Relay
@@ -1458,12 +1458,12 @@ namespace MelleTix
             "Relay 7",
             "Relay 8",
             "Off"});
-            this.pickUp_Relay.Location = new Point(470, 96);
+            this.pickUp_Relay.Location = new Point(495, 96);
             this.pickUp_Relay.Name = "pickUp_Relay";
             this.pickUp_Relay.SelectedIndexChanged += new System.EventHandler(this.PickUp_Relay_SelectedIndexChanged);
             // modbus_baud_LBL
             this.modbus_baud_LBL.AutoSize = true;
-            this.modbus_baud_LBL.Location = new Point(330, 127);
+            this.modbus_baud_LBL.Location = new Point(335, 127);
             this.modbus_baud_LBL.Name = "modbus_baud_LBL";
             this.modbus_baud_LBL.Text = "Modbus baud rate";
             // modbus_baud
@@ -1474,32 +1474,32 @@ namespace MelleTix
             "38400",
             "57600",
             "115200"});
-            this.modbus_baud.Location = new Point(470, 124);
+            this.modbus_baud.Location = new Point(495, 124);
             this.modbus_baud.Name = "modbus_baud";
             // modbus_add_LBL
             this.modbus_add_LBL.AutoSize = true;
-            this.modbus_add_LBL.Location = new Point(330, 155);
+            this.modbus_add_LBL.Location = new Point(335, 155);
             this.modbus_add_LBL.Name = "modbus_add_LBL";
             this.modbus_add_LBL.Text = "Modbus address";
             // modbus_add
-            this.modbus_add.Location = new Point(470, 152);
+            this.modbus_add.Location = new Point(495, 152);
             this.modbus_add.Maximum = 247M;
             this.modbus_add.Minimum = 1M;
             this.modbus_add.Name = "modbus_add";
             // DisturbanceFromTrip
             this.DisturbanceFromTrip.AutoSize = true;
-            this.DisturbanceFromTrip.Location = new Point(330, 180);
+            this.DisturbanceFromTrip.Location = new Point(335, 180);
             this.DisturbanceFromTrip.Name = "DisturbanceFromTrip";
             this.DisturbanceFromTrip.Text = "Disturbance record on trip";
             // checkBox_andEnable
             this.checkBox_andEnable.AutoSize = true;
-            this.checkBox_andEnable.Location = new Point(330, 208);
+            this.checkBox_andEnable.Location = new Point(335, 208);
             this.checkBox_andEnable.Name = "checkBox_andEnable";
             this.checkBox_andEnable.Text = "Enable AND mode";
             this.checkBox_andEnable.CheckedChanged += new System.EventHandler(this.CheckBox_andEnable_CheckedChanged);
             // label148
             this.label148.AutoSize = true;
-            this.label148.Location = new Point(650, 15);
+            this.label148.Location = new Point(660, 15);
             this.label148.Name = "label148";
             this.label148.Text = "Under blocking input";
             // under_blk_input
@@ -1509,11 +1509,11 @@ namespace MelleTix
             "Input 1",
             "Input 2",
             "Input 1 + 2"});
-            this.under_blk_input.Location = new Point(790, 12);
+            this.under_blk_input.Location = new Point(820, 12);
             this.under_blk_input.Name = "under_blk_input";
             // label249
             this.label249.AutoSize = true;
-            this.label249.Location = new Point(650, 43);
+            this.label249.Location = new Point(660, 43);
             this.label249.Name = "label249";
             this.label249.Text = "Under blocking LED";
             // under_blk_led
@@ -1526,22 +1526,22 @@ namespace MelleTix
             "LED 5",
             "LED 6",
             "LED 7"});
-            this.under_blk_led.Location = new Point(790, 40);
+            this.under_blk_led.Location = new Point(820, 40);
             this.under_blk_led.Name = "under_blk_led";
             // label17
             this.label17.AutoSize = true;
-            this.label17.Location = new Point(650, 71);
+            this.label17.Location = new Point(660, 71);
             this.label17.Name = "label17";
             this.label17.Text = "Under enable threshold";
             // under_en_thershold
             this.under_en_thershold.DecimalPlaces = 2;
             this.under_en_thershold.Increment = 0.01M;
-            this.under_en_thershold.Location = new Point(790, 68);
+            this.under_en_thershold.Location = new Point(820, 68);
             this.under_en_thershold.Maximum = 300M;
             this.under_en_thershold.Name = "under_en_thershold";
             // label10
             this.label10.AutoSize = true;
-            this.label10.Location = new Point(650, 99);
+            this.label10.Location = new Point(660, 99);
             this.label10.Name = "label10";
             this.label10.Text = "Input configuration";
             // input_con
@@ -1549,11 +1549,11 @@ namespace MelleTix
             this.input_con.Items.AddRange(new object[] {
             "0",
             "1"});
-            this.input_con.Location = new Point(790, 96);
+            this.input_con.Location = new Point(820, 96);
             this.input_con.Name = "input_con";
             // label150
             this.label150.AutoSize = true;
-            this.label150.Location = new Point(650, 127);
+            this.label150.Location = new Point(660, 127);
             this.label150.Name = "label150";
             this.label150.Text = "Over input configuration";
             // over_input_con
@@ -1561,11 +1561,11 @@ namespace MelleTix
             this.over_input_con.Items.AddRange(new object[] {
             "0",
             "1"});
-            this.over_input_con.Location = new Point(790, 124);
+            this.over_input_con.Location = new Point(820, 124);
             this.over_input_con.Name = "over_input_con";
             // label151
             this.label151.AutoSize = true;
-            this.label151.Location = new Point(650, 155);
+            this.label151.Location = new Point(660, 155);
             this.label151.Name = "label151";
             this.label151.Text = "Under input configuration";
             // under_input_con
@@ -1573,7 +1573,7 @@ namespace MelleTix
             this.under_input_con.Items.AddRange(new object[] {
             "0",
             "1"});
-            this.under_input_con.Location = new Point(790, 152);
+            this.under_input_con.Location = new Point(820, 152);
             this.under_input_con.Name = "under_input_con";
             // Update_CFG_BTN
             this.Update_CFG_BTN.Location = new Point(10, 252);
@@ -7218,32 +7218,32 @@ namespace MelleTix
             this.ar_IIIE.Text = "IE>>>";
             // ar_ISE
             this.ar_ISE.AutoSize = true;
-            this.ar_ISE.Location = new Point(677, 40);
+            this.ar_ISE.Location = new Point(686, 40);
             this.ar_ISE.Name = "ar_ISE";
             this.ar_ISE.Text = "ISE>";
             // ar_IISE
             this.ar_IISE.AutoSize = true;
-            this.ar_IISE.Location = new Point(677, 65);
+            this.ar_IISE.Location = new Point(686, 65);
             this.ar_IISE.Name = "ar_IISE";
             this.ar_IISE.Text = "ISE>>";
             // ar_IIISE
             this.ar_IIISE.AutoSize = true;
-            this.ar_IIISE.Location = new Point(677, 90);
+            this.ar_IIISE.Location = new Point(686, 90);
             this.ar_IIISE.Name = "ar_IIISE";
             this.ar_IIISE.Text = "ISE>>>";
             // close_relay_LBL
             this.close_relay_LBL.AutoSize = true;
-            this.close_relay_LBL.Location = new Point(740, 23);
+            this.close_relay_LBL.Location = new Point(762, 23);
             this.close_relay_LBL.Name = "close_relay_LBL";
             this.close_relay_LBL.Text = "Close relays (bits)";
             // close_relay
-            this.close_relay.Location = new Point(850, 20);
+            this.close_relay.Location = new Point(866, 20);
             this.close_relay.Maximum = 255M;
             this.close_relay.Name = "close_relay";
-            this.close_relay.Size = new Size(100, 20);
+            this.close_relay.Size = new Size(90, 20);
             // ar_proces_LBL
             this.ar_proces_LBL.AutoSize = true;
-            this.ar_proces_LBL.Location = new Point(740, 49);
+            this.ar_proces_LBL.Location = new Point(762, 49);
             this.ar_proces_LBL.Name = "ar_proces_LBL";
             this.ar_proces_LBL.Text = "AR process LED";
             // ar_proces
@@ -7256,12 +7256,12 @@ namespace MelleTix
             "LED 5",
             "LED 6",
             "LED 7"});
-            this.ar_proces.Location = new Point(850, 46);
+            this.ar_proces.Location = new Point(866, 46);
             this.ar_proces.Name = "ar_proces";
-            this.ar_proces.Size = new Size(100, 21);
+            this.ar_proces.Size = new Size(90, 21);
             // ar_lockout_LBL
             this.ar_lockout_LBL.AutoSize = true;
-            this.ar_lockout_LBL.Location = new Point(740, 75);
+            this.ar_lockout_LBL.Location = new Point(762, 75);
             this.ar_lockout_LBL.Name = "ar_lockout_LBL";
             this.ar_lockout_LBL.Text = "AR lockout LED";
             // ar_lockout
@@ -7274,12 +7274,12 @@ namespace MelleTix
             "LED 5",
             "LED 6",
             "LED 7"});
-            this.ar_lockout.Location = new Point(850, 72);
+            this.ar_lockout.Location = new Point(866, 72);
             this.ar_lockout.Name = "ar_lockout";
-            this.ar_lockout.Size = new Size(100, 21);
+            this.ar_lockout.Size = new Size(90, 21);
             // ar_Success_LBL
             this.ar_Success_LBL.AutoSize = true;
-            this.ar_Success_LBL.Location = new Point(740, 101);
+            this.ar_Success_LBL.Location = new Point(762, 101);
             this.ar_Success_LBL.Name = "ar_Success_LBL";
             this.ar_Success_LBL.Text = "AR success LED";
             // ar_Success
@@ -7292,9 +7292,9 @@ namespace MelleTix
             "LED 5",
             "LED 6",
             "LED 7"});
-            this.ar_Success.Location = new Point(850, 98);
+            this.ar_Success.Location = new Point(866, 98);
             this.ar_Success.Name = "ar_Success";
-            this.ar_Success.Size = new Size(100, 21);
+            this.ar_Success.Size = new Size(90, 21);
             // gB_AR_2
             this.gB_AR_2.Controls.AddRange(new Control[] {
             this.Auto_reclose_2,
@@ -7585,32 +7585,32 @@ namespace MelleTix
             this.ar_IIIE_2.Text = "IE>>>";
             // ar_ISE_2
             this.ar_ISE_2.AutoSize = true;
-            this.ar_ISE_2.Location = new Point(677, 40);
+            this.ar_ISE_2.Location = new Point(686, 40);
             this.ar_ISE_2.Name = "ar_ISE_2";
             this.ar_ISE_2.Text = "ISE>";
             // ar_IISE_2
             this.ar_IISE_2.AutoSize = true;
-            this.ar_IISE_2.Location = new Point(677, 65);
+            this.ar_IISE_2.Location = new Point(686, 65);
             this.ar_IISE_2.Name = "ar_IISE_2";
             this.ar_IISE_2.Text = "ISE>>";
             // ar_IIISE_2
             this.ar_IIISE_2.AutoSize = true;
-            this.ar_IIISE_2.Location = new Point(677, 90);
+            this.ar_IIISE_2.Location = new Point(686, 90);
             this.ar_IIISE_2.Name = "ar_IIISE_2";
             this.ar_IIISE_2.Text = "ISE>>>";
             // close_relay_2_LBL
             this.close_relay_2_LBL.AutoSize = true;
-            this.close_relay_2_LBL.Location = new Point(740, 23);
+            this.close_relay_2_LBL.Location = new Point(762, 23);
             this.close_relay_2_LBL.Name = "close_relay_2_LBL";
             this.close_relay_2_LBL.Text = "Close relays (bits)";
             // close_relay_2
-            this.close_relay_2.Location = new Point(850, 20);
+            this.close_relay_2.Location = new Point(866, 20);
             this.close_relay_2.Maximum = 255M;
             this.close_relay_2.Name = "close_relay_2";
-            this.close_relay_2.Size = new Size(100, 20);
+            this.close_relay_2.Size = new Size(90, 20);
             // ar_proces_2_LBL
             this.ar_proces_2_LBL.AutoSize = true;
-            this.ar_proces_2_LBL.Location = new Point(740, 49);
+            this.ar_proces_2_LBL.Location = new Point(762, 49);
             this.ar_proces_2_LBL.Name = "ar_proces_2_LBL";
             this.ar_proces_2_LBL.Text = "AR process LED";
             // ar_proces_2
@@ -7623,12 +7623,12 @@ namespace MelleTix
             "LED 5",
             "LED 6",
             "LED 7"});
-            this.ar_proces_2.Location = new Point(850, 46);
+            this.ar_proces_2.Location = new Point(866, 46);
             this.ar_proces_2.Name = "ar_proces_2";
-            this.ar_proces_2.Size = new Size(100, 21);
+            this.ar_proces_2.Size = new Size(90, 21);
             // ar_lockout_2_LBL
             this.ar_lockout_2_LBL.AutoSize = true;
-            this.ar_lockout_2_LBL.Location = new Point(740, 75);
+            this.ar_lockout_2_LBL.Location = new Point(762, 75);
             this.ar_lockout_2_LBL.Name = "ar_lockout_2_LBL";
             this.ar_lockout_2_LBL.Text = "AR lockout LED";
             // ar_lockout_2
@@ -7641,12 +7641,12 @@ namespace MelleTix
             "LED 5",
             "LED 6",
             "LED 7"});
-            this.ar_lockout_2.Location = new Point(850, 72);
+            this.ar_lockout_2.Location = new Point(866, 72);
             this.ar_lockout_2.Name = "ar_lockout_2";
-            this.ar_lockout_2.Size = new Size(100, 21);
+            this.ar_lockout_2.Size = new Size(90, 21);
             // ar_Success_2_LBL
             this.ar_Success_2_LBL.AutoSize = true;
-            this.ar_Success_2_LBL.Location = new Point(740, 101);
+            this.ar_Success_2_LBL.Location = new Point(762, 101);
             this.ar_Success_2_LBL.Name = "ar_Success_2_LBL";
             this.ar_Success_2_LBL.Text = "AR success LED";
             // ar_Success_2
@@ -7659,9 +7659,9 @@ namespace MelleTix
             "LED 5",
             "LED 6",
             "LED 7"});
-            this.ar_Success_2.Location = new Point(850, 98);
+            this.ar_Success_2.Location = new Point(866, 98);
             this.ar_Success_2.Name = "ar_Success_2";
-            this.ar_Success_2.Size = new Size(100, 21);
+            this.ar_Success_2.Size = new Size(90, 21);
             // Update_AR_BTN
             this.Update_AR_BTN.Location = new Point(6, 396);
             this.Update_AR_BTN.Name = "Update_AR_BTN";
@@ -7696,7 +7696,7 @@ namespace MelleTix
             this.ISH_I2});
             this.gB_INRUSH.Location = new Point(6, 24);
             this.gB_INRUSH.Name = "gB_INRUSH";
-            this.gB_INRUSH.Size = new Size(962, 128);
+            this.gB_INRUSH.Size = new Size(962, 154);
             this.gB_INRUSH.Text = "Group 1";
             // ISH_rms_LBL
             this.ISH_rms_LBL.AutoSize = true;
@@ -7736,37 +7736,37 @@ namespace MelleTix
             this.ISH_in52a.Name = "ISH_in52a";
             // ISH_stages_LBL
             this.ISH_stages_LBL.AutoSize = true;
-            this.ISH_stages_LBL.Location = new Point(488, 25);
+            this.ISH_stages_LBL.Location = new Point(471, 25);
             this.ISH_stages_LBL.Name = "ISH_stages_LBL";
             this.ISH_stages_LBL.Text = "Blocked stages";
             // ISH_I
             this.ISH_I.AutoSize = true;
-            this.ISH_I.Location = new Point(491, 49);
+            this.ISH_I.Location = new Point(474, 49);
             this.ISH_I.Name = "ISH_I";
             this.ISH_I.Text = "I>";
             // ISH_II
             this.ISH_II.AutoSize = true;
-            this.ISH_II.Location = new Point(491, 74);
+            this.ISH_II.Location = new Point(474, 74);
             this.ISH_II.Name = "ISH_II";
             this.ISH_II.Text = "I>>";
             // ISH_III
             this.ISH_III.AutoSize = true;
-            this.ISH_III.Location = new Point(491, 99);
+            this.ISH_III.Location = new Point(474, 99);
             this.ISH_III.Name = "ISH_III";
             this.ISH_III.Text = "I>>>";
             // ISH_IE
             this.ISH_IE.AutoSize = true;
-            this.ISH_IE.Location = new Point(548, 49);
+            this.ISH_IE.Location = new Point(537, 49);
             this.ISH_IE.Name = "ISH_IE";
             this.ISH_IE.Text = "IE>";
             // ISH_IIE
             this.ISH_IIE.AutoSize = true;
-            this.ISH_IIE.Location = new Point(548, 74);
+            this.ISH_IIE.Location = new Point(537, 74);
             this.ISH_IIE.Name = "ISH_IIE";
             this.ISH_IIE.Text = "IE>>";
             // ISH_IIIE
             this.ISH_IIIE.AutoSize = true;
-            this.ISH_IIIE.Location = new Point(548, 99);
+            this.ISH_IIIE.Location = new Point(537, 99);
             this.ISH_IIIE.Name = "ISH_IIIE";
             this.ISH_IIIE.Text = "IE>>>";
             // ISH_ISE
@@ -7786,7 +7786,7 @@ namespace MelleTix
             this.ISH_IIISE.Text = "ISE>>>";
             // ISH_I2
             this.ISH_I2.AutoSize = true;
-            this.ISH_I2.Location = new Point(662, 49);
+            this.ISH_I2.Location = new Point(605, 124);
             this.ISH_I2.Name = "ISH_I2";
             this.ISH_I2.Text = "I2>";
             // gB_INRUSH_2
@@ -7808,9 +7808,9 @@ namespace MelleTix
             this.ISH_IISE_2,
             this.ISH_IIISE_2,
             this.ISH_I2_2});
-            this.gB_INRUSH_2.Location = new Point(6, 158);
+            this.gB_INRUSH_2.Location = new Point(6, 184);
             this.gB_INRUSH_2.Name = "gB_INRUSH_2";
-            this.gB_INRUSH_2.Size = new Size(962, 128);
+            this.gB_INRUSH_2.Size = new Size(962, 154);
             this.gB_INRUSH_2.Text = "Group 2";
             // ISH_rms_2_LBL
             this.ISH_rms_2_LBL.AutoSize = true;
@@ -7850,37 +7850,37 @@ namespace MelleTix
             this.ISH_in52a_2.Name = "ISH_in52a_2";
             // ISH_stages_LBL_2
             this.ISH_stages_LBL_2.AutoSize = true;
-            this.ISH_stages_LBL_2.Location = new Point(488, 25);
+            this.ISH_stages_LBL_2.Location = new Point(471, 25);
             this.ISH_stages_LBL_2.Name = "ISH_stages_LBL_2";
             this.ISH_stages_LBL_2.Text = "Blocked stages";
             // ISH_I_2
             this.ISH_I_2.AutoSize = true;
-            this.ISH_I_2.Location = new Point(491, 49);
+            this.ISH_I_2.Location = new Point(474, 49);
             this.ISH_I_2.Name = "ISH_I_2";
             this.ISH_I_2.Text = "I>";
             // ISH_II_2
             this.ISH_II_2.AutoSize = true;
-            this.ISH_II_2.Location = new Point(491, 74);
+            this.ISH_II_2.Location = new Point(474, 74);
             this.ISH_II_2.Name = "ISH_II_2";
             this.ISH_II_2.Text = "I>>";
             // ISH_III_2
             this.ISH_III_2.AutoSize = true;
-            this.ISH_III_2.Location = new Point(491, 99);
+            this.ISH_III_2.Location = new Point(474, 99);
             this.ISH_III_2.Name = "ISH_III_2";
             this.ISH_III_2.Text = "I>>>";
             // ISH_IE_2
             this.ISH_IE_2.AutoSize = true;
-            this.ISH_IE_2.Location = new Point(548, 49);
+            this.ISH_IE_2.Location = new Point(537, 49);
             this.ISH_IE_2.Name = "ISH_IE_2";
             this.ISH_IE_2.Text = "IE>";
             // ISH_IIE_2
             this.ISH_IIE_2.AutoSize = true;
-            this.ISH_IIE_2.Location = new Point(548, 74);
+            this.ISH_IIE_2.Location = new Point(537, 74);
             this.ISH_IIE_2.Name = "ISH_IIE_2";
             this.ISH_IIE_2.Text = "IE>>";
             // ISH_IIIE_2
             this.ISH_IIIE_2.AutoSize = true;
-            this.ISH_IIIE_2.Location = new Point(548, 99);
+            this.ISH_IIIE_2.Location = new Point(537, 99);
             this.ISH_IIIE_2.Name = "ISH_IIIE_2";
             this.ISH_IIIE_2.Text = "IE>>>";
             // ISH_ISE_2
@@ -7900,11 +7900,11 @@ namespace MelleTix
             this.ISH_IIISE_2.Text = "ISE>>>";
             // ISH_I2_2
             this.ISH_I2_2.AutoSize = true;
-            this.ISH_I2_2.Location = new Point(662, 49);
+            this.ISH_I2_2.Location = new Point(605, 124);
             this.ISH_I2_2.Name = "ISH_I2_2";
             this.ISH_I2_2.Text = "I2>";
             // Update_ISH_BTN
-            this.Update_ISH_BTN.Location = new Point(6, 292);
+            this.Update_ISH_BTN.Location = new Point(6, 344);
             this.Update_ISH_BTN.Name = "Update_ISH_BTN";
             this.Update_ISH_BTN.Text = "Update";
             this.Update_ISH_BTN.Click += new System.EventHandler(this.Update_ISH_BTN_Click);
@@ -8095,7 +8095,7 @@ namespace MelleTix
             this.CLP_I2});
             this.gB_CLP.Location = new Point(6, 24);
             this.gB_CLP.Name = "gB_CLP";
-            this.gB_CLP.Size = new Size(962, 128);
+            this.gB_CLP.Size = new Size(962, 154);
             this.gB_CLP.Text = "Group 1";
             // cold_load_pickup
             this.cold_load_pickup.AutoSize = true;
@@ -8140,37 +8140,37 @@ namespace MelleTix
             this.input_for_CLP_CB.Name = "input_for_CLP_CB";
             // CLP_stages_LBL
             this.CLP_stages_LBL.AutoSize = true;
-            this.CLP_stages_LBL.Location = new Point(488, 25);
+            this.CLP_stages_LBL.Location = new Point(471, 25);
             this.CLP_stages_LBL.Name = "CLP_stages_LBL";
             this.CLP_stages_LBL.Text = "Stages";
             // CLP_I
             this.CLP_I.AutoSize = true;
-            this.CLP_I.Location = new Point(491, 49);
+            this.CLP_I.Location = new Point(474, 49);
             this.CLP_I.Name = "CLP_I";
             this.CLP_I.Text = "I>";
             // CLP_II
             this.CLP_II.AutoSize = true;
-            this.CLP_II.Location = new Point(491, 74);
+            this.CLP_II.Location = new Point(474, 74);
             this.CLP_II.Name = "CLP_II";
             this.CLP_II.Text = "I>>";
             // CLP_III
             this.CLP_III.AutoSize = true;
-            this.CLP_III.Location = new Point(491, 99);
+            this.CLP_III.Location = new Point(474, 99);
             this.CLP_III.Name = "CLP_III";
             this.CLP_III.Text = "I>>>";
             // CLP_IE
             this.CLP_IE.AutoSize = true;
-            this.CLP_IE.Location = new Point(548, 49);
+            this.CLP_IE.Location = new Point(537, 49);
             this.CLP_IE.Name = "CLP_IE";
             this.CLP_IE.Text = "IE>";
             // CLP_IIE
             this.CLP_IIE.AutoSize = true;
-            this.CLP_IIE.Location = new Point(548, 74);
+            this.CLP_IIE.Location = new Point(537, 74);
             this.CLP_IIE.Name = "CLP_IIE";
             this.CLP_IIE.Text = "IE>>";
             // CLP_IIIE
             this.CLP_IIIE.AutoSize = true;
-            this.CLP_IIIE.Location = new Point(548, 99);
+            this.CLP_IIIE.Location = new Point(537, 99);
             this.CLP_IIIE.Name = "CLP_IIIE";
             this.CLP_IIIE.Text = "IE>>>";
             // CLP_ISE
@@ -8190,7 +8190,7 @@ namespace MelleTix
             this.CLP_IIISE.Text = "ISE>>>";
             // CLP_I2
             this.CLP_I2.AutoSize = true;
-            this.CLP_I2.Location = new Point(662, 49);
+            this.CLP_I2.Location = new Point(605, 124);
             this.CLP_I2.Name = "CLP_I2";
             this.CLP_I2.Text = "I2>";
             // gB_CLP_2
@@ -8213,9 +8213,9 @@ namespace MelleTix
             this.CLP_IISE_2,
             this.CLP_IIISE_2,
             this.CLP_I2_2});
-            this.gB_CLP_2.Location = new Point(6, 158);
+            this.gB_CLP_2.Location = new Point(6, 184);
             this.gB_CLP_2.Name = "gB_CLP_2";
-            this.gB_CLP_2.Size = new Size(962, 128);
+            this.gB_CLP_2.Size = new Size(962, 154);
             this.gB_CLP_2.Text = "Group 2";
             // cold_load_pickup_2
             this.cold_load_pickup_2.AutoSize = true;
@@ -8260,37 +8260,37 @@ namespace MelleTix
             this.input_for_CLP_CB_2.Name = "input_for_CLP_CB_2";
             // CLP_stages_LBL_2
             this.CLP_stages_LBL_2.AutoSize = true;
-            this.CLP_stages_LBL_2.Location = new Point(488, 25);
+            this.CLP_stages_LBL_2.Location = new Point(471, 25);
             this.CLP_stages_LBL_2.Name = "CLP_stages_LBL_2";
             this.CLP_stages_LBL_2.Text = "Stages";
             // CLP_I_2
             this.CLP_I_2.AutoSize = true;
-            this.CLP_I_2.Location = new Point(491, 49);
+            this.CLP_I_2.Location = new Point(474, 49);
             this.CLP_I_2.Name = "CLP_I_2";
             this.CLP_I_2.Text = "I>";
             // CLP_II_2
             this.CLP_II_2.AutoSize = true;
-            this.CLP_II_2.Location = new Point(491, 74);
+            this.CLP_II_2.Location = new Point(474, 74);
             this.CLP_II_2.Name = "CLP_II_2";
             this.CLP_II_2.Text = "I>>";
             // CLP_III_2
             this.CLP_III_2.AutoSize = true;
-            this.CLP_III_2.Location = new Point(491, 99);
+            this.CLP_III_2.Location = new Point(474, 99);
             this.CLP_III_2.Name = "CLP_III_2";
             this.CLP_III_2.Text = "I>>>";
             // CLP_IE_2
             this.CLP_IE_2.AutoSize = true;
-            this.CLP_IE_2.Location = new Point(548, 49);
+            this.CLP_IE_2.Location = new Point(537, 49);
             this.CLP_IE_2.Name = "CLP_IE_2";
             this.CLP_IE_2.Text = "IE>";
             // CLP_IIE_2
             this.CLP_IIE_2.AutoSize = true;
-            this.CLP_IIE_2.Location = new Point(548, 74);
+            this.CLP_IIE_2.Location = new Point(537, 74);
             this.CLP_IIE_2.Name = "CLP_IIE_2";
             this.CLP_IIE_2.Text = "IE>>";
             // CLP_IIIE_2
             this.CLP_IIIE_2.AutoSize = true;
-            this.CLP_IIIE_2.Location = new Point(548, 99);
+            this.CLP_IIIE_2.Location = new Point(537, 99);
             this.CLP_IIIE_2.Name = "CLP_IIIE_2";
             this.CLP_IIIE_2.Text = "IE>>>";
             // CLP_ISE_2
@@ -8310,11 +8310,11 @@ namespace MelleTix
             this.CLP_IIISE_2.Text = "ISE>>>";
             // CLP_I2_2
             this.CLP_I2_2.AutoSize = true;
-            this.CLP_I2_2.Location = new Point(662, 49);
+            this.CLP_I2_2.Location = new Point(605, 124);
             this.CLP_I2_2.Name = "CLP_I2_2";
             this.CLP_I2_2.Text = "I2>";
             // Update_CLP_BTN
-            this.Update_CLP_BTN.Location = new Point(6, 292);
+            this.Update_CLP_BTN.Location = new Point(6, 344);
             this.Update_CLP_BTN.Name = "Update_CLP_BTN";
             this.Update_CLP_BTN.Text = "Update";
             this.Update_CLP_BTN.Click += new System.EventHandler(this.Update_CLP_BTN_Click);
@@ -8692,7 +8692,7 @@ namespace MelleTix
             this.Logic1_relay_LBL.Name = "Logic1_relay_LBL";
             this.Logic1_relay_LBL.Text = "Logic 1 relays (bits)";
             // Logic1_relay
-            this.Logic1_relay.Location = new Point(354, 20);
+            this.Logic1_relay.Location = new Point(378, 20);
             this.Logic1_relay.Maximum = 255M;
             this.Logic1_relay.Name = "Logic1_relay";
             // Logic2_LED_LBL
@@ -8718,7 +8718,7 @@ namespace MelleTix
             this.Logic2_relay_LBL.Name = "Logic2_relay_LBL";
             this.Logic2_relay_LBL.Text = "Logic 2 relays (bits)";
             // Logic2_relay
-            this.Logic2_relay.Location = new Point(354, 46);
+            this.Logic2_relay.Location = new Point(378, 46);
             this.Logic2_relay.Maximum = 255M;
             this.Logic2_relay.Name = "Logic2_relay";
             // Logic3_LED_LBL
@@ -8744,7 +8744,7 @@ namespace MelleTix
             this.Logic3_relay_LBL.Name = "Logic3_relay_LBL";
             this.Logic3_relay_LBL.Text = "Logic 3 relays (bits)";
             // Logic3_relay
-            this.Logic3_relay.Location = new Point(354, 72);
+            this.Logic3_relay.Location = new Point(378, 72);
             this.Logic3_relay.Maximum = 255M;
             this.Logic3_relay.Name = "Logic3_relay";
             // Logic4_LED_LBL
@@ -8770,7 +8770,7 @@ namespace MelleTix
             this.Logic4_relay_LBL.Name = "Logic4_relay_LBL";
             this.Logic4_relay_LBL.Text = "Logic 4 relays (bits)";
             // Logic4_relay
-            this.Logic4_relay.Location = new Point(354, 98);
+            this.Logic4_relay.Location = new Point(378, 98);
             this.Logic4_relay.Maximum = 255M;
             this.Logic4_relay.Name = "Logic4_relay";
             // Logic5_LED_LBL
@@ -8796,7 +8796,7 @@ namespace MelleTix
             this.Logic5_relay_LBL.Name = "Logic5_relay_LBL";
             this.Logic5_relay_LBL.Text = "Logic 5 relays (bits)";
             // Logic5_relay
-            this.Logic5_relay.Location = new Point(354, 124);
+            this.Logic5_relay.Location = new Point(378, 124);
             this.Logic5_relay.Maximum = 255M;
             this.Logic5_relay.Name = "Logic5_relay";
             // gB_Logic_2
@@ -8848,7 +8848,7 @@ namespace MelleTix
             this.Logic1_relay_2_LBL.Name = "Logic1_relay_2_LBL";
             this.Logic1_relay_2_LBL.Text = "Logic 1 relays (bits)";
             // Logic1_relay_2
-            this.Logic1_relay_2.Location = new Point(354, 20);
+            this.Logic1_relay_2.Location = new Point(378, 20);
             this.Logic1_relay_2.Maximum = 255M;
             this.Logic1_relay_2.Name = "Logic1_relay_2";
             // Logic2_LED_2_LBL
@@ -8874,7 +8874,7 @@ namespace MelleTix
             this.Logic2_relay_2_LBL.Name = "Logic2_relay_2_LBL";
             this.Logic2_relay_2_LBL.Text = "Logic 2 relays (bits)";
             // Logic2_relay_2
-            this.Logic2_relay_2.Location = new Point(354, 46);
+            this.Logic2_relay_2.Location = new Point(378, 46);
             this.Logic2_relay_2.Maximum = 255M;
             this.Logic2_relay_2.Name = "Logic2_relay_2";
             // Logic3_LED_2_LBL
@@ -8900,7 +8900,7 @@ namespace MelleTix
             this.Logic3_relay_2_LBL.Name = "Logic3_relay_2_LBL";
             this.Logic3_relay_2_LBL.Text = "Logic 3 relays (bits)";
             // Logic3_relay_2
-            this.Logic3_relay_2.Location = new Point(354, 72);
+            this.Logic3_relay_2.Location = new Point(378, 72);
             this.Logic3_relay_2.Maximum = 255M;
             this.Logic3_relay_2.Name = "Logic3_relay_2";
             // Logic4_LED_2_LBL
@@ -8926,7 +8926,7 @@ namespace MelleTix
             this.Logic4_relay_2_LBL.Name = "Logic4_relay_2_LBL";
             this.Logic4_relay_2_LBL.Text = "Logic 4 relays (bits)";
             // Logic4_relay_2
-            this.Logic4_relay_2.Location = new Point(354, 98);
+            this.Logic4_relay_2.Location = new Point(378, 98);
             this.Logic4_relay_2.Maximum = 255M;
             this.Logic4_relay_2.Name = "Logic4_relay_2";
             // Logic5_LED_2_LBL
@@ -8952,7 +8952,7 @@ namespace MelleTix
             this.Logic5_relay_2_LBL.Name = "Logic5_relay_2_LBL";
             this.Logic5_relay_2_LBL.Text = "Logic 5 relays (bits)";
             // Logic5_relay_2
-            this.Logic5_relay_2.Location = new Point(354, 124);
+            this.Logic5_relay_2.Location = new Point(378, 124);
             this.Logic5_relay_2.Maximum = 255M;
             this.Logic5_relay_2.Name = "Logic5_relay_2";
             // Update_Logic_BTN
@@ -8992,8 +8992,6 @@ namespace MelleTix
             // timer1
             this.timer1.Tick += new System.EventHandler(this.Timer1_Tick);
             // Form1
-            this.AutoScaleDimensions = new SizeF(6F, 13F);
-            this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(990, 500);
             this.Controls.AddRange(new Control[] {
             this.Tab,
