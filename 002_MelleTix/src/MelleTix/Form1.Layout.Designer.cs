@@ -8989,6 +8989,8 @@ namespace MelleTix
             this.MX_BTN.Size = new Size(100, 25);
             this.MX_BTN.Text = "MX";
             this.MX_BTN.Click += new System.EventHandler(this.MX_BTN_Click);
+            // serialPort
+            this.serialPort.ReadTimeout = 500;
             // timer1
             this.timer1.Tick += new System.EventHandler(this.Timer1_Tick);
             // Form1
