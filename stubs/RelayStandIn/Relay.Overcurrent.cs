@@ -13,6 +13,9 @@ namespace RelayStandIn
         /// <summary>ART tokens 1..315 (token 0 is the reply's header), kept as the relay's settings.</summary>
         string[] art;
 
+        /// <summary>The settings as ART lists them (index 0 is the header), for tests to set and read.</summary>
+        public string[] Art => art;
+
         static readonly string[] StageFields = { "RMS", "Function", "TMS", "DMT", "Pick-up LED", "Trip LED", "Trip relay",
             "Latch output", "DMTR", "TMSR", "FunctionR", "Flag" };
         static readonly string[] CurrentStages = { "I>", "I>>", "I>>>", "IE>", "IE>>", "IE>>>", "I2>" };
