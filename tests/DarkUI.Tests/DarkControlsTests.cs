@@ -136,18 +136,22 @@ namespace DarkUI.Tests
         }
 
         [Fact]
-        public void DarkSlider_ClickOnItsStopStepsOneStopDown()
+        public void DarkSlider_ClickStepsOneStopFromItsValueTowardsTheClick()
         {
             Ui.Run(() =>
             {
                 var slider = new DarkSlider { Width = 511, Value = 400 };
                 Show(slider);
-                var click = new MouseEventArgs(MouseButtons.Left, 1, 205, 5, 0);
-                Mouse(slider, "OnMouseDown", click);
-                Mouse(slider, "OnMouseUp", click);
+                var far_right = new MouseEventArgs(MouseButtons.Left, 1, 405, 5, 0);
+                Mouse(slider, "OnMouseDown", far_right);
+                Mouse(slider, "OnMouseUp", far_right);
+                Assert.Equal(600, slider.Value);
 
-                Assert.Equal(200, slider.Value);
-                Assert.Equal(Enumerable.Range(100, 11), ThumbColumns(slider));
+                var on_its_stop = new MouseEventArgs(MouseButtons.Left, 1, 305, 5, 0);
+                Mouse(slider, "OnMouseDown", on_its_stop);
+                Mouse(slider, "OnMouseUp", on_its_stop);
+                Assert.Equal(400, slider.Value);
+                Assert.Equal(Enumerable.Range(200, 11), ThumbColumns(slider));
             });
         }
 

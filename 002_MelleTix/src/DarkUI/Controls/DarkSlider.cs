@@ -210,6 +210,7 @@ namespace DarkUI.Controls
 			{
 				index = GetIndexAt(e.X);
 				int intent = GetValueAt(index);
+				index = GetIndexAtValue(Value);
 				// A click to the right of the current value steps one stop up. A click on the
 				// current stop or to its left steps one stop down.
 				if (Value < intent)
