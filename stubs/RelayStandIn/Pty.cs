@@ -23,6 +23,7 @@ namespace RelayStandIn
         [DllImport("libc")] static extern int cfsetspeed(byte[] termios, uint speed);
         [DllImport("libc", SetLastError = true)] static extern int symlink(string target, string link);
         [DllImport("libc", SetLastError = true)] static extern int unlink(string path);
+        [DllImport("libc", SetLastError = true)] static extern IntPtr readlink(string path, StringBuilder buf, IntPtr size);
 
         [StructLayout(LayoutKind.Sequential)]
         struct PollFd { public int fd; public short events; public short revents; }
@@ -100,7 +101,11 @@ namespace RelayStandIn
 
         public void Dispose()
         {
-            unlink(link);
+            // The link is removed only while it is still this relay's (another relay may have taken the path).
+            var target = new StringBuilder(256);
+            long n = (long)readlink(link, target, (IntPtr)target.Capacity);
+            if (n > 0 && target.ToString(0, (int)n) == SlaveName)
+                unlink(link);
             close(slave);
             close(master);
         }

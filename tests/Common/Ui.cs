@@ -179,6 +179,8 @@ namespace TestSupport
 
         private static void AnswerOpenForms()
         {
+            // A dialog that has closed may be shown again (Mono reuses a FileDialog's form).
+            answered.RemoveWhere(f => !f.Visible);
             foreach (var form in Application.OpenForms.Cast<Form>().ToList())
             {
                 if (!form.Visible || !form.Modal || answered.Contains(form))

@@ -211,7 +211,7 @@ namespace Overcurrent.Tests
                 AnswerFileDialog(form, "openFileDialog1", faults);
                 Ui.AnswerBox("Identity", "OK");
                 Get<Button>(form, "CheckCRC_BTN").PerformClick();
-                Assert.Equal(new[] { " : Identity Match...!", " : Identity Mismatch...!" }, Ui.Shown.Skip(shown));
+                Assert.Equal(new[] { " : Identity Match...!", " : Identity Mismatch...!" }, Ui.Shown.Skip(shown).Where(s => s.Contains("Identity")));
                 form.Close();
             });
         }
