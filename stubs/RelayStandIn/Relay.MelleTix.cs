@@ -19,6 +19,10 @@ namespace RelayStandIn
         static readonly int RecordSize = Marshal.SizeOf(typeof(Protection_registers));
         byte[] group1, group2;
 
+        /// <summary>The settings records of group 1 and group 2 (copies), for tests to set and read.</summary>
+        public Protection_registers Group1 { get => FromBytes(group1); set => group1 = ToBytes(value); }
+        public Protection_registers Group2 { get => FromBytes(group2); set => group2 = ToBytes(value); }
+
         void InitMelleTix()
         {
             group1 = ToBytes(new Protection_registers());

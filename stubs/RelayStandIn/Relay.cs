@@ -24,7 +24,7 @@ namespace RelayStandIn
         static readonly string[] Identities = { "CyriVik Over current relay", "CyriVik Sensetive earth relay",
             "CyriVik Voltage relay", "CyriVik Earth fault relay", "CyriVik Combo relay" };
         public const string Usage = "RelayStandIn [--model overcurrent|sensitive-earth|voltage|earth-fault|combo] [--baud 1000000|500000]\n" +
-            "  [--port /dev/ttyUSB0] [--records DIR] [--live R,S,T,E,F,I2,I1] [--rev 154.2] [--password P1,P2,P3,P4] [--record NAME]...";
+            "  [--port /dev/ttyUSB0] [--records DIR] [--live R,S,T,E,F,I2,I1] [--rev 154.2] [--password P1,P2,P3,P4] [--record NAME]... [--clock \"yyyy-MM-dd HH:mm:ss\"]";
 
         public int Type { get; private set; }
         public int Baud { get; private set; } = 1000000;
@@ -37,7 +37,10 @@ namespace RelayStandIn
 
         /// <summary>The relay's clock: the PC clock plus what tim/dat have set.</summary>
         TimeSpan clockOffset;
-        DateTime Clock => DateTime.Now + clockOffset;
+        public DateTime Clock => DateTime.Now + clockOffset;
+
+        /// <summary>The last command the relay answered or took (its code).</summary>
+        public string LastCommand { get; private set; }
 
         Pty pty;
         Thread thread;
@@ -58,6 +61,7 @@ namespace RelayStandIn
                     case "--rev": Revision = value; i++; break;
                     case "--password": Password = value.Split(',').Select(v => decimal.Parse(v, CultureInfo.InvariantCulture)).ToArray(); i++; break;
                     case "--record": newRecords.Add(value); i++; break;
+                    case "--clock": clockOffset = DateTime.Parse(value, CultureInfo.InvariantCulture) - DateTime.Now; i++; break;
                     default: throw new ArgumentException("Unknown option " + args[i] + "\n" + Usage);
                 }
             }
@@ -135,6 +139,7 @@ namespace RelayStandIn
                 int used = MelleTixFamily ? MelleTixCommand(code, text, input, idle) : OvercurrentCommand(code, text, idle);
                 if (used == 0) { if (idle && text.Length > 4096) input.Clear(); return; }
                 if (used < 0) used = 1;     // not a command of this relay: skip a byte
+                else LastCommand = code;
                 input.RemoveRange(0, Math.Min(used, input.Count));
             }
         }

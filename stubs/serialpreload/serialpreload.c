@@ -108,10 +108,17 @@ int ioctl(int fd, unsigned long req, ...)
     case TIOCSSERIAL: {
         const struct serial_struct *s = arg;
         struct termios t;
+        speed_t before = divisor[fd] ? speed_of(BASE_CLOCK / divisor[fd]) : B38400;
         divisor[fd] = (s->flags & ASYNC_SPD_MASK) == ASYNC_SPD_CUST && s->custom_divisor > 0 ? s->custom_divisor : 0;
         if (tcgetattr(fd, &t) != 0)
             return -1;
-        return tcsetattr(fd, TCSANOW, &t);
+        /* The divisor rules while the line is at B38400 (shown here as the custom speed in force). */
+        if (cfgetospeed(&t) != B38400 && cfgetospeed(&t) != before)
+            return 0;
+        cfsetspeed(&t, divisor[fd] ? speed_of(BASE_CLOCK / divisor[fd]) : B38400);
+        if (!real_tcsetattr)
+            real_tcsetattr = dlsym(RTLD_NEXT, "tcsetattr");
+        return real_tcsetattr(fd, TCSANOW, &t);
     }
     }
     return real_ioctl(fd, req, arg);
