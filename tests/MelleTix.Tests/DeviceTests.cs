@@ -210,10 +210,11 @@ namespace MelleTix.Tests
                 Ui.AnswerBox("Ok!   Done", "OK");
                 Get<Button>(form, "DeleteMeBTN").PerformClick();
                 Assert.EndsWith("Ok!   Done", Ui.Shown.Last());
-                AnswerFileDialog(form, "saveFileDialog1", events);
+                var after = Path.Combine(records, "EventsAfter.txt");
+                AnswerFileDialog(form, "saveFileDialog1", after);
                 Ui.AnswerBox("Events.txt has been saved successfully", "OK");
                 Get<Button>(form, "Read_EventsBTN").PerformClick();
-                Assert.DoesNotContain("Trip I>", File.ReadAllText(events));
+                Assert.DoesNotContain("Trip I>", File.ReadAllText(after));
                 form.Close();
             });
         }
