@@ -4,11 +4,15 @@
  * - TIOCMGET/TIOCMSET/TIOCMBIS/TIOCMBIC keep the modem lines that the adapter would hold (DTR, RTS);
  * - TIOCGSERIAL reports the adapter's base clock, TIOCSSERIAL takes a custom divisor, and the terminal's
  *   speed is then set to base / divisor (B500000, B1000000, ...) so that the other end can read it;
- * - tcsetattr with B38400 while a custom divisor is in force keeps the custom speed, as the adapter does.
+ * - tcsetattr with B38400 while a custom divisor is in force keeps the custom speed, as the adapter does;
+ * - SerialPort.ReadExisting asks FIONREAD, then polls the line for ReadTimeout before it reads, so on Mono it
+ *   waits and throws where .NET returns "" at once: a poll that follows an empty FIONREAD is answered at once,
+ *   and the 0-byte read returns "" as on .NET.
  * Every other call, and every call on a file that is not a pseudo-terminal, goes to the C library. */
 #define _GNU_SOURCE
 #include <dlfcn.h>
 #include <errno.h>
+#include <poll.h>
 #include <stdarg.h>
 #include <string.h>
 #include <termios.h>
@@ -22,6 +26,7 @@
 
 static int modem[MAX_FD];       /* TIOCM_* lines held per file descriptor */
 static int divisor[MAX_FD];     /* custom divisor in force, 0 = none */
+static int empty[MAX_FD];       /* the last FIONREAD found nothing to read */
 
 static int is_pty(int fd)
 {
@@ -34,13 +39,14 @@ static int is_pty(int fd)
 static int (*real_ioctl)(int, unsigned long, ...);
 static int (*real_tcsetattr)(int, int, const struct termios *);
 static int (*real_close)(int);
+static int (*real_poll)(struct pollfd *, nfds_t, int);
 
 int close(int fd)
 {
     if (!real_close)
         real_close = dlsym(RTLD_NEXT, "close");
     if (fd >= 0 && fd < MAX_FD)
-        modem[fd] = divisor[fd] = 0;
+        modem[fd] = divisor[fd] = empty[fd] = 0;
     return real_close(fd);
 }
 
@@ -83,6 +89,11 @@ int ioctl(int fd, unsigned long req, ...)
     if (!is_pty(fd))
         return real_ioctl(fd, req, arg);
     switch (req) {
+    case FIONREAD: {
+        int r = real_ioctl(fd, req, arg);
+        empty[fd] = r == 0 && *(int *)arg == 0;
+        return r;
+    }
     case TIOCMGET:
         *(int *)arg = modem[fd];
         return 0;
@@ -122,4 +133,16 @@ int ioctl(int fd, unsigned long req, ...)
     }
     }
     return real_ioctl(fd, req, arg);
+}
+
+int poll(struct pollfd *fds, nfds_t n, int timeout)
+{
+    if (!real_poll)
+        real_poll = dlsym(RTLD_NEXT, "poll");
+    if (n == 1 && fds[0].fd >= 0 && fds[0].fd < MAX_FD && empty[fds[0].fd]) {
+        empty[fds[0].fd] = 0;
+        fds[0].revents = fds[0].events & POLLIN;
+        return 1;
+    }
+    return real_poll(fds, n, timeout);
 }

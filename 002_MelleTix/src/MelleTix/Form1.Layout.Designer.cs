@@ -1180,14 +1180,7 @@ namespace MelleTix
             this.Elabel,
             this.Flabel,
             this.I2label,
-            this.I1lable,
-            this.Read_Disturbance_BTN,
-            this.Delet_Disturbance_BTN,
-            this.Read_EventsBTN,
-            this.Read_FaultsBTN,
-            this.DeleteMeBTN,
-            this.CheckCRC_BTN,
-            this.progressBar1});
+            this.I1lable});
             this.tP_Measurement.Location = new Point(4, 22);
             this.tP_Measurement.Name = "tP_Measurement";
             this.tP_Measurement.Text = "Measurement";
@@ -1234,43 +1227,43 @@ namespace MelleTix
             this.I1lable.Name = "I1lable";
             this.I1lable.Text = "I1= - A";
             // Read_Disturbance_BTN
-            this.Read_Disturbance_BTN.Location = new Point(420, 20);
+            this.Read_Disturbance_BTN.Location = new Point(660, 190);
             this.Read_Disturbance_BTN.Name = "Read_Disturbance_BTN";
             this.Read_Disturbance_BTN.Size = new Size(200, 25);
             this.Read_Disturbance_BTN.Text = "Read disturbance records";
             this.Read_Disturbance_BTN.Click += new System.EventHandler(this.Read_Disturbance_BTN_Click);
             // Delet_Disturbance_BTN
-            this.Delet_Disturbance_BTN.Location = new Point(420, 52);
+            this.Delet_Disturbance_BTN.Location = new Point(660, 222);
             this.Delet_Disturbance_BTN.Name = "Delet_Disturbance_BTN";
             this.Delet_Disturbance_BTN.Size = new Size(200, 25);
             this.Delet_Disturbance_BTN.Text = "Delete disturbance records";
             this.Delet_Disturbance_BTN.Click += new System.EventHandler(this.Delet_Disturbance_BTN_Click);
             // Read_EventsBTN
-            this.Read_EventsBTN.Location = new Point(420, 84);
+            this.Read_EventsBTN.Location = new Point(660, 254);
             this.Read_EventsBTN.Name = "Read_EventsBTN";
             this.Read_EventsBTN.Size = new Size(200, 25);
             this.Read_EventsBTN.Text = "Read events";
             this.Read_EventsBTN.Click += new System.EventHandler(this.Read_EventsBTN_Click);
             // Read_FaultsBTN
-            this.Read_FaultsBTN.Location = new Point(420, 116);
+            this.Read_FaultsBTN.Location = new Point(660, 286);
             this.Read_FaultsBTN.Name = "Read_FaultsBTN";
             this.Read_FaultsBTN.Size = new Size(200, 25);
             this.Read_FaultsBTN.Text = "Read faults";
             this.Read_FaultsBTN.Click += new System.EventHandler(this.Read_FaultsBTN_Click);
             // DeleteMeBTN
-            this.DeleteMeBTN.Location = new Point(420, 148);
+            this.DeleteMeBTN.Location = new Point(660, 318);
             this.DeleteMeBTN.Name = "DeleteMeBTN";
             this.DeleteMeBTN.Size = new Size(200, 25);
             this.DeleteMeBTN.Text = "Delete events and faults";
             this.DeleteMeBTN.Click += new System.EventHandler(this.DeleteMeBTN_Click);
             // CheckCRC_BTN
-            this.CheckCRC_BTN.Location = new Point(420, 180);
+            this.CheckCRC_BTN.Location = new Point(660, 350);
             this.CheckCRC_BTN.Name = "CheckCRC_BTN";
             this.CheckCRC_BTN.Size = new Size(200, 25);
             this.CheckCRC_BTN.Text = "Check file identity";
             this.CheckCRC_BTN.Click += new System.EventHandler(this.CheckCRC_BTN_Click);
             // progressBar1
-            this.progressBar1.Location = new Point(420, 216);
+            this.progressBar1.Location = new Point(660, 384);
             this.progressBar1.Name = "progressBar1";
             this.progressBar1.Size = new Size(200, 20);
             // tP_Settings
@@ -1317,7 +1310,14 @@ namespace MelleTix
             this.over_input_con,
             this.label151,
             this.under_input_con,
-            this.Update_CFG_BTN});
+            this.Update_CFG_BTN,
+            this.Read_Disturbance_BTN,
+            this.Delet_Disturbance_BTN,
+            this.Read_EventsBTN,
+            this.Read_FaultsBTN,
+            this.DeleteMeBTN,
+            this.CheckCRC_BTN,
+            this.progressBar1});
             this.tP_Settings.Location = new Point(4, 22);
             this.tP_Settings.Name = "tP_Settings";
             this.tP_Settings.Text = "Settings";
