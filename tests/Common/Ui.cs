@@ -75,6 +75,26 @@ namespace TestSupport
             Answer(f => (Text(f).Contains(text) || f.Text.Contains(text)) && Click(f, button));
         }
 
+        /// <summary>Answers the program's next Save or Open dialog (Mono's own FileDialog form) with <paramref name="path"/>.</summary>
+        public static void AnswerFileDialog(Form form, string field, string path)
+        {
+            const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+            var dialog = (FileDialog)form.GetType().GetField(field, Private).GetValue(form);
+            var name = (ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Private).GetValue(dialog);
+            var button = (Button)typeof(FileDialog).GetField("openSaveButton", Private).GetValue(dialog);
+            Ui.Answer(f =>
+            {
+                if (!All(f).Contains(name))
+                {
+                    return false;
+                }
+
+                name.Text = path;
+                button.PerformClick();
+                return true;
+            });
+        }
+
         /// <summary>The message a message box shows (Mono paints it instead of using a label).</summary>
         public static string Text(Form form)
         {

@@ -159,7 +159,7 @@ namespace MelleTix.Tests
                 sample.Tick += (s, e) => values.Add(progress.Value);
                 sample.Start();
                 Ui.AnswerBox("Do you want to extract wave 10 file?", "Yes");
-                AnswerFileDialog(form, "saveFileDialog1", Path.Combine(saved, "wave 10.cfg"));
+                Ui.AnswerFileDialog(form, "saveFileDialog1", Path.Combine(saved, "wave 10.cfg"));
                 Ui.AnswerBox("wave 10.cfg has been saved successfully", "OK");
                 Ui.AnswerBox("wave 10.dat has been saved successfully", "OK");
                 Ui.AnswerBox("wave 10.txt has been saved successfully", "OK");
@@ -201,10 +201,10 @@ namespace MelleTix.Tests
             {
                 var form = Start("combo");
                 ShowPage(form, "tP_Settings");
-                AnswerFileDialog(form, "saveFileDialog1", events);
+                Ui.AnswerFileDialog(form, "saveFileDialog1", events);
                 Ui.AnswerBox("Events.txt has been saved successfully", "OK");
                 ClickSavingLog(form, "Read_EventsBTN");
-                AnswerFileDialog(form, "saveFileDialog1", faults);
+                Ui.AnswerFileDialog(form, "saveFileDialog1", faults);
                 Ui.AnswerBox("Faults.txt has been saved successfully", "OK");
                 ClickSavingLog(form, "Read_FaultsBTN");
                 var text = File.ReadAllText(events);
@@ -212,11 +212,11 @@ namespace MelleTix.Tests
                 Assert.Matches(@"R=12.5 A\r\n\r\ncheck_identity= \d+$", File.ReadAllText(faults));
 
                 var shown = Ui.Shown.Count;
-                AnswerFileDialog(form, "openFileDialog1", events);
+                Ui.AnswerFileDialog(form, "openFileDialog1", events);
                 Ui.AnswerBox("Identity", "OK");
                 Get<Button>(form, "CheckCRC_BTN").PerformClick();
                 File.WriteAllText(faults, File.ReadAllText(faults).Replace("12.5", "10.5"));
-                AnswerFileDialog(form, "openFileDialog1", faults);
+                Ui.AnswerFileDialog(form, "openFileDialog1", faults);
                 Ui.AnswerBox("Identity", "OK");
                 Get<Button>(form, "CheckCRC_BTN").PerformClick();
                 Assert.Equal(new[] { "Match", "Mismatch" }, Ui.Shown.Skip(shown).Where(s => s.Contains("Identity")).Select(s => s.Contains("Mismatch") ? "Mismatch" : "Match"));
@@ -226,7 +226,7 @@ namespace MelleTix.Tests
                 Get<Button>(form, "DeleteMeBTN").PerformClick();
                 Assert.EndsWith("Ok!   Done", Ui.Shown.Last());
                 var after = Path.Combine(records, "EventsAfter.txt");
-                AnswerFileDialog(form, "saveFileDialog1", after);
+                Ui.AnswerFileDialog(form, "saveFileDialog1", after);
                 Ui.AnswerBox("Events.txt has been saved successfully", "OK");
                 ClickSavingLog(form, "Read_EventsBTN");
                 Assert.DoesNotContain("Trip I>", File.ReadAllText(after));
@@ -280,26 +280,6 @@ namespace MelleTix.Tests
                     }
                 }
             }
-        }
-
-        /// <summary>Answers the program's next Save or Open dialog (Mono's own FileDialog form) with <paramref name="path"/>.</summary>
-        private static void AnswerFileDialog(Form1 form, string field, string path)
-        {
-            const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
-            var dialog = (FileDialog)typeof(Form1).GetField(field, Private).GetValue(form);
-            var name = (ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Private).GetValue(dialog);
-            var button = (Button)typeof(FileDialog).GetField("openSaveButton", Private).GetValue(dialog);
-            Ui.Answer(f =>
-            {
-                if (!Ui.All(f).Contains(name))
-                {
-                    return false;
-                }
-
-                name.Text = path;
-                button.PerformClick();
-                return true;
-            });
         }
     }
 }

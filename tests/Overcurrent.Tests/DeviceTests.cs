@@ -164,7 +164,7 @@ namespace Overcurrent.Tests
                 sample.Tick += (s, e) => most = Math.Max(most, progress.Value);
                 sample.Start();
                 Ui.AnswerBox("Do you want to extract DR001 file?", "Yes");
-                AnswerFileDialog(form, "saveFileDialog1", Path.Combine(saved, "DR001.cfg"));
+                Ui.AnswerFileDialog(form, "saveFileDialog1", Path.Combine(saved, "DR001.cfg"));
                 Ui.AnswerBox("DR001.cfg has been saved successfully", "OK");
                 Ui.AnswerBox("DR001.dat has been saved successfully", "OK");
                 Ui.AnswerBox("has been saved successfully", "OK");
@@ -193,10 +193,10 @@ namespace Overcurrent.Tests
             {
                 var form = Start("overcurrent");
                 Open(form, Get<Button>(form, "Read_EventsBTN"));
-                AnswerFileDialog(form, "saveFileDialog1", events);
+                Ui.AnswerFileDialog(form, "saveFileDialog1", events);
                 Ui.AnswerBox("Events.txt has been saved successfully", "OK");
                 Get<Button>(form, "Read_EventsBTN").PerformClick();
-                AnswerFileDialog(form, "saveFileDialog1", faults);
+                Ui.AnswerFileDialog(form, "saveFileDialog1", faults);
                 Ui.AnswerBox("Faults.txt has been saved successfully", "OK");
                 Get<Button>(form, "Read_FaultsBTN").PerformClick();
                 Assert.Contains("Trip I>", File.ReadAllText(events));
@@ -204,35 +204,15 @@ namespace Overcurrent.Tests
                 Assert.Matches(@"\r\n check_identity= \d+$", File.ReadAllText(faults));
 
                 var shown = Ui.Shown.Count;
-                AnswerFileDialog(form, "openFileDialog1", events);
+                Ui.AnswerFileDialog(form, "openFileDialog1", events);
                 Ui.AnswerBox("Identity", "OK");
                 Get<Button>(form, "CheckCRC_BTN").PerformClick();
                 File.WriteAllText(faults, File.ReadAllText(faults).Replace("12.5", "10.5"));
-                AnswerFileDialog(form, "openFileDialog1", faults);
+                Ui.AnswerFileDialog(form, "openFileDialog1", faults);
                 Ui.AnswerBox("Identity", "OK");
                 Get<Button>(form, "CheckCRC_BTN").PerformClick();
                 Assert.Equal(new[] { " : Identity Match...!", " : Identity Mismatch...!" }, Ui.Shown.Skip(shown).Where(s => s.Contains("Identity")));
                 form.Close();
-            });
-        }
-
-        /// <summary>Answers the program's next Save or Open dialog (Mono's own FileDialog form) with <paramref name="path"/>.</summary>
-        private static void AnswerFileDialog(Form1 form, string field, string path)
-        {
-            const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
-            var dialog = (FileDialog)typeof(Form1).GetField(field, Private).GetValue(form);
-            var name = (ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Private).GetValue(dialog);
-            var button = (Button)typeof(FileDialog).GetField("openSaveButton", Private).GetValue(dialog);
-            Ui.Answer(f =>
-            {
-                if (!Ui.All(f).Contains(name))
-                {
-                    return false;
-                }
-
-                name.Text = path;
-                button.PerformClick();
-                return true;
             });
         }
     }

@@ -86,7 +86,7 @@ namespace Overcurrent.Tests
 
                     var saved = settings.Select(Read).ToList();
                     Assert.All(Enumerable.Range(0, settings.Count), i => Assert.NotEqual(before[i], saved[i]));
-                    AnswerFileDialog(form, "saveFileDialog1", path);
+                    Ui.AnswerFileDialog(form, "saveFileDialog1", path);
                     Get<Button>(form, "Save_BTN").PerformClick();
                     Assert.True(File.Exists(path));
 
@@ -95,7 +95,7 @@ namespace Overcurrent.Tests
                         Write(settings[i], before[i]);
                     }
 
-                    AnswerFileDialog(form, "openFileDialog1", path);
+                    Ui.AnswerFileDialog(form, "openFileDialog1", path);
                     Get<Button>(form, "Load_BTN").PerformClick();
                     Assert.Equal(saved, settings.Select(Read).ToList());
                     form.Close();
@@ -136,26 +136,6 @@ namespace Overcurrent.Tests
                 case ComboBox c: c.SelectedIndex = c.Items.Count - 1; break;
                 default: ((CheckBox)control).Checked = !((CheckBox)control).Checked; break;
             }
-        }
-
-        /// <summary>Answers the program's next Save or Open dialog (Mono's own FileDialog form) with <paramref name="path"/>.</summary>
-        private static void AnswerFileDialog(Form1 form, string field, string path)
-        {
-            const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
-            var dialog = (FileDialog)typeof(Form1).GetField(field, Private).GetValue(form);
-            var name = (ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Private).GetValue(dialog);
-            var button = (Button)typeof(FileDialog).GetField("openSaveButton", Private).GetValue(dialog);
-            Ui.Answer(f =>
-            {
-                if (!Ui.All(f).Contains(name))
-                {
-                    return false;
-                }
-
-                name.Text = path;
-                button.PerformClick();
-                return true;
-            });
         }
     }
 }
