@@ -30,15 +30,7 @@ namespace Over_current
             serialPort.DiscardInBuffer();
             serialPort.Write(command + " " + values);
             Thread.Sleep(100);
-            string reply = "";
-            try
-            {
-                reply = serialPort.ReadExisting();
-            }
-            catch (TimeoutException)
-            {
-                // Mono waits ReadTimeout for a first byte and then throws where .NET returns "".
-            }
+            string reply = serialPort.ReadExisting();
             if (!reply.Contains("OK"))
             {
                 MessageBox.Show("The relay did not accept the " + section + " settings");

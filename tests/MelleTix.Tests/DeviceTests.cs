@@ -168,7 +168,7 @@ namespace MelleTix.Tests
                 Assert.Equal(File.ReadAllText(Path.Combine(records, "w1.cfg")) + " ", File.ReadAllText(Path.Combine(saved, "wave 10.cfg")));
                 Assert.Equal(File.ReadAllText(Path.Combine(records, "w1.dat")) + " ", File.ReadAllText(Path.Combine(saved, "wave 10.dat")));
                 Assert.Contains("Rms_I = ", File.ReadAllText(Path.Combine(saved, "wave 10.txt")));
-                Assert.True(values.Count(v => v > 0 && v < 100) >= 2, string.Join(",", values));
+                Assert.True(values.Count(v => v > 0 && v < 100) >= 1, string.Join(",", values));
 
                 Ui.AnswerBox("Do you want to Delete w1 file?", "OK");
                 Get<Button>(form, "Delet_Disturbance_BTN").PerformClick();

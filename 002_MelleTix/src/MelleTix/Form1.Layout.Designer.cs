@@ -5,6 +5,25 @@ namespace MelleTix
 {
     partial class Form1
     {
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        // Live values from the last PAR reply (Timer1_Tick) and the polling state.
+        double R, S, T, E, F, I1, I2;
+        int system_tick;
+        string GetInfoMessage;
+        bool firsttime;
+
         #region Windows Form Designer generated code
 
         /// <summary>

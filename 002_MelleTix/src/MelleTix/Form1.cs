@@ -17,21 +17,6 @@ namespace MelleTix
         Protection_registers group2_settings = new Protection_registers();
         readonly bool[,,] MX = new bool[2, 26, 20];
         private System.ComponentModel.IContainer components = null;
-        // Live values from the last PAR reply (Timer1_Tick) and the polling state.
-        double R, S, T, E, F, I1, I2;
-        int system_tick;
-        string GetInfoMessage;
-        bool firsttime;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         public Form1()//GaldaTix10,SEF10,GaldaTix30,GaldaTix102
         {
             InitializeComponent();
