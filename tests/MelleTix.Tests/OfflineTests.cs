@@ -47,9 +47,13 @@ namespace MelleTix.Tests
                 Assert.DoesNotContain(Get<TabControl>(form, "Tab").TabPages.Cast<TabPage>(), p => p.Name == "tP_AR" || p.Name == "tP_IL");
                 Assert.Equal(new object[] { "IDMT", "DMT" }, Get<ComboBox>(form, "FunctionI").Items.Cast<object>());
                 Assert.Equal("Vset(V)", Get<Label>(form, "label25").Text);
-                foreach (var button in new[] { "Update_CFG_BTN", "Update_I_BTN", "Update_V_BTN", "Read_EventsBTN", "Read_Disturbance_BTN" })
+                // Every Update button of the form, on every page, the pages this model hides included.
+                var updates = typeof(Form1).GetFields(BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Where(f => f.Name.StartsWith("Update_") && f.FieldType == typeof(Button)).Select(f => (Button)f.GetValue(form)).ToList();
+                Assert.Equal(22, updates.Count);
+                foreach (var button in updates.Concat(new[] { "Read_EventsBTN", "Read_Disturbance_BTN" }.Select(n => Get<Button>(form, n))))
                 {
-                    Assert.False(Get<Button>(form, button).Enabled, button);
+                    Assert.False(button.Enabled, button.Name);
                 }
 
                 Assert.True(Get<Button>(form, "Save_BTN").Enabled);

@@ -78,6 +78,15 @@ namespace MelleTix
                         Update_VVV_BTN.Enabled = false;
                         Update_V1_BTN.Enabled = false;
                         Update_AR_BTN.Enabled = false;
+                        Update_Logic_BTN.Enabled = false;
+                        Update_ISH_BTN.Enabled = false;
+                        Update_TCS_BTN.Enabled = false;
+                        Update_CLP_BTN.Enabled = false;
+                        Update_Iu_BTN.Enabled = false;
+                        Update_BC_BTN.Enabled = false;
+                        Update_ISE_BTN.Enabled = false;
+                        Update_IISE_BTN.Enabled = false;
+                        Update_IIISE_BTN.Enabled = false;
                         timer1.Enabled = false;
                         Update_CHBox.Checked = false;
                         DeleteMeBTN.Enabled = false;
