@@ -177,19 +177,6 @@ namespace MelleTix.Tests
             });
         }
 
-        // MelleTix then opens the saved log in the desktop's viewer, which Mono 6 refuses for a document
-        // ("Access denied", mono/mono#17204) after the file is saved; the saved file is what is checked.
-        private static void ClickSavingLog(Form1 form, string button)
-        {
-            try
-            {
-                Get<Button>(form, button).PerformClick();
-            }
-            catch (System.ComponentModel.Win32Exception)
-            {
-            }
-        }
-
         [Fact]
         public void EventsAndFaults_AreSavedSortedWithCheckIdentity_CheckCRCAcceptsThemAndRefusesAnEditedFile_DeleteAllClearsThem()
         {
@@ -203,10 +190,11 @@ namespace MelleTix.Tests
                 ShowPage(form, "tP_Settings");
                 Ui.AnswerFileDialog(form, "saveFileDialog1", events);
                 Ui.AnswerBox("Events.txt has been saved successfully", "OK");
-                ClickSavingLog(form, "Read_EventsBTN");
+                Get<Button>(form, "Read_EventsBTN").PerformClick();
                 Ui.AnswerFileDialog(form, "saveFileDialog1", faults);
                 Ui.AnswerBox("Faults.txt has been saved successfully", "OK");
-                ClickSavingLog(form, "Read_FaultsBTN");
+                Get<Button>(form, "Read_FaultsBTN").PerformClick();
+                Assert.Contains(form, Application.OpenForms.Cast<Form>());
                 var text = File.ReadAllText(events);
                 Assert.True(text.IndexOf("2025/03/15  08:00:00.000    Reset") < text.IndexOf("2025/03/14  12:34:56.789    Trip I>"), text);
                 Assert.Matches(@"R=12.5 A\r\n\r\ncheck_identity= \d+$", File.ReadAllText(faults));
@@ -228,7 +216,7 @@ namespace MelleTix.Tests
                 var after = Path.Combine(records, "EventsAfter.txt");
                 Ui.AnswerFileDialog(form, "saveFileDialog1", after);
                 Ui.AnswerBox("Events.txt has been saved successfully", "OK");
-                ClickSavingLog(form, "Read_EventsBTN");
+                Get<Button>(form, "Read_EventsBTN").PerformClick();
                 Assert.DoesNotContain("Trip I>", File.ReadAllText(after));
                 form.Close();
             });

@@ -225,7 +225,12 @@ namespace MelleTix
 
                         File.WriteAllText(saveFileDialog1.FileName, str);
                         MessageBox.Show("Events.txt has been saved successfully", " ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                        Process.Start(saveFileDialog1.FileName);
+                        // Where the desktop cannot open the saved file (Mono), it is simply not opened.
+                        try
+                        {
+                            Process.Start(saveFileDialog1.FileName);
+                        }
+                        catch (System.ComponentModel.Win32Exception) { }
                         break;
                     }
                 }
@@ -266,7 +271,11 @@ namespace MelleTix
                         str += string.Format("check_identity= {0}", id);
                         File.WriteAllText(saveFileDialog1.FileName, str);
                         MessageBox.Show("Faults.txt has been saved successfully", " ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                        Process.Start(saveFileDialog1.FileName);
+                        try
+                        {
+                            Process.Start(saveFileDialog1.FileName);
+                        }
+                        catch (System.ComponentModel.Win32Exception) { }
 
                         break;
                     }
