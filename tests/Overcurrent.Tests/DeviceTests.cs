@@ -121,6 +121,7 @@ namespace Overcurrent.Tests
                 var rmsI = Get<NumericUpDown>(form, "RMSI");
                 Open(form, rmsI);
                 rmsI.Value = 3.5m;
+                Ui.AnswerBox("did not accept", "OK");
                 Get<Button>(form, "Update_I_BTN").PerformClick();
                 Assert.Equal("3.5", relay.Art[1]);
 
