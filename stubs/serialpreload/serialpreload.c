@@ -3,7 +3,7 @@
  * open the pseudo-terminal of the relay stand-in as if it were a USB serial adapter:
  * - TIOCMGET/TIOCMSET/TIOCMBIS/TIOCMBIC keep the modem lines that the adapter would hold (DTR, RTS);
  * - TIOCGSERIAL reports the adapter's base clock, TIOCSSERIAL takes a custom divisor, and the terminal's
- *   speed is then set to base / divisor (B500000, B1000000, ...) so that the other end can read it;
+ *   speed is then set to base / divisor (B500000 or B1000000, the relays' speeds) so that the other end can read it;
  * - tcsetattr with B38400 while a custom divisor is in force keeps the custom speed, as the adapter does;
  * - SerialPort.ReadExisting asks FIONREAD, then polls the line for ReadTimeout before it reads, so on Mono it
  *   waits and throws where .NET returns "" at once: a poll that follows an empty FIONREAD is answered at once,
@@ -54,13 +54,7 @@ static speed_t speed_of(int rate)
 {
     switch (rate) {
     case 500000: return B500000;
-    case 576000: return B576000;
-    case 921600: return B921600;
     case 1000000: return B1000000;
-    case 1152000: return B1152000;
-    case 1500000: return B1500000;
-    case 2000000: return B2000000;
-    case 3000000: return B3000000;
     default: return B38400;
     }
 }
