@@ -24,7 +24,8 @@ namespace TestSupport
         /// <summary>Captions and texts of every modal window answered so far in this run.</summary>
         public static IList<string> Shown => shown;
 
-        public static void Run(Action body)
+        /// <summary>Runs <paramref name="body"/> on the UI thread; a body still running after <paramref name="timeout"/> ms fails the test.</summary>
+        public static void Run(Action body, int timeout = Timeout.Infinite)
         {
             Exception failure = null;
             var thread = new Thread(() =>
@@ -52,8 +53,13 @@ namespace TestSupport
                 }
             });
             thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
             thread.Start();
-            thread.Join();
+            if (!thread.Join(timeout))
+            {
+                throw new TimeoutException("The test did not end within " + timeout + " ms.");
+            }
+
             if (failure != null)
             {
                 throw new Exception(failure.Message, failure);

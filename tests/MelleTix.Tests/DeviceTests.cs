@@ -57,6 +57,8 @@ namespace MelleTix.Tests
         {
             Ui.Run(() =>
             {
+                // A culture that writes 153,9 reads the relay's "Rev 153.9" all the same.
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
                 var form = Start(model, "--rev", firmware);
                 Assert.Equal(title, form.Text);
                 Assert.Equal(page2, Get<TabControl>(form, "Tab").TabPages[2].Text);
@@ -98,6 +100,14 @@ namespace MelleTix.Tests
                 Assert.Equal(3.75m, Get<NumericUpDown>(form, "RMSI_2").Value);
                 Assert.Equal("Feeder7", Get<Control>(form, "Relay_name").Text);
                 Assert.Equal("SN1234", Get<Control>(form, "Relay_serial").Text);
+
+                // A stored LED code that its list does not hold stops the fill, and the user is told.
+                group1.Under_blk_led = 200;
+                relay.Group1 = group1;
+                Get<CheckBox>(form, "Update_CHBox").Checked = true;
+                Ui.AnswerBox("Some settings could not be shown", "OK");
+                ShowPage(form, "tP_II");
+                Assert.Contains(Ui.Shown, t => t.Contains("Some settings could not be shown"));
                 form.Close();
             });
         }
@@ -151,6 +161,9 @@ namespace MelleTix.Tests
             Directory.CreateDirectory(saved);
             Ui.Run(() =>
             {
+                // w2's configuration lacks the sample count.
+                File.WriteAllText(Path.Combine(records, "w2.cfg"), "GaldaTix10,1,1999\r\n");
+                File.WriteAllText(Path.Combine(records, "w2.dat"), "0000000001,0000000000,1,2,3,4\r\n");
                 var form = Start("combo", "--record", "w1");
                 ShowPage(form, "tP_Settings");
                 var progress = Get<ProgressBar>(form, "progressBar1");
@@ -159,20 +172,28 @@ namespace MelleTix.Tests
                 sample.Tick += (s, e) => values.Add(progress.Value);
                 sample.Start();
                 Ui.AnswerBox("Do you want to extract wave 10 file?", "Yes");
-                Ui.AnswerFileDialog(form, "saveFileDialog1", Path.Combine(saved, "wave 10.cfg"));
+                // A name without .cfg gets it, and the data file another name.
+                Ui.AnswerFileDialog(form, "saveFileDialog1", Path.Combine(saved, "wave 10"));
                 Ui.AnswerBox("wave 10.cfg has been saved successfully", "OK");
                 Ui.AnswerBox("wave 10.dat has been saved successfully", "OK");
                 Ui.AnswerBox("wave 10.txt has been saved successfully", "OK");
+                Ui.AnswerBox("Do you want to extract wave 9 file?", "Yes");
+                Ui.AnswerFileDialog(form, "saveFileDialog1", Path.Combine(saved, "wave 9.cfg"));
+                Ui.AnswerBox("wave 9.cfg has been saved successfully", "OK");
+                Ui.AnswerBox("wave 9.dat has been saved successfully", "OK");
+                Ui.AnswerBox("wave 9.txt has been saved successfully", "OK");
                 Get<Button>(form, "Read_Disturbance_BTN").PerformClick();
                 sample.Stop();
                 Assert.Equal(File.ReadAllText(Path.Combine(records, "w1.cfg")) + " ", File.ReadAllText(Path.Combine(saved, "wave 10.cfg")));
                 Assert.Equal(File.ReadAllText(Path.Combine(records, "w1.dat")) + " ", File.ReadAllText(Path.Combine(saved, "wave 10.dat")));
                 Assert.Contains("Rms_I = ", File.ReadAllText(Path.Combine(saved, "wave 10.txt")));
                 Assert.True(values.Count(v => v > 0 && v < 100) >= 1, string.Join(",", values));
+                Assert.Equal(File.ReadAllText(Path.Combine(records, "w2.dat")) + " ", File.ReadAllText(Path.Combine(saved, "wave 9.dat")));
 
                 Ui.AnswerBox("Do you want to Delete w1 file?", "OK");
+                Ui.AnswerBox("Do you want to Delete w2 file?", "OK");
                 Get<Button>(form, "Delet_Disturbance_BTN").PerformClick();
-                Assert.Empty(Directory.GetFiles(records, "w1.*"));
+                Assert.Empty(Directory.GetFiles(records, "w?.*"));
                 form.Close();
             });
         }
@@ -220,6 +241,96 @@ namespace MelleTix.Tests
                 Assert.DoesNotContain("Trip I>", File.ReadAllText(after));
                 form.Close();
             });
+        }
+
+        // The relay hears only noise at another speed, so it stops answering.
+        private static bool Mute(Form1 form, bool mute = true)
+        {
+            var port = (System.IO.Ports.SerialPort)typeof(Form1).GetField("serialPort", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            port.BaudRate = mute ? 9600 : 500000;
+            return true;
+        }
+
+        [Fact]
+        public void ARelayThatStopsAnswering_SettingsReadAndUpdate_GiveUpAndSaySo()
+        {
+            Ui.Run(
+                () =>
+            {
+                Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
+                var form = Start("overcurrent", "--password", "1,2,3,4");
+                ShowPage(form, "tP_I");
+                Mute(form);
+                Get<CheckBox>(form, "Update_CHBox").Checked = true;
+                Ui.AnswerBox("The Relay does not answer.", "OK");
+                ShowPage(form, "tP_II");
+                Get<CheckBox>(form, "Update_CHBox").Checked = false;
+                ShowPage(form, "tP_I");
+                Ui.AnswerBox("Pickup Relay is Activated", "Yes");
+                Ui.AnswerBox("Are you sure!", "OK");
+                Ui.AnswerBox("The Relay does not answer.", "OK");
+                Get<Button>(form, "Update_I_BTN").PerformClick();
+
+                Mute(form, false);
+                Ui.AnswerBox("Are you sure!", "OK");
+                Ui.Answer(f => f is Password && Mute(form) && Enter(f, 1, 2, 3, 4));
+                Ui.AnswerBox("The Relay did not accept the settings.", "OK");
+                Get<Button>(form, "Update_I_BTN").PerformClick();
+
+                Mute(form, false);
+                Ui.AnswerBox("Are you sure!", "OK");
+                Ui.Answer(f => f is Password && Enter(f, 1, 2, 3, 4));
+                Ui.Answer(f => Ui.Text(f).Contains("Do you want to update time?") && Mute(form) && Ui.Click(f, "Yes"));
+                Ui.AnswerBox("The Relay did not set its time.", "OK");
+                Ui.AnswerBox("The Relay did not set its date.", "OK");
+                Ui.AnswerBox("System updated.", "OK");
+                Get<Button>(form, "Update_I_BTN").PerformClick();
+                Assert.Equal(
+                    new[] { "Reading settings: The Relay does not answer.", "saving settings CFG: The Relay does not answer.", "saving settings CFG: The Relay did not accept the settings.",
+                        "Update time...: The Relay did not set its time.", "Update time...: The Relay did not set its date.", " : System updated." },
+                    Ui.Shown.Where(t => t.Contains("Relay d") || t.Contains("System updated")).Skip(Ui.Shown.Count(t => t.Contains("Relay d") || t.Contains("System updated")) - 6));
+                form.Close();
+            },
+                30000);
+        }
+
+        [Fact]
+        public void ARelayThatStopsAnswering_RecordsAndLogs_AreGivenUpWithAnError()
+        {
+            var saved = Path.Combine(records, "saved");
+            Directory.CreateDirectory(saved);
+            Ui.Run(
+                () =>
+            {
+                var form = Start("combo", "--record", "w1");
+                ShowPage(form, "tP_Settings");
+                var shown = Ui.Shown.Count;
+                Ui.Answer(f => Ui.Text(f).Contains("Do you want to extract wave 10 file?") && Mute(form) && Ui.Click(f, "Yes"));
+                Ui.AnswerFileDialog(form, "saveFileDialog1", Path.Combine(saved, "wave 10.cfg"));
+                Ui.AnswerBox("Read error!", "OK");
+                Ui.AnswerBox("Read error!", "OK");
+                Ui.AnswerBox("Read error!", "OK");
+                Get<Button>(form, "Read_Disturbance_BTN").PerformClick();
+
+                Mute(form, false);
+                Ui.Answer(f => Ui.Text(f).Contains("Do you want to Delete w1 file?") && Mute(form) && Ui.Click(f, "OK"));
+                Ui.AnswerBox("Delete error!", "OK");
+                Ui.AnswerBox("Delete error!", "OK");
+                Get<Button>(form, "Delet_Disturbance_BTN").PerformClick();
+
+                Ui.AnswerFileDialog(form, "saveFileDialog1", Path.Combine(saved, "Events.txt"));
+                Ui.AnswerBox("Read error!", "OK");
+                Get<Button>(form, "Read_EventsBTN").PerformClick();
+                Ui.AnswerFileDialog(form, "saveFileDialog1", Path.Combine(saved, "Faults.txt"));
+                Ui.AnswerBox("Read error!", "OK");
+                Get<Button>(form, "Read_FaultsBTN").PerformClick();
+                Assert.Equal(
+                    new[] { "wave 10.cfg Read error!", "wave 10.dat Read error!", "wave 10.txt Read error!", "w1.dat Delete error!", "w1.cfg Delete error!", "Events.txt Read error!", "Faults.txt Read error!" },
+                    Ui.Shown.Skip(shown).Where(t => t.Contains("error!")).Select(t => t.Substring(t.IndexOf(": ") + 2)));
+                Assert.Empty(Directory.GetFiles(saved));
+                form.Close();
+            },
+                60000);
         }
 
         [Fact]

@@ -13,7 +13,7 @@ namespace MelleTix.Tests
     /// <summary>MelleTix started as Program starts it, with no relay: Ignore, then a model in Relay_type.</summary>
     public class OfflineTests
     {
-        private const int OverCurrent = 0, Voltage = 2;
+        private const int OverCurrent = 0, SensitiveEarth = 1, Voltage = 2;
 
         private static Form1 StartOffline(int model)
         {
@@ -72,6 +72,10 @@ namespace MelleTix.Tests
                 rms.Value = 30m;
                 Assert.Equal(25m, rms.Value);
                 Assert.Equal("warning: 30 is out of range! valid values are 0.1 ... 25.0", Ui.Shown.Last());
+                form.Close();
+                // The sensitive earth model: group 2's IE> goes no lower than group 1's.
+                form = StartOffline(SensitiveEarth);
+                Assert.Equal(0.005m, Get<NumericUpDown>(form, "RMSIE_2").Minimum);
                 form.Close();
             });
         }
@@ -196,12 +200,27 @@ namespace MelleTix.Tests
                     Ui.AnswerFileDialog(form, "openFileDialog1", path);
                     Get<Button>(form, "Load_BTN").PerformClick();
                     Assert.Equal(saved, settings.Select(Read).ToList());
+
+                    // A file that holds anything but settings records is refused, and the settings stay.
+                    var other = path.Replace(".FMA10", "-other.FMA10");
+                    using (var stream = File.Create(other))
+                    {
+                        new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Serialize(stream, new System.Collections.ArrayList());
+                    }
+
+                    Ui.Pump(100);
+                    Ui.AnswerFileDialog(form, "openFileDialog1", other);
+                    Ui.AnswerBox("is not a settings record", "OK");
+                    Get<Button>(form, "Load_BTN").PerformClick();
+                    Assert.Contains("is not a settings record", Ui.Shown.Last());
+                    Assert.Equal(saved, settings.Select(Read).ToList());
                     form.Close();
                 });
             }
             finally
             {
                 File.Delete(path);
+                File.Delete(path.Replace(".FMA10", "-other.FMA10"));
             }
         }
 

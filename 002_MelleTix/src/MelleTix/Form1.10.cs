@@ -55,11 +55,12 @@ namespace MelleTix
                     System.Threading.Thread.Sleep(100);
                     msg = serialPort.ReadExisting();
                     String[] s = msg.Split(" ".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
-                    decimal pass1, pass2, pass3, pass4;
-                    pass1 = decimal.Parse(s[0]);
-                    pass2 = decimal.Parse(s[1]);
-                    pass3 = decimal.Parse(s[2]);
-                    pass4 = decimal.Parse(s[3]);
+                    decimal pass1 = 0, pass2 = 0, pass3 = 0, pass4 = 0;
+                    if (s.Length < 4 || !decimal.TryParse(s[0], out pass1) || !decimal.TryParse(s[1], out pass2) || !decimal.TryParse(s[2], out pass3) || !decimal.TryParse(s[3], out pass4))
+                    {
+                        MessageBox.Show("The Relay does not answer.", "saving settings CFG", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
                     if (!(pass1 == 0 && pass2 == 0 && pass3 == 0) || !(pass4 == 0))
                     {
                         result = myPass.ShowDialog();
@@ -112,7 +113,7 @@ namespace MelleTix
 
 
                 //For debug, create a txt file
-                while (true)
+                for (int tries = 1; ; tries++)
                 {
                     StringBuilder stb = new StringBuilder();
                     foreach (byte b in bytes)
@@ -132,6 +133,11 @@ namespace MelleTix
                     {
                         break;
                     }
+                    if (tries == 10)
+                    {
+                        MessageBox.Show("The Relay did not accept the settings.", "saving settings CFG", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
                     System.Threading.Thread.Sleep(200);
                 }
 
@@ -141,7 +147,7 @@ namespace MelleTix
                 if (result == DialogResult.Yes)
                 {
 
-                    while (true)
+                    for (int tries = 1; ; tries++)
                     {
                         serialPort.DiscardInBuffer();
                         DateTime now = DateTime.Now;
@@ -156,9 +162,14 @@ namespace MelleTix
                                 break;
                             }
                         }
+                        if (tries == 10)
+                        {
+                            MessageBox.Show("The Relay did not set its time.", "Update time...", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            break;
+                        }
                     }
 
-                    while (true)
+                    for (int tries = 1; ; tries++)
                     {
                         serialPort.DiscardInBuffer();
                         DateTime now = DateTime.Now;
@@ -172,6 +183,11 @@ namespace MelleTix
                             {
                                 break;
                             }
+                        }
+                        if (tries == 10)
+                        {
+                            MessageBox.Show("The Relay did not set its date.", "Update time...", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            break;
                         }
                     }
                 }

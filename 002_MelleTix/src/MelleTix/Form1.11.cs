@@ -18,8 +18,8 @@ namespace MelleTix
 		/// <summary>
 		/// This fills every control on the form from group1_settings and group2_settings, which are
 		/// already loaded. Any exception, such as an index out of range, a decimal outside a
-		/// control's Minimum/Maximum, or a null array, is swallowed. It stops the fill at that
-		/// point and leaves the controls after it with their old values.
+		/// control's Minimum/Maximum, or a null array, stops the fill at that point and leaves the
+		/// controls after it with their old values; the user is told so.
 		/// </summary>
 		private void Update_ui_from_protection_register()
 		{
@@ -1202,8 +1202,9 @@ namespace MelleTix
 				CLP_BC_relay_2.Value = group2_settings.CLP_BC_relay;
 
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				MessageBox.Show("Some settings could not be shown: " + ex.Message, "Reading settings", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 			}
 		}
 	}

@@ -728,9 +728,7 @@ namespace MelleTix
                 RMSII_2.Minimum = (decimal)0.1; RMSII_2.Maximum = (decimal)25.0;
                 RMSIII_2.Minimum = (decimal)0.1; RMSIII_2.Maximum = (decimal)25.0;
 
-                // The IE minimum in the second group is 0.002, while the other earth stages in
-                // both groups use 0.005.
-                RMSIE_2.Minimum = (decimal)0.002; RMSIE_2.DecimalPlaces = 3; RMSIE_2.Maximum = (decimal)2.5;
+                RMSIE_2.Minimum = (decimal)0.005; RMSIE_2.DecimalPlaces = 3; RMSIE_2.Maximum = (decimal)2.5;
                 RMSIIE_2.Minimum = (decimal)0.005; RMSIIE_2.DecimalPlaces = 3; RMSIIE_2.Maximum = (decimal)2.5;
                 RMSIIIE_2.Minimum = (decimal)0.005; RMSIIIE_2.DecimalPlaces = 3; RMSIIIE_2.Maximum = (decimal)2.5;
 

@@ -9,6 +9,7 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading;
 using System.Globalization;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using BlinkyItemsLibrary;
 using System.Diagnostics;
@@ -39,7 +40,7 @@ namespace MelleTix
                 MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
                 if (result == DialogResult.OK)
                 {
-                    while (true)
+                    for (int tries = 1; ; tries++)
                     {
                         serialPort.Write("FDL " + files[i] + ".dat");
                         Thread.Sleep(500);
@@ -48,14 +49,24 @@ namespace MelleTix
                         {
                             break;
                         }
+                        if (tries == 10)
+                        {
+                            MessageBox.Show(string.Format("{0}.dat Delete error!", files[i]), "Deleting file", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            break;
+                        }
                     }
-                    while (true)
+                    for (int tries = 1; ; tries++)
                     {
                         serialPort.Write("FDL " + files[i] + ".cfg");
                         Thread.Sleep(500);
                         string str_file = serialPort.ReadExisting();
                         if (str_file.Contains("Deleted OK"))
                         {
+                            break;
+                        }
+                        if (tries == 10)
+                        {
+                            MessageBox.Show(string.Format("{0}.cfg Delete error!", files[i]), "Deleting file", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             break;
                         }
                     }
@@ -92,9 +103,14 @@ namespace MelleTix
                     DialogResult res = saveFileDialog1.ShowDialog();
                     if (res == DialogResult.OK)
                     {
+                        if (!saveFileDialog1.FileName.Contains(".cfg"))
+                        {
+                            saveFileDialog1.FileName += ".cfg";
+                        }
                         serialPort.DiscardInBuffer();
                         serialPort.Write("FRD " + files[i] + ".cfg");
                         string str_cfg = string.Empty;
+                        int seen = 0; DateTime heard = DateTime.Now;
                         while (true)
                         {
                             str_cfg += serialPort.ReadExisting();
@@ -106,6 +122,13 @@ namespace MelleTix
                                 break;
                             }
                             if (str_cfg.Contains("File not found"))
+                            {
+                                MessageBox.Show(string.Format("wave {0}.cfg Read error!", 10 - i), " ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                break;
+                            }
+                            // A reply that stops before its end marker is given up after 3 s of silence.
+                            if (str_cfg.Length > seen) { seen = str_cfg.Length; heard = DateTime.Now; }
+                            else if (DateTime.Now - heard > TimeSpan.FromSeconds(3))
                             {
                                 MessageBox.Show(string.Format("wave {0}.cfg Read error!", 10 - i), " ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 break;
@@ -124,12 +147,13 @@ namespace MelleTix
                         serialPort.DiscardInBuffer();
                         serialPort.Write("FRD " + files[i] + ".dat");
                         string str_dat = string.Empty;
+                        seen = 0; heard = DateTime.Now;
                         while (true)
                         {
                             str_dat += serialPort.ReadExisting();
                             total_samples = Regex.Match(str_dat, @"^\d{10}", RegexOptions.Multiline | RegexOptions.RightToLeft).Value;
 
-                            if (int.TryParse(total_samples, out int samples))
+                            if (int.TryParse(total_samples, out int samples) && _temp_sampls > 0)
                             {
                                 progressBar1.Value = (100 * samples) / _temp_sampls;
                             }
@@ -149,6 +173,12 @@ namespace MelleTix
                                 MessageBox.Show(string.Format("wave {0}.dat Read error!", 10 - i), " ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 break;
                             }
+                            if (str_dat.Length > seen) { seen = str_dat.Length; heard = DateTime.Now; }
+                            else if (DateTime.Now - heard > TimeSpan.FromSeconds(3))
+                            {
+                                MessageBox.Show(string.Format("wave {0}.dat Read error!", 10 - i), " ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                break;
+                            }
                         }
                         progressBar1.Value = 0;
 
@@ -162,6 +192,7 @@ namespace MelleTix
                         serialPort.DiscardInBuffer();
                         serialPort.Write("FRS");
                         string str_text = string.Empty;
+                        seen = 0; heard = DateTime.Now;
                         while (true)
                         {
                             str_text += serialPort.ReadExisting();
@@ -176,7 +207,13 @@ namespace MelleTix
                             }
                             if (str_text.Contains("File not found"))
                             {
-                                MessageBox.Show(string.Format("wave {0}.dat Read error!", 10 - i), " ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                MessageBox.Show(string.Format("wave {0}.txt Read error!", 10 - i), " ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                break;
+                            }
+                            if (str_text.Length > seen) { seen = str_text.Length; heard = DateTime.Now; }
+                            else if (DateTime.Now - heard > TimeSpan.FromSeconds(3))
+                            {
+                                MessageBox.Show(string.Format("wave {0}.txt Read error!", 10 - i), " ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 break;
                             }
                         }
@@ -210,6 +247,7 @@ namespace MelleTix
                     saveFileDialog1.FileName += ".txt";
                 }
                 string str = string.Empty;
+                int seen = 0; DateTime heard = DateTime.Now;
                 while (true)
                 {
                     str += serialPort.ReadExisting();
@@ -231,6 +269,12 @@ namespace MelleTix
                             Process.Start(saveFileDialog1.FileName);
                         }
                         catch (System.ComponentModel.Win32Exception) { }
+                        break;
+                    }
+                    if (str.Length > seen) { seen = str.Length; heard = DateTime.Now; }
+                    else if (DateTime.Now - heard > TimeSpan.FromSeconds(3))
+                    {
+                        MessageBox.Show("Events.txt Read error!", " ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         break;
                     }
                 }
@@ -257,6 +301,7 @@ namespace MelleTix
                     saveFileDialog1.FileName += ".txt";
                 }
                 string str = string.Empty;
+                int seen = 0; DateTime heard = DateTime.Now;
                 while (true)
                 {
                     str += serialPort.ReadExisting();
@@ -277,6 +322,12 @@ namespace MelleTix
                         }
                         catch (System.ComponentModel.Win32Exception) { }
 
+                        break;
+                    }
+                    if (str.Length > seen) { seen = str.Length; heard = DateTime.Now; }
+                    else if (DateTime.Now - heard > TimeSpan.FromSeconds(3))
+                    {
+                        MessageBox.Show("Faults.txt Read error!", " ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         break;
                     }
                 }
@@ -391,7 +442,7 @@ namespace MelleTix
             saveFileDialog1.CheckPathExists = true;
             DialogResult res = saveFileDialog1.ShowDialog();
             if (res != DialogResult.OK) return;
-            using (Stream output = File.OpenWrite(saveFileDialog1.FileName))
+            using (Stream output = File.Create(saveFileDialog1.FileName))
             {
                 BinaryFormatter formatter = new BinaryFormatter();
                 Update_protection_regs_from_ui();
@@ -434,12 +485,29 @@ namespace MelleTix
             openFileDialog1.CheckPathExists = true;
             DialogResult res = openFileDialog1.ShowDialog();
             if (res != DialogResult.OK) return;
-            using (Stream output = File.OpenRead(openFileDialog1.FileName))
+            try
             {
-                BinaryFormatter formatter = new BinaryFormatter();
-                group1_settings = (Protection_registers)formatter.Deserialize(output);
-                group2_settings = (Protection_registers)formatter.Deserialize(output);
-                Update_ui_from_protection_register();
+                using (Stream output = File.OpenRead(openFileDialog1.FileName))
+                {
+                    BinaryFormatter formatter = new BinaryFormatter { Binder = new Settings_binder() };
+                    group1_settings = (Protection_registers)formatter.Deserialize(output);
+                    group2_settings = (Protection_registers)formatter.Deserialize(output);
+                    Update_ui_from_protection_register();
+                }
+            }
+            catch (Exception ex) when (ex is IOException || ex is SerializationException)
+            {
+                MessageBox.Show(ex.Message, "Loading file", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+        }
+
+        /// <summary>A settings file holds two settings records and nothing else; any other type in it is refused.</summary>
+        private sealed class Settings_binder : SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                if (typeName == typeof(Protection_registers).FullName) return typeof(Protection_registers);
+                throw new SerializationException(typeName + " is not a settings record");
             }
         }
         #region sub_routin

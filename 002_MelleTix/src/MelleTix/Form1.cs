@@ -175,7 +175,7 @@ namespace MelleTix
                     // Takes the number that follows "Rev", with an optional space between them.
                     // For example, "Rev 154.2" gives 154.2.
                     string str1 = Regex.Match(str, @"(?<=Rev\s?)(\d+\.?\d+)").Value;
-                    if (double.TryParse(str1, out double firmware))
+                    if (double.TryParse(str1, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out double firmware))
                     {
                         // Firmware 154 or newer is asked for settings with "GOC". Older firmware,
                         // or a reply that cannot be parsed, falls back to "GOB" and the title
@@ -351,8 +351,9 @@ namespace MelleTix
                         int Messagn1;
                         int n;
                         ushort crc;
-                        // This loop repeats until a reply passes its checksum. There is no retry
-                        // limit, so the UI stays blocked until the relay answers correctly.
+                        // This loop repeats until a reply passes its checksum, ten times at most;
+                        // then the reading is given up and the user is told.
+                        int tries = 0;
                         do
                         {
                             serialPort.Write(GetInfoMessage);
@@ -386,6 +387,7 @@ namespace MelleTix
                                     break;
                                 }
                             }
+                            if (++tries == 10) throw new TimeoutException("The Relay does not answer.");
                             System.Threading.Thread.Sleep(300);
                         }
                         while (true);
@@ -403,7 +405,10 @@ namespace MelleTix
                         group2_settings = (Protection_registers)Marshal.PtrToStructure(inf2.AddrOfPinnedObject(), typeof(Protection_registers));
                         inf2.Free();
                     }
-                    catch { }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(ex.Message, "Reading settings", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    }
                     if (Tab.SelectedIndex == 1)
                     {
                         // Lets pending UI messages run before the settings controls are filled.
