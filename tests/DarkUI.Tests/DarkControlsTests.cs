@@ -37,11 +37,11 @@ namespace DarkUI.Tests
         }
 
         [Fact]
-        public void DarkButton_PaintsItsPressedBackgroundOnlyWhileTheMouseIsDown()
+        public void DarkButton_PaintsItsPressedBackgroundOnlyWhileTheMouseIsDown_AndItsBorderColour()
         {
             Ui.Run(() =>
             {
-                var button = new DarkButton { Text = "Press", Size = new Size(120, 30) };
+                var button = new DarkButton { Text = "Press", Size = new Size(120, 30), BorderColor = Color.Red };
                 Show(button);
                 var down = new MouseEventArgs(MouseButtons.Left, 1, 60, 15, 0);
 
@@ -51,6 +51,7 @@ namespace DarkUI.Tests
 
                 Mouse(button, "OnMouseUp", down);
                 Assert.Equal(Colors.GreyBackground.ToArgb(), Pixel(button, 3, 3));
+                Assert.Equal(Color.Red.ToArgb(), Pixel(button, 1, 1));
             });
         }
 

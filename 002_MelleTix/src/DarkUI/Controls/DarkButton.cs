@@ -114,6 +114,7 @@ namespace DarkUI.Controls
 			g.FillRectangle(Brushes.Black, new Rectangle(0, 0, Width, Height));
 			Rectangle bgRect = new Rectangle(1, 1, Width - 2, Height - 2);
 			g.FillRectangle(bgBrush, bgRect);
+			g.DrawRectangle(borderPen, 1, 1, Width - 3, Height - 3);
 
 			// Paint text
 			TextFormatFlags flags = TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.WordEllipsis;
