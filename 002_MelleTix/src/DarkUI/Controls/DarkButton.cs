@@ -124,9 +124,8 @@ namespace DarkUI.Controls
 			if (Focused)
 				textRect = new Rectangle(6, 6, Width - 13, Height - 13);
 
-			// The text is drawn in LightText even when disabled, because textBrush is never used
-			// here.
-			TextRenderer.DrawText(g, Text, Font, textRect, Colors.LightText, flags);
+			// A disabled button's text is greyed, as textBrush is.
+			TextRenderer.DrawText(g, Text, Font, textRect, Enabled ? Colors.LightText : Colors.GreyText, flags);
 		}
 
 		protected override void OnMouseEnter(EventArgs e)
