@@ -71,11 +71,11 @@ namespace DarkUI.Controls
 		{
 			Graphics g = e.Graphics;
 			// Anti-aliasing is copied from a Graphics made for the window handle. That Graphics
-			// object is created on every paint and never disposed.
-			g.SmoothingMode = Graphics.FromHwnd(this.Handle).SmoothingMode;
+			// object is created on every paint and disposed at once.
+			using (Graphics hwnd = Graphics.FromHwnd(this.Handle)) g.SmoothingMode = hwnd.SmoothingMode;
 			Brush bgBrush;
 			Pen borderPen;
-			Brush textBrush = new SolidBrush(Enabled ? Colors.LightText : Colors.GreyText);
+			using Brush textBrush = new SolidBrush(Enabled ? Colors.LightText : Colors.GreyText);
 
 			// Paint background
 			if (!Enabled)
@@ -113,8 +113,8 @@ namespace DarkUI.Controls
 
 			g.FillRectangle(Brushes.Black, new Rectangle(0, 0, Width, Height));
 			Rectangle bgRect = new Rectangle(1, 1, Width - 2, Height - 2);
-			g.FillRectangle(bgBrush, bgRect);
-			g.DrawRectangle(borderPen, 1, 1, Width - 3, Height - 3);
+			using (bgBrush) g.FillRectangle(bgBrush, bgRect);
+			using (borderPen) g.DrawRectangle(borderPen, 1, 1, Width - 3, Height - 3);
 
 			// Paint text
 			TextFormatFlags flags = TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.WordEllipsis;
