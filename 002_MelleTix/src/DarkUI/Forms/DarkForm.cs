@@ -37,7 +37,7 @@ namespace DarkUI.Forms
 			g.Clear(Colors.GreyBackground);
 
 			// Paint borders
-			SolidBrush b = new SolidBrush(Colors.GreyBorder);
+			using SolidBrush b = new SolidBrush(Colors.GreyBorder);
 			g.FillRectangle(b, new Rectangle(0, 0, Width, 1));
 			g.FillRectangle(b, new Rectangle(0, Height - 1, Width, Height - 1));
 			g.FillRectangle(b, new Rectangle(0, 0, 1, Height));
