@@ -35,14 +35,14 @@ namespace MelleTix
         protected override void OnPaint(PaintEventArgs e)
         {
             Graphics g = e.Graphics;
-            StringFormat oFormat = new StringFormat();
+            using StringFormat oFormat = new StringFormat();
             oFormat.Alignment = StringAlignment.Far;
             oFormat.Trimming = StringTrimming.None;
             // DirectionVertical runs the text down the label. Far alignment places it at the end
             // of that direction.
             oFormat.FormatFlags = StringFormatFlags.DirectionVertical;
-            Brush oBrush = new SolidBrush(ForeColor);
-            var oMatrix = g.Transform;
+            using Brush oBrush = new SolidBrush(ForeColor);
+            using var oMatrix = g.Transform;
             if (Flip180)
             {
                 // Rotating about the origin moves the drawing out of view. The translate that
