@@ -71,15 +71,18 @@ namespace DarkUI.Tests
         }
 
         [Fact]
-        public void DarkComboBox_ShowsTheFirstItemUntilOneIsChosen_ThenTheChosenOne()
+        public void DarkComboBox_ShowsTheFirstItemUntilOneIsChosen_ThenTheChosenOne_AndOffWhenItHasNone()
         {
             Ui.Run(() =>
             {
                 // As a drop-down list Mono leaves the whole field to the control's own painting.
                 var combo = new DarkComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 150 };
                 combo.Items.AddRange(new object[] { "First", "Second" });
-                Show(combo);
+                var empty = new DarkComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 150 };
+                Show(combo, empty);
                 Assert.Equal("First", combo.Text);
+                empty.Refresh();
+                Assert.Equal("off", empty.Text);
                 var first = Snapshot(combo);
 
                 combo.SelectedIndex = 1;

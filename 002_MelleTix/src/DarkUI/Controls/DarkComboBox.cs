@@ -39,10 +39,9 @@ namespace DarkUI.Controls
 
 			// Paint text
 			string text = Text;
-			// An empty Text on an enabled box is replaced with the first item. Items[0] throws
-			// when the list is empty, and the fallback item is only added after this point,
-			// further down.
-			if (string.IsNullOrEmpty(text) && this.Enabled == true)
+			// An empty Text on an enabled box is replaced with the first item, once there is one.
+			// The fallback item is only added after this point, further down.
+			if (string.IsNullOrEmpty(text) && this.Enabled == true && this.Items.Count > 0)
 			{
 				text = this.Items[0].ToString();
 				this.Text = text;  // System.Windows.Forms.ComboBox.Text
