@@ -35,7 +35,7 @@ namespace DarkUI.Controls
 
 			// Paint background
 			g.Clear(BackColor);
-			g.FillRectangle(Enabled ? Brushes.Black : new SolidBrush(Colors.GreyBackground), bgRect);
+			using (Brush greyBrush = new SolidBrush(Colors.GreyBackground)) g.FillRectangle(Enabled ? Brushes.Black : greyBrush, bgRect);
 
 			// Paint text
 			string text = Text;
@@ -46,7 +46,7 @@ namespace DarkUI.Controls
 				text = this.Items[0].ToString();
 				this.Text = text;  // System.Windows.Forms.ComboBox.Text
 			}
-			Brush textBrush = new SolidBrush(Enabled ? Colors.LightText : Colors.GreyText);
+			using Brush textBrush = new SolidBrush(Enabled ? Colors.LightText : Colors.GreyText);
 			g.DrawString(text, Font, textBrush, 6, Height / 2 - (Font.Height/2));
          // The "off" item is added at the end of the paint, so a list that starts empty only has
          // an entry from the next repaint on.
