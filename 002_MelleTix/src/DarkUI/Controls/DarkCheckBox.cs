@@ -41,10 +41,10 @@ namespace DarkUI.Controls
 			int boxY = (Height - (int)boxSize) / 2;
 			Rectangle rBox = new Rectangle(0, boxY, (int)boxSize-1, (int)boxSize-1);
 			Rectangle rOuterBox = new Rectangle(-1, boxY - 1, (int)boxSize+1, (int)boxSize+1);
-			Brush bText = new SolidBrush(Enabled ? Colors.LightText : Colors.GreyText);
-			Brush bBack = new SolidBrush(BackColor);
-			Brush bNormal = new SolidBrush(Enabled ? Colors.LightBorder : Colors.GreyBorder);
-			Pen pChecked = new Pen(Colors.BlueSelection);
+			using Brush bText = new SolidBrush(Enabled ? Colors.LightText : Colors.GreyText);
+			using Brush bBack = new SolidBrush(BackColor);
+			using Brush bNormal = new SolidBrush(Enabled ? Colors.LightBorder : Colors.GreyBorder);
+			using Pen pChecked = new Pen(Colors.BlueSelection);
 
 			// A checked box is filled in the text colour rather than drawn with a tick. The
 			// pChecked pen is never used.
@@ -58,7 +58,7 @@ namespace DarkUI.Controls
 			// The text background begins 5 px to the right of the box and is one pixel taller than
 			// it. Width - 12 can run past the right edge, and the paint clip cuts off the excess.
 			Rectangle bgRect = new Rectangle(rBox.Right + 5, rBox.Y, Width - 12, rBox.Height + 1);
-			g.FillRectangle(Enabled ? Brushes.Black : new SolidBrush(Colors.GreyBackground), bgRect);
+			using (Brush bGrey = new SolidBrush(Colors.GreyBackground)) g.FillRectangle(Enabled ? Brushes.Black : bGrey, bgRect);
 			g.DrawString(Text, Font, bText, rBox.Right + 5, rBox.Y - 2);
 		}
 
