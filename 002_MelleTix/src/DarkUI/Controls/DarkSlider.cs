@@ -258,12 +258,12 @@ namespace DarkUI.Controls
 		{
 			Graphics g = e.Graphics;
 			Rectangle bgRect = new Rectangle(0, 4, Width - 1, _notchHeight);
-			SolidBrush bNotch = new SolidBrush(Focused ? Colors.OrangeSelection : Colors.LightBorder);
-			SolidBrush bSlider = new SolidBrush(Focused ? Colors.BlueSelection : Colors.GreySelection);
+			using SolidBrush bNotch = new SolidBrush(Focused ? Colors.OrangeSelection : Colors.LightBorder);
+			using SolidBrush bSlider = new SolidBrush(Focused ? Colors.BlueSelection : Colors.GreySelection);
 
 			// Paint background
 			g.Clear(BackColor);
-			g.FillRectangle(Enabled ? Brushes.Black : new SolidBrush(Colors.GreyBackground), bgRect);
+			using (SolidBrush bGrey = new SolidBrush(Colors.GreyBackground)) g.FillRectangle(Enabled ? Brushes.Black : bGrey, bgRect);
 
 			// Paint notches
 			int listLen = _values.Length;
