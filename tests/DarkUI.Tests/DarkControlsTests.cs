@@ -140,7 +140,7 @@ namespace DarkUI.Tests
         }
 
         [Fact]
-        public void DarkSlider_ClickStepsOneStopFromItsValueTowardsTheClick()
+        public void DarkSlider_ClickStepsOneStopFromItsValueTowardsTheClick_ButNotOnItsThumb()
         {
             Ui.Run(() =>
             {
@@ -154,6 +154,11 @@ namespace DarkUI.Tests
                 var on_its_stop = new MouseEventArgs(MouseButtons.Left, 1, 305, 5, 0);
                 Mouse(slider, "OnMouseDown", on_its_stop);
                 Mouse(slider, "OnMouseUp", on_its_stop);
+                Assert.Equal(600, slider.Value);
+
+                var left = new MouseEventArgs(MouseButtons.Left, 1, 105, 5, 0);
+                Mouse(slider, "OnMouseDown", left);
+                Mouse(slider, "OnMouseUp", left);
                 Assert.Equal(400, slider.Value);
                 Assert.Equal(Enumerable.Range(200, 11), ThumbColumns(slider));
             });

@@ -211,13 +211,13 @@ namespace DarkUI.Controls
 				index = GetIndexAt(e.X);
 				int intent = GetValueAt(index);
 				index = GetIndexAtValue(Value);
-				// A click to the right of the current value steps one stop up. A click on the
-				// current stop or to its left steps one stop down.
+				// A click to the right of the current value steps one stop up and a click to its
+				// left one stop down. A click on the current stop leaves it.
 				if (Value < intent)
 				{
 					index++;
 				}
-				else
+				else if (Value > intent)
 				{
 					index--;
 				}
