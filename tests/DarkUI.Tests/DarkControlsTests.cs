@@ -100,9 +100,10 @@ namespace DarkUI.Tests
             {
                 var small = new DarkNumericUpDown { Width = 150, Maximum = 2000, Value = 250, UpDownText = "mA" };
                 var large = new DarkNumericUpDown { Width = 150, Maximum = 2000, Value = 1250, UpDownText = "mA" };
-                Show(small, large);
+                var bare = new DarkNumericUpDown { Width = 150, Maximum = 2000, Value = 250 };
+                Show(small, large, bare);
                 // NumericUpDown's own text box covers the client area OnPaint draws on; hidden to see that painting.
-                foreach (var number in new[] { small, large })
+                foreach (var number in new[] { small, large, bare })
                 {
                     number.Controls.OfType<TextBox>().Single().Visible = false;
                 }
@@ -116,6 +117,7 @@ namespace DarkUI.Tests
                 Func<int[], int, int, bool> lightIn = (s, from, to) => s.Where((p, i) => i >= width && i % width >= from && i % width < to).Any(Light);
 
                 Assert.NotEqual(smallShown.Where((p, i) => i % width < end), largeShown.Where((p, i) => i % width < end));
+                Assert.Equal(Snapshot(bare).Where((p, i) => i % width < end), smallShown.Where((p, i) => i % width < end));
                 Assert.True(lightIn(smallShown, end, end + 30), "unit after 250");
                 Assert.True(lightIn(largeShown, endLarge, endLarge + 30), "unit after 1250");
                 Assert.False(lightIn(smallShown, end + 30, width - 20), "nothing further right");

@@ -56,10 +56,10 @@ namespace DarkUI.Controls
 
 			// Paint text
 			g.DrawString(Value.ToString(), Font, textBrush, 3, 4);
-         g.DrawString(_upDownText, new Font("Consolas", 9f), textBrush, 2, 3);
+         g.DrawString(_upDownText, new Font("Consolas", 9f), textBrush, 4 + TextRenderer.MeasureText(Value.ToString(), Font).Width, 3);
 			// A black patch is painted just after the measured width of the number, and
 			// _upDownText is drawn on top of it, so the unit appears right after the digits. The
-			// earlier draw at x=2 is mostly hidden under the value text.
+			// earlier draw at the same place is hidden under the patch.
 			g.FillRectangle(Enabled ? Brushes.Black : new SolidBrush(Colors.GreyBackground), 4+TextRenderer.MeasureText(Value.ToString(), Font).Width, 4, 30, 15);
          g.DrawString(_upDownText, new Font("Consolas", 9f), textBrush, 4 + TextRenderer.MeasureText(Value.ToString(), Font).Width, 3);
       }
