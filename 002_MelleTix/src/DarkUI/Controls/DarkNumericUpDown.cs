@@ -35,8 +35,7 @@ namespace DarkUI.Controls
 			Rectangle uRect = new Rectangle(Width - 20, 1, 18, Height - 4);
 			Rectangle dRect = new Rectangle(Width - 20, Height / 2, 18, Height/2-2);
 
-			// A disabled control uses a darker grey background. Its text brush is that same
-			// background brush, so the number becomes invisible.
+			// A disabled control uses a darker grey background and grey text.
 			Brush bgBrush = new SolidBrush(Enabled?Colors.GreyBackground: Color.FromArgb(45, 45, 45));
 			Brush buttonBrush = new SolidBrush(Color.FromArgb(48, 48, 48));
 			Brush upbuttonBrush = new SolidBrush(Color.FromArgb(48, 48, 48));
@@ -45,7 +44,7 @@ namespace DarkUI.Controls
 			Brush arrowBrush = new SolidBrush(Color.FromArgb(220, 220, 220));
 			Brush dArrowBrush = new SolidBrush(Color.FromArgb(100, 100, 100));
 			
-			Brush textBrush = (Enabled) ? new SolidBrush(Colors.LightText) : bgBrush;
+			Brush textBrush = new SolidBrush(Enabled ? Colors.LightText : Colors.GreyText);
 			
 			// Paint background
 			g.Clear(BackColor);
