@@ -36,15 +36,16 @@ namespace DarkUI.Controls
 			Rectangle dRect = new Rectangle(Width - 20, Height / 2, 18, Height/2-2);
 
 			// A disabled control uses a darker grey background and grey text.
-			Brush bgBrush = new SolidBrush(Enabled?Colors.GreyBackground: Color.FromArgb(45, 45, 45));
-			Brush buttonBrush = new SolidBrush(Color.FromArgb(48, 48, 48));
-			Brush upbuttonBrush = new SolidBrush(Color.FromArgb(48, 48, 48));
-			Brush dwbuttonBrush = new SolidBrush(Color.FromArgb(48, 48, 48));
+			using Brush bgBrush = new SolidBrush(Enabled?Colors.GreyBackground: Color.FromArgb(45, 45, 45));
+			using Brush buttonBrush = new SolidBrush(Color.FromArgb(48, 48, 48));
+			using Brush upbuttonBrush = new SolidBrush(Color.FromArgb(48, 48, 48));
+			using Brush dwbuttonBrush = new SolidBrush(Color.FromArgb(48, 48, 48));
 			
-			Brush arrowBrush = new SolidBrush(Color.FromArgb(220, 220, 220));
-			Brush dArrowBrush = new SolidBrush(Color.FromArgb(100, 100, 100));
+			using Brush arrowBrush = new SolidBrush(Color.FromArgb(220, 220, 220));
+			using Brush dArrowBrush = new SolidBrush(Color.FromArgb(100, 100, 100));
+			using Font unitFont = new Font("Consolas", 9f);
 			
-			Brush textBrush = new SolidBrush(Enabled ? Colors.LightText : Colors.GreyText);
+			using Brush textBrush = new SolidBrush(Enabled ? Colors.LightText : Colors.GreyText);
 			
 			// Paint background
 			g.Clear(BackColor);
@@ -55,12 +56,12 @@ namespace DarkUI.Controls
 
 			// Paint text
 			g.DrawString(Value.ToString(), Font, textBrush, 3, 4);
-         g.DrawString(_upDownText, new Font("Consolas", 9f), textBrush, 4 + TextRenderer.MeasureText(Value.ToString(), Font).Width, 3);
+         g.DrawString(_upDownText, unitFont, textBrush, 4 + TextRenderer.MeasureText(Value.ToString(), Font).Width, 3);
 			// A black patch is painted just after the measured width of the number, and
 			// _upDownText is drawn on top of it, so the unit appears right after the digits. The
 			// earlier draw at the same place is hidden under the patch.
-			g.FillRectangle(Enabled ? Brushes.Black : new SolidBrush(Colors.GreyBackground), 4+TextRenderer.MeasureText(Value.ToString(), Font).Width, 4, 30, 15);
-         g.DrawString(_upDownText, new Font("Consolas", 9f), textBrush, 4 + TextRenderer.MeasureText(Value.ToString(), Font).Width, 3);
+			using (Brush greyBrush = new SolidBrush(Colors.GreyBackground)) g.FillRectangle(Enabled ? Brushes.Black : greyBrush, 4+TextRenderer.MeasureText(Value.ToString(), Font).Width, 4, 30, 15);
+         g.DrawString(_upDownText, unitFont, textBrush, 4 + TextRenderer.MeasureText(Value.ToString(), Font).Width, 3);
       }
 		#endregion
 	}
