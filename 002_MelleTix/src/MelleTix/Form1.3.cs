@@ -381,7 +381,7 @@ namespace MelleTix
             openFileDialog1.InitialDirectory = @"c:\Users\Administrator\Documents";
             openFileDialog1.Filter = "All Files (*.*)|*.*";
             openFileDialog1.FileName = "Events.txt";
-            openFileDialog1.CheckFileExists = false;
+            openFileDialog1.CheckFileExists = true;
             openFileDialog1.CheckPathExists = true;
             DialogResult res = openFileDialog1.ShowDialog();
             if (res == DialogResult.OK)
