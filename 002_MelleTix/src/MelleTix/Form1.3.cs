@@ -399,6 +399,7 @@ namespace MelleTix
                 catch
                 {
                     MessageBox.Show("Identity Mismatch...!", " ", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    return;
                 }
                 if (text_id != mytext)
                     MessageBox.Show("Identity Mismatch...!", " ", MessageBoxButtons.OK, MessageBoxIcon.Hand);
