@@ -24,7 +24,7 @@ namespace RelayStandIn
         static readonly string[] Identities = { "CyriVik Over current relay", "CyriVik Sensetive earth relay",
             "CyriVik Voltage relay", "CyriVik Earth fault relay", "CyriVik Combo relay" };
         public const string Usage = "RelayStandIn [--model overcurrent|sensitive-earth|voltage|earth-fault|combo] [--baud 1000000|500000]\n" +
-            "  [--port /dev/ttyUSB0] [--records DIR] [--live R,S,T,E,F,I2,I1] [--rev 154.2] [--password P1,P2,P3,P4] [--record NAME]... [--clock \"yyyy-MM-dd HH:mm:ss\"]";
+            "  [--port /dev/ttyUSB0] [--records DIR] [--live R,S,T,E,F,I2,I1] [--rev 154.2] [--password P1,P2,P3,P4] [--record NAME]... [--clock \"yyyy-MM-dd HH:mm:ss\"] [--silent CODES]";
 
         public int Type { get; private set; }
         public int Baud { get; private set; } = 1000000;
@@ -34,6 +34,10 @@ namespace RelayStandIn
         public string Revision { get; private set; } = "154.2";
         public decimal[] Password { get; private set; } = { 0, 0, 0, 0 };
         readonly List<string> newRecords = new List<string>();
+
+        /// <summary>Command codes the relay takes but leaves unanswered, e.g. "FER,FFR" (a relay gone quiet).</summary>
+        public string Silent { get; set; } = "";
+        bool silent;
 
         /// <summary>The relay's clock: the PC clock plus what tim/dat have set.</summary>
         TimeSpan clockOffset;
@@ -62,6 +66,7 @@ namespace RelayStandIn
                     case "--password": Password = value.Split(',').Select(v => decimal.Parse(v, CultureInfo.InvariantCulture)).ToArray(); i++; break;
                     case "--record": newRecords.Add(value); i++; break;
                     case "--clock": clockOffset = DateTime.Parse(value, CultureInfo.InvariantCulture) - DateTime.Now; i++; break;
+                    case "--silent": Silent = value; i++; break;
                     default: throw new ArgumentException("Unknown option " + args[i] + "\n" + Usage);
                 }
             }
@@ -136,6 +141,7 @@ namespace RelayStandIn
                 if (input.Count < 3) { if (idle) input.Clear(); return; }
                 string text = Encoding.GetEncoding(28591).GetString(input.ToArray());
                 string code = text.Substring(0, 3);
+                silent = Silent.Split(',').Contains(code);
                 int used = MelleTixFamily ? MelleTixCommand(code, text, input, idle) : OvercurrentCommand(code, text, idle);
                 if (used == 0) { if (idle && text.Length > 4096) input.Clear(); return; }
                 if (used < 0) used = 1;     // not a command of this relay: skip a byte
@@ -159,15 +165,15 @@ namespace RelayStandIn
                     Match m = Regex.Match(text, @"^...\s*(\S+?\.(cfg|dat))");
                     if (!m.Success) return 0;
                     string file = Path.Combine(Records, Path.GetFileName(m.Groups[1].Value));
-                    if (code == "FDL")
+                    if (!File.Exists(file))
+                        Send("File not found");
+                    else if (code == "FDL")
                     {
                         File.Delete(file);
                         Send("Deleted OK");
                     }
-                    else if (File.Exists(file))
-                        Send(File.ReadAllText(file, Encoding.ASCII) + EndMarker);
                     else
-                        Send("File not found");
+                        Send(File.ReadAllText(file, Encoding.ASCII) + EndMarker);
                     return m.Length;
                 case "FRS": Send(Report() + EndMarker); return 3;
                 case "FER": Send(Log("events") + EndMarker + "\r\n"); return 3;
@@ -240,6 +246,7 @@ namespace RelayStandIn
         /// <summary>Sends at the line's pace: what the speed carries in 10 ms (10 bits a byte), then 10 ms.</summary>
         void Send(byte[] data)
         {
+            if (silent) return;
             int chunk = Math.Max(1, Baud / 10 / 100);
             for (int i = 0; i < data.Length && pty != null; i += chunk)
             {
