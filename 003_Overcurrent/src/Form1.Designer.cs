@@ -22,7 +22,7 @@ namespace Over_current
                 {
                     // dat
                     string temp = "";
-                    while (true)
+                    for (int tries = 1; ; tries++)
                     {
                         serialPort.Write(string.Format("FDL {0}.dat", list[i]));
                         System.Threading.Thread.Sleep(500);
@@ -31,15 +31,27 @@ namespace Over_current
                         {
                             break;
                         }
+                        // Only a silent relay is asked again, three times at most.
+                        if (temp.Length > 0 || tries == 3)
+                        {
+                            System.Windows.Forms.MessageBox.Show(string.Format("{0}.dat Delete error!", list[i]), "Deleting file", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
+                            break;
+                        }
                     }
                     // cfg
-                    while (true)
+                    for (int tries = 1; ; tries++)
                     {
                         serialPort.Write(string.Format("FDL {0}.cfg", list[i]));
                         System.Threading.Thread.Sleep(500);
                         temp = serialPort.ReadExisting();
                         if (temp.Contains("Deleted OK"))
                         {
+                            break;
+                        }
+                        // Only a silent relay is asked again, three times at most.
+                        if (temp.Length > 0 || tries == 3)
+                        {
+                            System.Windows.Forms.MessageBox.Show(string.Format("{0}.cfg Delete error!", list[i]), "Deleting file", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
                             break;
                         }
                     }
@@ -90,7 +102,7 @@ namespace Over_current
                                 System.Windows.Forms.MessageBox.Show(string.Format("{0}.cfg has been saved successfully", list[i]), " ", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
                                 break;
                             }
-                            if (temp2.Contains("File not found"))
+                            if (temp2.Contains("File not found") || !Wait_for_reply())
                             {
                                 System.Windows.Forms.MessageBox.Show(string.Format("{0}.cfg Read error!", list[i]), " ", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
                                 break;
@@ -122,7 +134,7 @@ namespace Over_current
                                 System.Windows.Forms.MessageBox.Show(string.Format("{0}.dat has been saved successfully", list[i]), " ", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
                                 break;
                             }
-                            if (temp2.Contains("File not found"))
+                            if (temp2.Contains("File not found") || !Wait_for_reply())
                             {
                                 System.Windows.Forms.MessageBox.Show(string.Format("{0}.dat Read error!", list[i]), " ", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
                                 break;
@@ -156,7 +168,7 @@ namespace Over_current
                                 System.Windows.Forms.MessageBox.Show(string.Format("{0}.txt has been saved successfully", list[i]), " ", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
                                 break;
                             }
-                            if (temp2.Contains("File not found"))
+                            if (temp2.Contains("File not found") || !Wait_for_reply())
                             {
                                 System.Windows.Forms.MessageBox.Show(string.Format("{0}.txt Read error!", list[i]), " ", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
                                 break;
@@ -200,6 +212,11 @@ namespace Over_current
                         System.Windows.Forms.MessageBox.Show("Events.txt has been saved successfully", " ", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
                         break;
                     }
+                    if (!Wait_for_reply())
+                    {
+                        System.Windows.Forms.MessageBox.Show("Events.txt Read error!", " ", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
+                        break;
+                    }
                 }
             }
         }
@@ -235,8 +252,30 @@ namespace Over_current
                         System.Windows.Forms.MessageBox.Show("Faults.txt has been saved successfully", " ", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
                         break;
                     }
+                    if (!Wait_for_reply())
+                    {
+                        System.Windows.Forms.MessageBox.Show("Faults.txt Read error!", " ", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
+                        break;
+                    }
                 }
             }
+        }
+
+        /// <summary>
+        /// Waits up to the port's ReadTimeout for more of a reply; false when the relay stays silent
+        /// that long, e.g. when the link has dropped or the reply never ends.
+        /// </summary>
+        private bool Wait_for_reply()
+        {
+            for (int waited = 0; serialPort.BytesToRead == 0; waited += 10)
+            {
+                if (waited >= serialPort.ReadTimeout)
+                {
+                    return false;
+                }
+                System.Threading.Thread.Sleep(10);
+            }
+            return true;
         }
 
         private void CheckCRC_BTN_Click(object sender, System.EventArgs e)

@@ -41,6 +41,17 @@ namespace Overcurrent.Tests
 
         private static TabControl Pages(Form form) => Get<TabControl>(form, "I2_bigger");
 
+        // Clicks as the user does, but closes the program's port after 10 s, so that a click that
+        // waits on the relay for good fails the test instead of hanging it.
+        private static void Click(Form1 form, string button)
+        {
+            var port = typeof(Form1).GetField("serialPort", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            using (new System.Threading.Timer(_ => ((System.IO.Ports.SerialPort)port).Close(), null, 10000, -1))
+            {
+                Get<Button>(form, button).PerformClick();
+            }
+        }
+
         // Opens the page that holds the control, as the user does (a page change reads ART).
         private static void Open(Form form, Control control)
         {
@@ -156,7 +167,7 @@ namespace Overcurrent.Tests
             Directory.CreateDirectory(saved);
             Ui.Run(() =>
             {
-                var form = Start("overcurrent", "--record", "DR001");
+                var form = Start("overcurrent", "--record", "DR001", "--record", "DR002");
                 var read = Get<Button>(form, "Read_Disturbance_BTN");
                 Open(form, read);
                 var progress = Get<ProgressBar>(form, "progressBar1");
@@ -169,6 +180,7 @@ namespace Overcurrent.Tests
                 Ui.AnswerBox("DR001.cfg has been saved successfully", "OK");
                 Ui.AnswerBox("DR001.dat has been saved successfully", "OK");
                 Ui.AnswerBox("has been saved successfully", "OK");
+                Ui.AnswerBox("Do you want to extract DR002 file?", "Cancel");
                 read.PerformClick();
                 sample.Stop();
                 Assert.Equal(File.ReadAllText(Path.Combine(records, "DR001.cfg")) + " ", File.ReadAllText(Path.Combine(saved, "DR001.cfg")));
@@ -176,9 +188,24 @@ namespace Overcurrent.Tests
                 Assert.Contains("Settings report", File.ReadAllText(Path.Combine(saved, "DR001.txt")));
                 Assert.True(most > 0);
 
+                // A relay that leaves the record reads unanswered, and a record whose .dat is gone.
+                var shown = Ui.Shown.Count;
+                relay.Silent = "FRD";
+                Ui.AnswerBox("Do you want to extract DR001 file?", "Yes");
+                Ui.AnswerFileDialog(form, "saveFileDialog1", Path.Combine(saved, "quiet.cfg"));
+                Ui.AnswerBox("DR001.cfg Read error!", "OK");
+                Ui.AnswerBox("DR001.dat Read error!", "OK");
+                Ui.AnswerBox("has been saved successfully", "OK");
+                Ui.AnswerBox("Do you want to extract DR002 file?", "Cancel");
+                Click(form, "Read_Disturbance_BTN");
+                relay.Silent = "";
+                File.Delete(Path.Combine(records, "DR002.dat"));
                 Ui.AnswerBox("Do you want to Delete DR001 file?", "OK");
-                Get<Button>(form, "Delet_Disturbance_BTN").PerformClick();
-                Assert.Empty(Directory.GetFiles(records, "DR001.*"));
+                Ui.AnswerBox("Do you want to Delete DR002 file?", "OK");
+                Ui.AnswerBox("DR002.dat Delete error!", "OK");
+                Click(form, "Delet_Disturbance_BTN");
+                Assert.Empty(Directory.GetFiles(records, "DR00*"));
+                Assert.Equal(new[] { " : DR001.cfg Read error!", " : DR001.dat Read error!", "Deleting file: DR002.dat Delete error!" }, Ui.Shown.Skip(shown).Where(t => t.Contains("error")));
                 form.Close();
             });
         }
@@ -213,6 +240,18 @@ namespace Overcurrent.Tests
                 Ui.AnswerBox("Identity", "OK");
                 Get<Button>(form, "CheckCRC_BTN").PerformClick();
                 Assert.Equal(new[] { " : Identity Match...!", " : Identity Mismatch...!" }, Ui.Shown.Skip(shown).Where(s => s.Contains("Identity")));
+
+                // A relay that sends no log at all: each read ends with its error and writes no file.
+                relay.Silent = "FER,FFR";
+                foreach (var log in new[] { "Events", "Faults" })
+                {
+                    Ui.AnswerFileDialog(form, "saveFileDialog1", Path.Combine(records, "none.txt"));
+                    Ui.AnswerBox(log + ".txt Read error!", "OK");
+                    Click(form, "Read_" + log + "BTN");
+                }
+
+                Assert.False(File.Exists(Path.Combine(records, "none.txt")));
+                Assert.Equal(new[] { " : Events.txt Read error!", " : Faults.txt Read error!" }, Ui.Shown.Skip(shown).Where(s => s.Contains("Read error")));
                 form.Close();
             });
         }
