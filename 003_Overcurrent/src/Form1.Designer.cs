@@ -110,7 +110,7 @@ namespace Over_current
                         }
                         System.Threading.Thread.Sleep(300);
                         string temp = this.saveFileDialog1.FileName;
-                        temp = temp.Replace(".cfg", ".dat");
+                        temp = System.IO.Path.ChangeExtension(temp, ".dat");
                         serialPort.DiscardInBuffer();
                         serialPort.Write(string.Format("FRD {0}.dat", list[i]));
                         temp2 = "";
@@ -144,7 +144,7 @@ namespace Over_current
                         System.Threading.Thread.Sleep(150);
                         System.Threading.Thread.Sleep(300);
                         temp = this.saveFileDialog1.FileName;
-                        temp = temp.Replace(".cfg", ".txt");
+                        temp = System.IO.Path.ChangeExtension(temp, ".txt");
                         serialPort.DiscardInBuffer();
                         serialPort.Write(string.Format("FRS"));
                         temp2 = "";

@@ -160,8 +160,10 @@ namespace Overcurrent.Tests
             });
         }
 
-        [Fact]
-        public void DisturbanceRecords_AreReadWithProgressAndDeleted()
+        [Theory]
+        [InlineData("DR001.cfg")]
+        [InlineData("DR001.rec")]
+        public void DisturbanceRecords_AreReadWithProgressAndDeleted(string name)
         {
             var saved = Path.Combine(records, "saved");
             Directory.CreateDirectory(saved);
@@ -176,14 +178,14 @@ namespace Overcurrent.Tests
                 sample.Tick += (s, e) => most = Math.Max(most, progress.Value);
                 sample.Start();
                 Ui.AnswerBox("Do you want to extract DR001 file?", "Yes");
-                Ui.AnswerFileDialog(form, "saveFileDialog1", Path.Combine(saved, "DR001.cfg"));
+                Ui.AnswerFileDialog(form, "saveFileDialog1", Path.Combine(saved, name));
                 Ui.AnswerBox("DR001.cfg has been saved successfully", "OK");
                 Ui.AnswerBox("DR001.dat has been saved successfully", "OK");
                 Ui.AnswerBox("has been saved successfully", "OK");
                 Ui.AnswerBox("Do you want to extract DR002 file?", "Cancel");
                 read.PerformClick();
                 sample.Stop();
-                Assert.Equal(File.ReadAllText(Path.Combine(records, "DR001.cfg")) + " ", File.ReadAllText(Path.Combine(saved, "DR001.cfg")));
+                Assert.Equal(File.ReadAllText(Path.Combine(records, "DR001.cfg")) + " ", File.ReadAllText(Path.Combine(saved, name)));
                 Assert.Equal(File.ReadAllText(Path.Combine(records, "DR001.dat")) + " ", File.ReadAllText(Path.Combine(saved, "DR001.dat")));
                 Assert.Contains("Settings report", File.ReadAllText(Path.Combine(saved, "DR001.txt")));
                 Assert.True(most > 0);
