@@ -66,7 +66,7 @@ namespace Over_current
                     // The stream is opened before the try block. If opening throws, for example
                     // because of access rights or a locked file, the exception leaves this handler
                     // and no Dispose is needed.
-                    stream = System.IO.File.OpenWrite(saveFileDialog1.FileName);
+                    stream = System.IO.File.Open(saveFileDialog1.FileName, System.IO.FileMode.Create);
                     try
                     {
                         System.Runtime.Serialization.Formatters.Binary.BinaryFormatter bf;

@@ -21,9 +21,8 @@ namespace Over_current
                 // stops at that field.
                 if (typeName == "System.String" || typeName == "System.Decimal" || typeName == "System.Int32" || typeName == "System.Boolean")
                     return Type.GetType(typeName);
-                // Nothing in Load_BTN_Click catches this exception, so it propagates out of the
-                // click handler. The finally block still closes the file, and controls assigned
-                // before the bad entry keep their new values.
+                // Load_BTN_Click catches this exception and shows a read error. The finally block
+                // closes the file, and controls assigned before the bad entry keep their new values.
                 throw new System.Runtime.Serialization.SerializationException("Unexpected type in settings file: " + typeName);
             }
         }
@@ -490,6 +489,10 @@ namespace Over_current
                     // apart from the other under-voltage settings at lines 388 to 392. Its
                     // position must match the writer. Any data after it is ignored.
                     under_blk_led.SelectedIndex = (int)formatter.Deserialize(openStream);
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show(string.Format("{0} Read error!", openFileDialog1.FileName), " ", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 finally
                 {

@@ -86,9 +86,13 @@ namespace Overcurrent.Tests
 
                     var saved = settings.Select(Read).ToList();
                     Assert.All(Enumerable.Range(0, settings.Count), i => Assert.NotEqual(before[i], saved[i]));
+                    // Saved over a longer file, of which nothing may stay (confirmed beforehand: the
+                    // answers cannot reach the overwrite prompt that Mono's dialog shows inside its click).
+                    File.WriteAllText(path, new string('x', 100000));
+                    ((SaveFileDialog)typeof(Form1).GetField("saveFileDialog1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).OverwritePrompt = false;
                     Ui.AnswerFileDialog(form, "saveFileDialog1", path);
                     Get<Button>(form, "Save_BTN").PerformClick();
-                    Assert.True(File.Exists(path));
+                    Assert.DoesNotContain("xxxx", File.ReadAllText(path));
 
                     for (var i = 0; i < settings.Count; i++)
                     {
@@ -98,6 +102,14 @@ namespace Overcurrent.Tests
                     Ui.AnswerFileDialog(form, "openFileDialog1", path);
                     Get<Button>(form, "Load_BTN").PerformClick();
                     Assert.Equal(saved, settings.Select(Read).ToList());
+
+                    // A truncated file is reported, not thrown out of the click.
+                    File.WriteAllBytes(path, File.ReadAllBytes(path).Take(2000).ToArray());
+                    Ui.Pump(100);
+                    Ui.AnswerFileDialog(form, "openFileDialog1", path);
+                    Ui.AnswerBox("Read error!", "OK");
+                    Get<Button>(form, "Load_BTN").PerformClick();
+                    Assert.EndsWith(path + " Read error!", Ui.Shown.Last());
                     form.Close();
                 });
             }
