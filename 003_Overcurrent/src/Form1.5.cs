@@ -55,9 +55,9 @@ namespace Over_current
                 openFileDialog1.Filter = "Galdatix102 Files (*.CyriVik102)|*.CyriVik102| All Files (*.*)|*.*";
                 openFileDialog1.FileName = "Earth_fault_relay.CyriVik102";
             }
-            // With CheckFileExists off, the dialog returns OK for a name that does not exist.
-            // OpenRead then throws FileNotFoundException, and this handler does not catch it.
-            openFileDialog1.CheckFileExists = false;
+            // With CheckFileExists on, the dialog returns OK only for a name that exists, so
+            // OpenRead below finds the file.
+            openFileDialog1.CheckFileExists = true;
             openFileDialog1.CheckPathExists = true;
             DialogResult dialogResult = openFileDialog1.ShowDialog();
 

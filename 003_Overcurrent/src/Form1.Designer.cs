@@ -283,7 +283,7 @@ namespace Over_current
             this.openFileDialog1.InitialDirectory = "c:\\Users\\Administrator\\Documents";
             this.openFileDialog1.Filter = "All Files (*.*)|*.*";
             this.openFileDialog1.FileName = "Events.txt";
-            this.openFileDialog1.CheckFileExists = false;
+            this.openFileDialog1.CheckFileExists = true;
             this.openFileDialog1.CheckPathExists = true;
             System.Windows.Forms.DialogResult dialogResult = this.openFileDialog1.ShowDialog();
             if (dialogResult == System.Windows.Forms.DialogResult.OK)
