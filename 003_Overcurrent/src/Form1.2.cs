@@ -39,7 +39,8 @@ namespace Over_current
                     // using the port while this exchange reads the reply.
                     this.timer1.Enabled = false;
                     // If any port call below throws, text stays empty. The split then gives no
-                    // tokens, the first v[1] access throws, and no control on screen is changed.
+                    // tokens, the first v[1] access throws, no control on screen is changed, and
+                    // the read error below is shown.
                     string text = "";
                     try
                     {
@@ -79,8 +80,9 @@ namespace Over_current
                         Thread.Sleep(1000);
                     }
                     // The whole fill is one try. The first token that is missing, fails to parse,
-                    // or is outside a control's range throws and ends the fill. Controls assigned
-                    // before that point keep their new values, and the rest keep their old ones.
+                    // or is outside a control's range throws and ends the fill with a read error.
+                    // Controls assigned before that point keep their new values, and the rest keep
+                    // their old ones.
                     try
                     {
                         // v[0] is never read. Settings group 1 starts at v[1]. Group 1 takes
@@ -1078,6 +1080,7 @@ namespace Over_current
                     }
                     catch
                     {
+                        MessageBox.Show("Settings Read error!", " ", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                 }
                 else

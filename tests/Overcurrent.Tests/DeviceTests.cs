@@ -119,6 +119,13 @@ namespace Overcurrent.Tests
                 Assert.Equal(3.75m, Get<NumericUpDown>(form, "RMSIII_2").Value);
                 Assert.Equal(2.5m, Get<NumericUpDown>(form, "AR_d1").Value);
                 Assert.Equal(1, Get<ComboBox>(form, "under_blk_led").SelectedIndex);
+
+                // A token that does not parse ends the read with an error.
+                relay.Art[200] = "x";
+                Get<CheckBox>(form, "Update_CHBox").Checked = true;
+                Ui.AnswerBox("Read error!", "OK");
+                Pages(form).SelectedIndex = 3;
+                Assert.Equal(" : Settings Read error!", Ui.Shown.Last());
                 form.Close();
             });
         }
