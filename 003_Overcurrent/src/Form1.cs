@@ -18,7 +18,8 @@ namespace Over_current
             // Array of serial port names available
             string[] s = System.IO.Ports.SerialPort.GetPortNames(); 
             // The loop only ends by a break on a recognised relay, a return from offline mode, or
-            // process exit on Abort. Retry restarts the scan from the first port name.
+            // process exit on Abort. Retry reads the port names again and restarts the scan from
+            // the first one.
             for (; ; )
             {
                 // Indices 0 to 25 are always tried before this prompt. If there are fewer ports,
@@ -32,8 +33,9 @@ namespace Over_current
                     serialPort.Close();
                     if (dialogResult == DialogResult.Retry)
                     {
-                        // Only count is reset here. The port list in s is not read again, so a
-                        // port plugged in after start-up is not scanned.
+                        // The port list is read again, so a port plugged in after start-up is
+                        // scanned too.
+                        s = System.IO.Ports.SerialPort.GetPortNames();
                         count = 0;
                     }
                     if (dialogResult == DialogResult.Abort)

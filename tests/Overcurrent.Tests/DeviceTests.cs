@@ -87,6 +87,31 @@ namespace Overcurrent.Tests
         }
 
         [Fact]
+        public void RelayConnectedAfterStartUp_IsFoundOnRetry()
+        {
+            Ui.Run(() =>
+            {
+                Ui.Answer(f =>
+                {
+                    if (!Ui.Text(f).Contains("Can not find The Relay"))
+                    {
+                        return false;
+                    }
+
+                    relay = new Relay("--model", "voltage", "--baud", "1000000", "--records", records);
+                    relay.Start();
+                    return Ui.Click(f, "Retry");
+                });
+                Ui.AnswerBox("Can not find The Relay", "Ignore");
+                Ui.Answer(f => f is Relay_type && Ui.Click(f, "OK"));
+                using (var form = new Form1())
+                {
+                    Assert.Equal("GaldaTix30 Rev 1.0", form.Text);
+                }
+            });
+        }
+
+        [Fact]
         public void LiveValuesAppearOnPage0()
         {
             Ui.Run(() =>
