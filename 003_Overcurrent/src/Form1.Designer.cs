@@ -304,6 +304,7 @@ namespace Over_current
                 catch
                 {
                     System.Windows.Forms.MessageBox.Show("Identity Mismatch...!", " ", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                    return;
                 }
                 if (Sum != Sum1)
                     System.Windows.Forms.MessageBox.Show("Identity Mismatch...!", " ", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
