@@ -49,7 +49,8 @@ namespace MelleTix
                         {
                             break;
                         }
-                        if (tries == 10)
+                        // Only a silent relay is asked again, three times at most.
+                        if (str_file.Length > 0 || tries == 3)
                         {
                             MessageBox.Show(string.Format("{0}.dat Delete error!", files[i]), "Deleting file", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             break;
@@ -64,7 +65,8 @@ namespace MelleTix
                         {
                             break;
                         }
-                        if (tries == 10)
+                        // Only a silent relay is asked again, three times at most.
+                        if (str_file.Length > 0 || tries == 3)
                         {
                             MessageBox.Show(string.Format("{0}.cfg Delete error!", files[i]), "Deleting file", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             break;
