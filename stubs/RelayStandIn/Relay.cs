@@ -24,7 +24,7 @@ namespace RelayStandIn
         static readonly string[] Identities = { "CyriVik Over current relay", "CyriVik Sensetive earth relay",
             "CyriVik Voltage relay", "CyriVik Earth fault relay", "CyriVik Combo relay" };
         public const string Usage = "RelayStandIn [--model overcurrent|sensitive-earth|voltage|earth-fault|combo] [--baud 1000000|500000]\n" +
-            "  [--port /dev/ttyUSB0] [--records DIR] [--live R,S,T,E,F,I2,I1] [--rev 154.2] [--password P1,P2,P3,P4] [--record NAME]... [--clock \"yyyy-MM-dd HH:mm:ss\"] [--silent CODES]";
+            "  [--port /dev/ttyUSB0] [--records DIR] [--live R,S,T,E,F,I2,I1] [--rev 154.2] [--password P1,P2,P3,P4] [--record NAME]... [--clock \"yyyy-MM-dd HH:mm:ss\"]";
 
         public int Type { get; private set; }
         public int Baud { get; private set; } = 1000000;
@@ -66,7 +66,6 @@ namespace RelayStandIn
                     case "--password": Password = value.Split(',').Select(v => decimal.Parse(v, CultureInfo.InvariantCulture)).ToArray(); i++; break;
                     case "--record": newRecords.Add(value); i++; break;
                     case "--clock": clockOffset = DateTime.Parse(value, CultureInfo.InvariantCulture) - DateTime.Now; i++; break;
-                    case "--silent": Silent = value; i++; break;
                     default: throw new ArgumentException("Unknown option " + args[i] + "\n" + Usage);
                 }
             }

@@ -243,14 +243,6 @@ namespace MelleTix.Tests
             });
         }
 
-        // The relay hears only noise at another speed, so it stops answering.
-        private static bool Mute(Form1 form, bool mute = true)
-        {
-            var port = (System.IO.Ports.SerialPort)typeof(Form1).GetField("serialPort", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-            port.BaudRate = mute ? 9600 : 500000;
-            return true;
-        }
-
         [Fact]
         public void ARelayThatStopsAnswering_SettingsReadAndUpdate_GiveUpAndSaySo()
         {
@@ -260,27 +252,29 @@ namespace MelleTix.Tests
                 Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
                 var form = Start("overcurrent", "--password", "1,2,3,4");
                 ShowPage(form, "tP_I");
-                Mute(form);
+                var shown = Ui.Shown.Count;
+                relay.Silent = "GOC";
                 Get<CheckBox>(form, "Update_CHBox").Checked = true;
                 Ui.AnswerBox("The Relay does not answer.", "OK");
                 ShowPage(form, "tP_II");
                 Get<CheckBox>(form, "Update_CHBox").Checked = false;
                 ShowPage(form, "tP_I");
+                relay.Silent = "PAS";
                 Ui.AnswerBox("Pickup Relay is Activated", "Yes");
                 Ui.AnswerBox("Are you sure!", "OK");
                 Ui.AnswerBox("The Relay does not answer.", "OK");
                 Get<Button>(form, "Update_I_BTN").PerformClick();
 
-                Mute(form, false);
+                relay.Silent = "SOB";
                 Ui.AnswerBox("Are you sure!", "OK");
-                Ui.Answer(f => f is Password && Mute(form) && Enter(f, 1, 2, 3, 4));
+                Ui.Answer(f => f is Password && Enter(f, 1, 2, 3, 4));
                 Ui.AnswerBox("The Relay did not accept the settings.", "OK");
                 Get<Button>(form, "Update_I_BTN").PerformClick();
 
-                Mute(form, false);
+                relay.Silent = "tim,dat";
                 Ui.AnswerBox("Are you sure!", "OK");
                 Ui.Answer(f => f is Password && Enter(f, 1, 2, 3, 4));
-                Ui.Answer(f => Ui.Text(f).Contains("Do you want to update time?") && Mute(form) && Ui.Click(f, "Yes"));
+                Ui.AnswerBox("Do you want to update time?", "Yes");
                 Ui.AnswerBox("The Relay did not set its time.", "OK");
                 Ui.AnswerBox("The Relay did not set its date.", "OK");
                 Ui.AnswerBox("System updated.", "OK");
@@ -288,7 +282,7 @@ namespace MelleTix.Tests
                 Assert.Equal(
                     new[] { "Reading settings: The Relay does not answer.", "saving settings CFG: The Relay does not answer.", "saving settings CFG: The Relay did not accept the settings.",
                         "Update time...: The Relay did not set its time.", "Update time...: The Relay did not set its date.", " : System updated." },
-                    Ui.Shown.Where(t => t.Contains("Relay d") || t.Contains("System updated")).Skip(Ui.Shown.Count(t => t.Contains("Relay d") || t.Contains("System updated")) - 6));
+                    Ui.Shown.Skip(shown).Where(t => t.Contains("Relay d") || t.Contains("System updated")));
                 form.Close();
             },
                 30000);
@@ -305,19 +299,21 @@ namespace MelleTix.Tests
                 var form = Start("combo", "--record", "w1");
                 ShowPage(form, "tP_Settings");
                 var shown = Ui.Shown.Count;
-                Ui.Answer(f => Ui.Text(f).Contains("Do you want to extract wave 10 file?") && Mute(form) && Ui.Click(f, "Yes"));
+                relay.Silent = "FRD,FRS";
+                Ui.AnswerBox("Do you want to extract wave 10 file?", "Yes");
                 Ui.AnswerFileDialog(form, "saveFileDialog1", Path.Combine(saved, "wave 10.cfg"));
                 Ui.AnswerBox("Read error!", "OK");
                 Ui.AnswerBox("Read error!", "OK");
                 Ui.AnswerBox("Read error!", "OK");
                 Get<Button>(form, "Read_Disturbance_BTN").PerformClick();
 
-                Mute(form, false);
-                Ui.Answer(f => Ui.Text(f).Contains("Do you want to Delete w1 file?") && Mute(form) && Ui.Click(f, "OK"));
+                relay.Silent = "FDL";
+                Ui.AnswerBox("Do you want to Delete w1 file?", "OK");
                 Ui.AnswerBox("Delete error!", "OK");
                 Ui.AnswerBox("Delete error!", "OK");
                 Get<Button>(form, "Delet_Disturbance_BTN").PerformClick();
 
+                relay.Silent = "FER,FFR";
                 Ui.AnswerFileDialog(form, "saveFileDialog1", Path.Combine(saved, "Events.txt"));
                 Ui.AnswerBox("Read error!", "OK");
                 Get<Button>(form, "Read_EventsBTN").PerformClick();
@@ -330,7 +326,7 @@ namespace MelleTix.Tests
                 Assert.Empty(Directory.GetFiles(saved));
                 form.Close();
             },
-                60000);
+                30000);
         }
 
         [Fact]

@@ -41,17 +41,6 @@ namespace Overcurrent.Tests
 
         private static TabControl Pages(Form form) => Get<TabControl>(form, "I2_bigger");
 
-        // Clicks as the user does, but closes the program's port after 10 s, so that a click that
-        // waits on the relay for good fails the test instead of hanging it.
-        private static void Click(Form1 form, string button)
-        {
-            var port = typeof(Form1).GetField("serialPort", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-            using (new System.Threading.Timer(_ => ((System.IO.Ports.SerialPort)port).Close(), null, 10000, -1))
-            {
-                Get<Button>(form, button).PerformClick();
-            }
-        }
-
         // Opens the page that holds the control, as the user does (a page change reads ART).
         private static void Open(Form form, Control control)
         {
@@ -231,17 +220,17 @@ namespace Overcurrent.Tests
                 Ui.AnswerBox("DR001.dat Read error!", "OK");
                 Ui.AnswerBox("has been saved successfully", "OK");
                 Ui.AnswerBox("Do you want to extract DR002 file?", "Cancel");
-                Click(form, "Read_Disturbance_BTN");
+                Get<Button>(form, "Read_Disturbance_BTN").PerformClick();
                 relay.Silent = "";
                 File.Delete(Path.Combine(records, "DR002.dat"));
                 Ui.AnswerBox("Do you want to Delete DR001 file?", "OK");
                 Ui.AnswerBox("Do you want to Delete DR002 file?", "OK");
                 Ui.AnswerBox("DR002.dat Delete error!", "OK");
-                Click(form, "Delet_Disturbance_BTN");
+                Get<Button>(form, "Delet_Disturbance_BTN").PerformClick();
                 Assert.Empty(Directory.GetFiles(records, "DR00*"));
                 Assert.Equal(new[] { " : DR001.cfg Read error!", " : DR001.dat Read error!", "Deleting file: DR002.dat Delete error!" }, Ui.Shown.Skip(shown).Where(t => t.Contains("error")));
                 form.Close();
-            });
+            }, 30000);
         }
 
         [Fact]
@@ -281,13 +270,13 @@ namespace Overcurrent.Tests
                 {
                     Ui.AnswerFileDialog(form, "saveFileDialog1", Path.Combine(records, "none.txt"));
                     Ui.AnswerBox(log + ".txt Read error!", "OK");
-                    Click(form, "Read_" + log + "BTN");
+                    Get<Button>(form, "Read_" + log + "BTN").PerformClick();
                 }
 
                 Assert.False(File.Exists(Path.Combine(records, "none.txt")));
                 Assert.Equal(new[] { " : Events.txt Read error!", " : Faults.txt Read error!" }, Ui.Shown.Skip(shown).Where(s => s.Contains("Read error")));
                 form.Close();
-            });
+            }, 30000);
         }
     }
 }

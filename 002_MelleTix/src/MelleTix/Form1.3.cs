@@ -112,7 +112,6 @@ namespace MelleTix
                         serialPort.DiscardInBuffer();
                         serialPort.Write("FRD " + files[i] + ".cfg");
                         string str_cfg = string.Empty;
-                        int seen = 0; DateTime heard = DateTime.Now;
                         while (true)
                         {
                             str_cfg += serialPort.ReadExisting();
@@ -123,14 +122,7 @@ namespace MelleTix
                                 MessageBox.Show(string.Format("wave {0}.cfg has been saved successfully", 10 - i), " ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 break;
                             }
-                            if (str_cfg.Contains("File not found"))
-                            {
-                                MessageBox.Show(string.Format("wave {0}.cfg Read error!", 10 - i), " ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                                break;
-                            }
-                            // A reply that stops before its end marker is given up after 3 s of silence.
-                            if (str_cfg.Length > seen) { seen = str_cfg.Length; heard = DateTime.Now; }
-                            else if (DateTime.Now - heard > TimeSpan.FromSeconds(3))
+                            if (str_cfg.Contains("File not found") || !Wait_for_reply())
                             {
                                 MessageBox.Show(string.Format("wave {0}.cfg Read error!", 10 - i), " ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 break;
@@ -149,7 +141,6 @@ namespace MelleTix
                         serialPort.DiscardInBuffer();
                         serialPort.Write("FRD " + files[i] + ".dat");
                         string str_dat = string.Empty;
-                        seen = 0; heard = DateTime.Now;
                         while (true)
                         {
                             str_dat += serialPort.ReadExisting();
@@ -170,13 +161,7 @@ namespace MelleTix
                                 MessageBox.Show(string.Format("wave {0}.dat has been saved successfully", 10 - i), " ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 break;
                             }
-                            if (str_dat.Contains("File not found"))
-                            {
-                                MessageBox.Show(string.Format("wave {0}.dat Read error!", 10 - i), " ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                                break;
-                            }
-                            if (str_dat.Length > seen) { seen = str_dat.Length; heard = DateTime.Now; }
-                            else if (DateTime.Now - heard > TimeSpan.FromSeconds(3))
+                            if (str_dat.Contains("File not found") || !Wait_for_reply())
                             {
                                 MessageBox.Show(string.Format("wave {0}.dat Read error!", 10 - i), " ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 break;
@@ -194,7 +179,6 @@ namespace MelleTix
                         serialPort.DiscardInBuffer();
                         serialPort.Write("FRS");
                         string str_text = string.Empty;
-                        seen = 0; heard = DateTime.Now;
                         while (true)
                         {
                             str_text += serialPort.ReadExisting();
@@ -207,13 +191,7 @@ namespace MelleTix
                                 MessageBox.Show(string.Format("wave {0}.txt has been saved successfully", 10 - i), " ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 break;
                             }
-                            if (str_text.Contains("File not found"))
-                            {
-                                MessageBox.Show(string.Format("wave {0}.txt Read error!", 10 - i), " ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                                break;
-                            }
-                            if (str_text.Length > seen) { seen = str_text.Length; heard = DateTime.Now; }
-                            else if (DateTime.Now - heard > TimeSpan.FromSeconds(3))
+                            if (str_text.Contains("File not found") || !Wait_for_reply())
                             {
                                 MessageBox.Show(string.Format("wave {0}.txt Read error!", 10 - i), " ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 break;
@@ -249,7 +227,6 @@ namespace MelleTix
                     saveFileDialog1.FileName += ".txt";
                 }
                 string str = string.Empty;
-                int seen = 0; DateTime heard = DateTime.Now;
                 while (true)
                 {
                     str += serialPort.ReadExisting();
@@ -273,8 +250,7 @@ namespace MelleTix
                         catch (System.ComponentModel.Win32Exception) { }
                         break;
                     }
-                    if (str.Length > seen) { seen = str.Length; heard = DateTime.Now; }
-                    else if (DateTime.Now - heard > TimeSpan.FromSeconds(3))
+                    if (!Wait_for_reply())
                     {
                         MessageBox.Show("Events.txt Read error!", " ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         break;
@@ -303,7 +279,6 @@ namespace MelleTix
                     saveFileDialog1.FileName += ".txt";
                 }
                 string str = string.Empty;
-                int seen = 0; DateTime heard = DateTime.Now;
                 while (true)
                 {
                     str += serialPort.ReadExisting();
@@ -326,8 +301,7 @@ namespace MelleTix
 
                         break;
                     }
-                    if (str.Length > seen) { seen = str.Length; heard = DateTime.Now; }
-                    else if (DateTime.Now - heard > TimeSpan.FromSeconds(3))
+                    if (!Wait_for_reply())
                     {
                         MessageBox.Show("Faults.txt Read error!", " ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         break;
@@ -336,6 +310,23 @@ namespace MelleTix
             }
         }
 
+
+        /// <summary>
+        /// Waits up to the port's ReadTimeout for more of a reply; false when the relay stays silent
+        /// that long, e.g. when the link has dropped or the reply never ends.
+        /// </summary>
+        private bool Wait_for_reply()
+        {
+            for (int waited = 0; serialPort.BytesToRead == 0; waited += 10)
+            {
+                if (waited >= serialPort.ReadTimeout)
+                {
+                    return false;
+                }
+                Thread.Sleep(10);
+            }
+            return true;
+        }
 
         private static string EditTextFile(string temp)
         {
