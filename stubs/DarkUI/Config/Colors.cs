@@ -1,5 +1,5 @@
 // Stands in for DarkUI.Config.Colors of the third-party DarkUI library (not served by NuGet):
-// only the ten colours the vendored controls in 002_MelleTix/src/DarkUI paint with, in a dark theme.
+// only the ten colours the vendored controls in MelleTix/src/DarkUI paint with, in a dark theme.
 using System.Drawing;
 
 namespace DarkUI.Config
