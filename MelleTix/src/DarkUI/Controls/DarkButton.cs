@@ -72,7 +72,7 @@ namespace DarkUI.Controls
 			Graphics g = e.Graphics;
 			// Anti-aliasing is copied from a Graphics made for the window handle. That Graphics
 			// object is created on every paint and disposed at once.
-			using (Graphics hwnd = Graphics.FromHwnd(this.Handle)) g.SmoothingMode = hwnd.SmoothingMode;
+			using (Graphics windowGraphics = Graphics.FromHwnd(this.Handle)) g.SmoothingMode = windowGraphics.SmoothingMode;
 			Brush bgBrush;
 			Pen borderPen;
 			using Brush textBrush = new SolidBrush(Enabled ? Colors.LightText : Colors.GreyText);
