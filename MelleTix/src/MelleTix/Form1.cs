@@ -174,8 +174,8 @@ namespace MelleTix
                     str = serialPort.ReadExisting();
                     // Takes the number that follows "Rev", with an optional space between them.
                     // For example, "Rev 154.2" gives 154.2.
-                    string str1 = Regex.Match(str, @"(?<=Rev\s?)(\d+\.?\d+)").Value;
-                    if (double.TryParse(str1, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out double firmware))
+                    string revision = Regex.Match(str, @"(?<=Rev\s?)(\d+\.?\d+)").Value;
+                    if (double.TryParse(revision, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out double firmware))
                     {
                         // Firmware 154 or newer is asked for settings with "GOC". Older firmware,
                         // or a reply that cannot be parsed, falls back to "GOB" and the title
@@ -226,22 +226,22 @@ namespace MelleTix
         /// </summary>
         private void ColorTheme()
         {
-            foreach (Control ctr in Tab.Controls)
+            foreach (Control page in Tab.Controls)
             {
-                if (ctr.Text == "Measurement")
+                if (page.Text == "Measurement")
                 {
                     continue;
                 }
-                ctr.BackColor = ColorTranslator.FromHtml("#84A9C0");
-                foreach (Control ctr1 in ctr.Controls)
+                page.BackColor = ColorTranslator.FromHtml("#84A9C0");
+                foreach (Control control in page.Controls)
                 {
-                    if (ctr1.Text.Contains("Group 1"))
+                    if (control.Text.Contains("Group 1"))
                     {
-                        ctr1.BackColor = ColorTranslator.FromHtml("#DDD8B8");
+                        control.BackColor = ColorTranslator.FromHtml("#DDD8B8");
                     }
-                    else if (ctr1.Text.Contains("Group 2"))
+                    else if (control.Text.Contains("Group 2"))
                     {
-                        ctr1.BackColor = ColorTranslator.FromHtml("#B3CBB9");
+                        control.BackColor = ColorTranslator.FromHtml("#B3CBB9");
                     }
                 }
             }
@@ -261,23 +261,23 @@ namespace MelleTix
             if (system_tick % 6 == 5)
             {
 
-                string str3 = serialPort.ReadExisting();
+                string reply = serialPort.ReadExisting();
                 // The reply is split on spaces. Field 0 is skipped and fields 1 to 7 hold R, S, T,
                 // E, F, I2 and I1, in that order.
-                string[] parsestr1 = str3.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                string[] fields = reply.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                 try
                 {
                     // If the reply is short or a field does not parse, the catch below swallows
                     // the error. Values assigned before the failing field keep their new value and
                     // the rest keep their old ones. The labels are still redrawn from these
                     // values.
-                    R = double.Parse(parsestr1[1]);
-                    S = double.Parse(parsestr1[2]);
-                    T = double.Parse(parsestr1[3]);
-                    E = double.Parse(parsestr1[4]);
-                    F = double.Parse(parsestr1[5]);
-                    I2 = double.Parse(parsestr1[6]);
-                    I1 = double.Parse(parsestr1[7]);
+                    R = double.Parse(fields[1]);
+                    S = double.Parse(fields[2]);
+                    T = double.Parse(fields[3]);
+                    E = double.Parse(fields[4]);
+                    F = double.Parse(fields[5]);
+                    I2 = double.Parse(fields[6]);
+                    I1 = double.Parse(fields[7]);
                 }
                 catch (Exception)
                 {
@@ -348,7 +348,7 @@ namespace MelleTix
                         serialPort.DiscardInBuffer();
                         int i;
                         byte[] Data, data0, data1;
-                        int Messagn1;
+                        int replyLength;
                         int n;
                         ushort crc;
                         // This loop repeats until a reply passes its checksum, ten times at most;
@@ -362,25 +362,25 @@ namespace MelleTix
                             // The reply holds the two settings groups back to back, followed by a
                             // 2-byte checksum, high byte first. Replies of 2 bytes or fewer are
                             // ignored.
-                            Messagn1 = serialPort.BytesToRead;
-                            if (Messagn1 > 2)
+                            replyLength = serialPort.BytesToRead;
+                            if (replyLength > 2)
                             {
                                 // Each group is half of the payload. For example, a 42-byte reply
                                 // gives n = 20, bytes 0 to 19 for group 1 and bytes 20 to 39 for
                                 // group 2. With an odd payload length, the last payload byte
                                 // belongs to neither group.
-                                n = (Messagn1 - 2) / 2;
-                                Data = new byte[Messagn1];
+                                n = (replyLength - 2) / 2;
+                                Data = new byte[replyLength];
                                 data0 = new byte[n];
                                 data1 = new byte[n];
-                                serialPort.Read(Data, 0, Messagn1);
-                                for (i = 0; i < Messagn1 - 2; i++)
+                                serialPort.Read(Data, 0, replyLength);
+                                for (i = 0; i < replyLength - 2; i++)
                                 {
                                     // The checksum is the plain sum of the payload bytes. Because
                                     // crc is a ushort, the sum wraps modulo 65536.
                                     crc += Data[i];
                                 }
-                                // After the loop, i equals Messagn1 - 2, so Data[i] and Data[i +
+                                // After the loop, i equals replyLength - 2, so Data[i] and Data[i +
                                 // 1] are the checksum bytes.
                                 if (crc == Data[i] * 256 + Data[i + 1])
                                 {
@@ -398,12 +398,12 @@ namespace MelleTix
                         }
                         // The byte array is pinned so its address stays fixed while the structure
                         // is copied out of it. The handle is freed right after each copy.
-                        GCHandle inf2 = GCHandle.Alloc(data0, GCHandleType.Pinned);
-                        group1_settings = (Protection_registers)Marshal.PtrToStructure(inf2.AddrOfPinnedObject(), typeof(Protection_registers));
-                        inf2.Free();
-                        inf2 = GCHandle.Alloc(data1, GCHandleType.Pinned);
-                        group2_settings = (Protection_registers)Marshal.PtrToStructure(inf2.AddrOfPinnedObject(), typeof(Protection_registers));
-                        inf2.Free();
+                        GCHandle handle = GCHandle.Alloc(data0, GCHandleType.Pinned);
+                        group1_settings = (Protection_registers)Marshal.PtrToStructure(handle.AddrOfPinnedObject(), typeof(Protection_registers));
+                        handle.Free();
+                        handle = GCHandle.Alloc(data1, GCHandleType.Pinned);
+                        group2_settings = (Protection_registers)Marshal.PtrToStructure(handle.AddrOfPinnedObject(), typeof(Protection_registers));
+                        handle.Free();
                     }
                     catch (Exception ex)
                     {
