@@ -576,7 +576,7 @@ namespace MelleTix
             }
             group1_settings.ActiveGroup = (byte)active_group.SelectedIndex;
             // The pick-up relay is sent as the raw combo index, with no +2 or +1 offset.
-            group1_settings.PickUp_Relay = (byte)((ListControl)pickUp_Relay).SelectedIndex;
+            group1_settings.PickUp_Relay = (byte)pickUp_Relay.SelectedIndex;
             if (DisturbanceFromTrip.Checked) group1_settings.DisturbanceFromTrip = 1;
             else group1_settings.DisturbanceFromTrip = 0;
             // The three sensitive-earth stages use the same layout as the other stages. Their

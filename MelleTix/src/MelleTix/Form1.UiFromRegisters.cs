@@ -103,7 +103,7 @@ namespace MelleTix
 
 				active_group.SelectedIndex = (int)group1_settings.ActiveGroup;
 
-				((System.Windows.Forms.ListControl)pickUp_Relay).SelectedIndex = (int)group1_settings.PickUp_Relay;
+				pickUp_Relay.SelectedIndex = (int)group1_settings.PickUp_Relay;
 
 				DisturbanceFromTrip.Checked = group1_settings.DisturbanceFromTrip == 1 ? true : false;
 
