@@ -380,12 +380,12 @@ namespace MelleTix
             if (res == DialogResult.OK)
             {
                 string text = File.ReadAllText(openFileDialog1.FileName);
-                string[] textid = text.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
-                int mytext = 1, text_id = 0;
+                string[] words = text.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                int saved_id = 1, text_id = 0;
                 try
                 {
-                    mytext = int.Parse(textid[textid.Length - 1]);
-                    text = text.Replace(string.Format("check_identity= {0}", mytext), string.Empty);
+                    saved_id = int.Parse(words[words.Length - 1]);
+                    text = text.Replace(string.Format("check_identity= {0}", saved_id), string.Empty);
                     for (int i = 0; i < text.Length; i++)
                         text_id += text[i];
                 }
@@ -394,7 +394,7 @@ namespace MelleTix
                     MessageBox.Show("Identity Mismatch...!", " ", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return;
                 }
-                if (text_id != mytext)
+                if (text_id != saved_id)
                     MessageBox.Show("Identity Mismatch...!", " ", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 else
                     MessageBox.Show("Identity Match...!", " ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
