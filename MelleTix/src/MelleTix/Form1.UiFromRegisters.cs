@@ -26,13 +26,13 @@ namespace MelleTix
 			try
 			{
 				primary_PHcurrent.Value = group1_settings.Primary_current;
-				int temp_secondary_PHcurrent = group1_settings.Secondary_current;
+				int secondary_current = group1_settings.Secondary_current;
 				// For typeOfRelay 0, 1, 3 and 4, a secondary of 5 selects item 1 and any other
 				// value selects item 0. For type 2, the value 110 selects item 1 instead. Any
 				// other type leaves the selection as it was.
 				if (typeOfRelay == 0 || typeOfRelay == 1 || typeOfRelay == 3 || typeOfRelay == 4)
 				{
-					if (temp_secondary_PHcurrent == 5)
+					if (secondary_current == 5)
 						secondary_PHcurrent.SelectedIndex = 1;
 					else
 						secondary_PHcurrent.SelectedIndex = 0;
@@ -40,7 +40,7 @@ namespace MelleTix
 				}
 				if (typeOfRelay == 2)
 				{
-					if (temp_secondary_PHcurrent == 110)
+					if (secondary_current == 110)
 						secondary_PHcurrent.SelectedIndex = 1;
 					else
 						secondary_PHcurrent.SelectedIndex = 0;
@@ -50,18 +50,18 @@ namespace MelleTix
 				// This is the second CT ratio. It is read from group2_settings, not from a second
 				// set of values inside group1_settings.
 				primary_Ecurrent.Value = group2_settings.Primary_current;
-				temp_secondary_PHcurrent = group2_settings.Secondary_current;
+				secondary_current = group2_settings.Secondary_current;
 
 				if (typeOfRelay == 0 || typeOfRelay == 1 || typeOfRelay == 3 || typeOfRelay == 4)
 				{
-					if (temp_secondary_PHcurrent == 5)
+					if (secondary_current == 5)
 						secondary_Ecurrent.SelectedIndex = 1;
 					else
 						secondary_Ecurrent.SelectedIndex = 0;
 				}
 				if (typeOfRelay == 2)
 				{
-					if (temp_secondary_PHcurrent == 110)
+					if (secondary_current == 110)
 						secondary_Ecurrent.SelectedIndex = 1;
 					else
 						secondary_Ecurrent.SelectedIndex = 0;
@@ -71,17 +71,17 @@ namespace MelleTix
 				// The SE ratio comes from the SE_ fields of group1_settings and uses the same
 				// 5/110 mapping as above.
 				primary_SEcurrent.Value = group1_settings.SE_primary_current;
-				temp_secondary_PHcurrent = group1_settings.SE_secondary_current;
+				secondary_current = group1_settings.SE_secondary_current;
 				if (typeOfRelay == 0 || typeOfRelay == 1 || typeOfRelay == 3 || typeOfRelay == 4)
 				{
-					if (temp_secondary_PHcurrent == 5)
+					if (secondary_current == 5)
 						secondary_SEcurrent.SelectedIndex = 1;
 					else
 						secondary_SEcurrent.SelectedIndex = 0;
 				}
 				if (typeOfRelay == 2)
 				{
-					if (temp_secondary_PHcurrent == 110)
+					if (secondary_current == 110)
 						secondary_SEcurrent.SelectedIndex = 1;
 					else
 						secondary_SEcurrent.SelectedIndex = 0;
