@@ -659,22 +659,22 @@ namespace MelleTix
         //______________make the DMT value constant for DMT defnite time____________
         private void Function_SelectedIndexChanged_Subscriber()
         {
-            foreach (Control control in Tab.Controls)
+            foreach (Control page in Tab.Controls)
             {
                 // Only tabs other than "Measurement" and "Settings" are scanned, and within them
                 // only containers whose text contains "Group".
-                if (control.Text == "Measurement" || control.Text == "Settings") continue;
+                if (page.Text == "Measurement" || page.Text == "Settings") continue;
 
-                foreach (Control ctrl in control.Controls)
+                foreach (Control group in page.Controls)
                 {
-                    if (!ctrl.Text.Contains("Group")) continue;
+                    if (!group.Text.Contains("Group")) continue;
 
-                    foreach (Control control1 in ctrl.Controls)
+                    foreach (Control control in group.Controls)
                     {
                         // The exact type comparison skips subclasses of ComboBox, so only plain
                         // ComboBox controls are wired.
-                        if (control1.GetType() != typeof(ComboBox)) continue;
-                        ComboBox cmb = (ComboBox)control1;
+                        if (control.GetType() != typeof(ComboBox)) continue;
+                        ComboBox cmb = (ComboBox)control;
                         if (cmb.Name.Contains("Function"))
                         {
                             // "FunctionR" combos also match "Function", so they are excluded here
