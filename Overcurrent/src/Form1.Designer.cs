@@ -11,7 +11,7 @@ namespace Over_current
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.I2_bigger = new System.Windows.Forms.TabControl();
+            this.tabControl1 = new System.Windows.Forms.TabControl();
             this.tabPage1 = new System.Windows.Forms.TabPage();
             this.tabPage2 = new System.Windows.Forms.TabPage();
             this.tabPage3 = new System.Windows.Forms.TabPage();
@@ -667,7 +667,7 @@ namespace Over_current
             this.serialPort = new System.IO.Ports.SerialPort(this.components);
             this.saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
             this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
-            this.I2_bigger.SuspendLayout();
+            this.tabControl1.SuspendLayout();
             this.tabPage1.SuspendLayout();
             this.tabPage2.SuspendLayout();
             this.tabPage3.SuspendLayout();
@@ -861,26 +861,26 @@ namespace Over_current
             ((System.ComponentModel.ISupportInitialize)(this.AR_d4_2)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.AR_recalim_time_2)).BeginInit();
             this.SuspendLayout();
-            // I2_bigger
-            this.I2_bigger.Controls.Add(this.tabPage1);
-            this.I2_bigger.Controls.Add(this.tabPage2);
-            this.I2_bigger.Controls.Add(this.tabPage3);
-            this.I2_bigger.Controls.Add(this.tabPage4);
-            this.I2_bigger.Controls.Add(this.tabPage5);
-            this.I2_bigger.Controls.Add(this.tabPage6);
-            this.I2_bigger.Controls.Add(this.tabPage7);
-            this.I2_bigger.Controls.Add(this.tabPage8);
-            this.I2_bigger.Controls.Add(this.tabPage9);
-            this.I2_bigger.Controls.Add(this.tabPage10);
-            this.I2_bigger.Controls.Add(this.tabPage11);
-            this.I2_bigger.Controls.Add(this.tabPage12);
-            this.I2_bigger.Controls.Add(this.tabPage13);
-            this.I2_bigger.Controls.Add(this.tabPage14);
-            this.I2_bigger.Location = new System.Drawing.Point(6, 6);
-            this.I2_bigger.Name = "I2_bigger";
-            this.I2_bigger.SelectedIndex = 0;
-            this.I2_bigger.Size = new System.Drawing.Size(980, 350);
-            this.I2_bigger.SelectedIndexChanged += new System.EventHandler(this.tabControl1_SelectedIndexChanged);
+            // tabControl1
+            this.tabControl1.Controls.Add(this.tabPage1);
+            this.tabControl1.Controls.Add(this.tabPage2);
+            this.tabControl1.Controls.Add(this.tabPage3);
+            this.tabControl1.Controls.Add(this.tabPage4);
+            this.tabControl1.Controls.Add(this.tabPage5);
+            this.tabControl1.Controls.Add(this.tabPage6);
+            this.tabControl1.Controls.Add(this.tabPage7);
+            this.tabControl1.Controls.Add(this.tabPage8);
+            this.tabControl1.Controls.Add(this.tabPage9);
+            this.tabControl1.Controls.Add(this.tabPage10);
+            this.tabControl1.Controls.Add(this.tabPage11);
+            this.tabControl1.Controls.Add(this.tabPage12);
+            this.tabControl1.Controls.Add(this.tabPage13);
+            this.tabControl1.Controls.Add(this.tabPage14);
+            this.tabControl1.Location = new System.Drawing.Point(6, 6);
+            this.tabControl1.Name = "tabControl1";
+            this.tabControl1.SelectedIndex = 0;
+            this.tabControl1.Size = new System.Drawing.Size(980, 350);
+            this.tabControl1.SelectedIndexChanged += new System.EventHandler(this.tabControl1_SelectedIndexChanged);
             // tabPage1
             this.tabPage1.Controls.Add(this.groupBox1);
             this.tabPage1.Padding = new System.Windows.Forms.Padding(3);
@@ -5051,7 +5051,7 @@ namespace Over_current
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(992, 396);
-            this.Controls.Add(this.I2_bigger);
+            this.Controls.Add(this.tabControl1);
             this.Controls.Add(this.Update_CHBox);
             this.Controls.Add(this.UpdateAll_BTN);
             this.Controls.Add(this.Save_BTN);
@@ -5210,7 +5210,7 @@ namespace Over_current
             ((System.ComponentModel.ISupportInitialize)(this.AR_d3_2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.AR_d4_2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.AR_recalim_time_2)).EndInit();
-            this.I2_bigger.ResumeLayout(false);
+            this.tabControl1.ResumeLayout(false);
             this.tabPage1.ResumeLayout(false);
             this.tabPage1.PerformLayout();
             this.tabPage2.ResumeLayout(false);
@@ -5300,7 +5300,7 @@ namespace Over_current
 
         #endregion
 
-        private System.Windows.Forms.TabControl I2_bigger;
+        private System.Windows.Forms.TabControl tabControl1;
         private System.Windows.Forms.TabPage tabPage1;
         private System.Windows.Forms.TabPage tabPage2;
         private System.Windows.Forms.TabPage tabPage3;

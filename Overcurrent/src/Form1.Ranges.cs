@@ -248,21 +248,21 @@ namespace Over_current
             {
                 //******************change the name of low range***
 
-                I2_bigger.TabPages[2].Text = "I>";
-                I2_bigger.TabPages[3].Text = "I>>";
-                I2_bigger.TabPages[4].Text = "I>>>";
+                tabControl1.TabPages[2].Text = "I>";
+                tabControl1.TabPages[3].Text = "I>>";
+                tabControl1.TabPages[4].Text = "I>>>";
 
-                I2_bigger.TabPages[5].Text = "IE>";
-                I2_bigger.TabPages[6].Text = "IE>>";
-                I2_bigger.TabPages[7].Text = "IE>>>";
+                tabControl1.TabPages[5].Text = "IE>";
+                tabControl1.TabPages[6].Text = "IE>>";
+                tabControl1.TabPages[7].Text = "IE>>>";
 
-                I2_bigger.TabPages[8].Text = "I2>";
+                tabControl1.TabPages[8].Text = "I2>";
 
                 //hide
-                I2_bigger.TabPages[9].Text = "-";
-                I2_bigger.TabPages[10].Text = "-";
-                I2_bigger.TabPages[11].Text = "-";
-                I2_bigger.TabPages[12].Text = "-";
+                tabControl1.TabPages[9].Text = "-";
+                tabControl1.TabPages[10].Text = "-";
+                tabControl1.TabPages[11].Text = "-";
+                tabControl1.TabPages[12].Text = "-";
                 //-------
 
                 I_bigger.Text = "Active I>";
@@ -678,21 +678,21 @@ namespace Over_current
 
                 //******************change the name of low range***
 
-                I2_bigger.TabPages[2].Text = "-";
-                I2_bigger.TabPages[3].Text = "-";
-                I2_bigger.TabPages[4].Text = "-";
+                tabControl1.TabPages[2].Text = "-";
+                tabControl1.TabPages[3].Text = "-";
+                tabControl1.TabPages[4].Text = "-";
 
-                I2_bigger.TabPages[5].Text = "IE>";
-                I2_bigger.TabPages[6].Text = "IE>>";
-                I2_bigger.TabPages[7].Text = "IE>>>";
+                tabControl1.TabPages[5].Text = "IE>";
+                tabControl1.TabPages[6].Text = "IE>>";
+                tabControl1.TabPages[7].Text = "IE>>>";
                 //=================
-                I2_bigger.TabPages[8].Text = "-";
+                tabControl1.TabPages[8].Text = "-";
 
                 //hide 
-                I2_bigger.TabPages[9].Text = "-";
-                I2_bigger.TabPages[10].Text = "-";
-                I2_bigger.TabPages[11].Text = "-";
-                I2_bigger.TabPages[12].Text = "-";
+                tabControl1.TabPages[9].Text = "-";
+                tabControl1.TabPages[10].Text = "-";
+                tabControl1.TabPages[11].Text = "-";
+                tabControl1.TabPages[12].Text = "-";
 
                 //*------------------------------------------
 
@@ -1134,18 +1134,18 @@ namespace Over_current
             if (relaytype == 2)//voltage
             {
                 //***--------------low range changes name-------
-                I2_bigger.TabPages[2].Text = "V>";
-                I2_bigger.TabPages[3].Text = "V>>";
-                I2_bigger.TabPages[4].Text = "V>>>";
+                tabControl1.TabPages[2].Text = "V>";
+                tabControl1.TabPages[3].Text = "V>>";
+                tabControl1.TabPages[4].Text = "V>>>";
 
-                I2_bigger.TabPages[5].Text = "VE>";
-                I2_bigger.TabPages[6].Text = "VE>>";
-                I2_bigger.TabPages[7].Text = "VE>>>";
+                tabControl1.TabPages[5].Text = "VE>";
+                tabControl1.TabPages[6].Text = "VE>>";
+                tabControl1.TabPages[7].Text = "VE>>>";
 
-                I2_bigger.TabPages[8].Text = "V2>";
+                tabControl1.TabPages[8].Text = "V2>";
 
                 //hide
-                I2_bigger.TabPages[13].Text = "-";
+                tabControl1.TabPages[13].Text = "-";
                 //*---------replace the name of grid panel --------
                 I_bigger.Text = "Active V>";
                 I_bigger_2.Text = "Active V>";
@@ -1453,21 +1453,21 @@ namespace Over_current
 
                 // The AMCP family shows the same tab captions as the IEC family: only the earth
                 // stages keep real names.
-                I2_bigger.TabPages[2].Text = "-";
-                I2_bigger.TabPages[3].Text = "-";
-                I2_bigger.TabPages[4].Text = "-";
+                tabControl1.TabPages[2].Text = "-";
+                tabControl1.TabPages[3].Text = "-";
+                tabControl1.TabPages[4].Text = "-";
 
-                I2_bigger.TabPages[5].Text = "IE>";
-                I2_bigger.TabPages[6].Text = "IE>>";
-                I2_bigger.TabPages[7].Text = "IE>>>";
+                tabControl1.TabPages[5].Text = "IE>";
+                tabControl1.TabPages[6].Text = "IE>>";
+                tabControl1.TabPages[7].Text = "IE>>>";
 
-                I2_bigger.TabPages[8].Text = "-";
+                tabControl1.TabPages[8].Text = "-";
 
                 //hide
-                I2_bigger.TabPages[9].Text = "-";
-                I2_bigger.TabPages[10].Text = "-";
-                I2_bigger.TabPages[11].Text = "-";
-                I2_bigger.TabPages[12].Text = "-";
+                tabControl1.TabPages[9].Text = "-";
+                tabControl1.TabPages[10].Text = "-";
+                tabControl1.TabPages[11].Text = "-";
+                tabControl1.TabPages[12].Text = "-";
                 //-------
 
                 I_bigger.Text = "Active I>";

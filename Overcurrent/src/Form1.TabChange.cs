@@ -7,7 +7,7 @@ namespace Over_current
     public partial class Form1 : Form
     {
         /// <summary>
-        /// Runs on every tab switch. Index 0 of I2_bigger resumes timer polling. Any other index
+        /// Runs on every tab switch. Index 0 of tabControl1 resumes timer polling. Any other index
         /// either pulls the full settings list from the device or stops polling, depending on
         /// Update_CHBox.
         /// </summary>
@@ -16,7 +16,7 @@ namespace Over_current
             // Flush before the timer is re-enabled so stale bytes from an earlier exchange are not
             // read as new data. Any port error (for example a closed port) is swallowed, and in
             // that case the timer stays as it was.
-            if (this.I2_bigger.SelectedIndex == 0)
+            if (this.tabControl1.SelectedIndex == 0)
             {
                 try
                 {
@@ -33,7 +33,7 @@ namespace Over_current
             {
                 // The settings request is sent only when Update_CHBox is checked. Otherwise the
                 // else branch below just stops polling and flushes the port.
-                if (this.I2_bigger.SelectedIndex != 0 && this.Update_CHBox.Checked)
+                if (this.tabControl1.SelectedIndex != 0 && this.Update_CHBox.Checked)
                 {
                     // The timer is stopped before the request goes out, so the timer is not also
                     // using the port while this exchange reads the reply.
@@ -71,7 +71,7 @@ namespace Over_current
 			}, StringSplitOptions.RemoveEmptyEntries);
                     // The extra message pumping and the 1 s wait happen only for tab 1, and only
                     // after the reply has already been read. They do not change what gets parsed.
-                    if (this.I2_bigger.SelectedIndex == 1)
+                    if (this.tabControl1.SelectedIndex == 1)
                     {
                         // DoEvents lets pending UI messages run in the middle of this handler. A
                         // re-entrant SelectedIndexChanged could start here while the port data is
@@ -311,7 +311,7 @@ namespace Over_current
                         {
                             this.IIIE_bigger.Checked = false;
                         }
-                        // I2_bigger_1 is a checkbox and is separate from I2_bigger, which is the
+                        // I2_bigger_1 is a checkbox and is separate from tabControl1, which is the
                         // tab control this handler switches on.
                         if (int.Parse(v[84]) == 1)
                         {

@@ -219,8 +219,8 @@ namespace Over_current
                         Relay_type_setranges(0);
                         typeOfRelay = 0;
                         this.Text = "GaldaTix10 Rev 1.0";
-                        // Polling depends on the I2_bigger selection here.
-                        if (I2_bigger.SelectedIndex == 0) {timer1.Enabled = true; }
+                        // Polling depends on the tabControl1 selection here.
+                        if (tabControl1.SelectedIndex == 0) {timer1.Enabled = true; }
                         else timer1.Enabled = false;
                         
                         break;
@@ -231,7 +231,7 @@ namespace Over_current
                         Relay_type_setranges(1);
                         typeOfRelay = 1;
                         this.Text = "GaldaTix10SEF Rev 1.0";
-                        if (I2_bigger.SelectedIndex == 0) { timer1.Enabled = true; }
+                        if (tabControl1.SelectedIndex == 0) { timer1.Enabled = true; }
                         else timer1.Enabled = false;
                         break;
                     }
@@ -241,7 +241,7 @@ namespace Over_current
                         Relay_type_setranges(2);
                         typeOfRelay = 2;
                         this.Text = "GaldaTix30 Rev 1.0";
-                        if (I2_bigger.SelectedIndex == 0) { timer1.Enabled = true; }
+                        if (tabControl1.SelectedIndex == 0) { timer1.Enabled = true; }
                         else timer1.Enabled = false;
                         break;
                     }
@@ -251,7 +251,7 @@ namespace Over_current
                         Relay_type_setranges(3);
                         typeOfRelay = 3;
                         this.Text = "GaldaTix102 Rev 1.0";
-                        if (I2_bigger.SelectedIndex == 0) { timer1.Enabled = true; }
+                        if (tabControl1.SelectedIndex == 0) { timer1.Enabled = true; }
                         else timer1.Enabled = false;
                         break;
                     }
@@ -275,7 +275,7 @@ namespace Over_current
             FunctionIIIE.SelectedIndex = 0;
             FunctionI2.SelectedIndex = 0;
             // This runs after every successful detection, so the timer is enabled whatever the
-            // I2_bigger check chose.
+            // tabControl1 check chose.
             timer1.Enabled = true;
         }
         private void timer1_Tick(object sender, EventArgs e)

@@ -39,7 +39,7 @@ namespace Overcurrent.Tests
 
         private static T Get<T>(Form form, string name) where T : Control => Ui.Find<T>(form, name);
 
-        private static TabControl Pages(Form form) => Get<TabControl>(form, "I2_bigger");
+        private static TabControl Pages(Form form) => Get<TabControl>(form, "tabControl1");
 
         // Opens the page that holds the control, as the user does (a page change reads ART).
         private static void Open(Form form, Control control)

@@ -32,7 +32,7 @@ namespace Overcurrent.Tests
             Ui.Run(() =>
             {
                 var form = StartOffline("Earth_fault_RB");
-                var pages = Get<TabControl>(form, "I2_bigger").TabPages;
+                var pages = Get<TabControl>(form, "tabControl1").TabPages;
                 Assert.Equal("Over current 943", form.Text);
                 Assert.Equal(new[] { "-", "-", "-", "IE>", "IE>>", "IE>>>", "-", "-", "-", "-", "-" }, Enumerable.Range(2, 11).Select(i => pages[i].Text));
                 Assert.Equal(0.02m, Get<NumericUpDown>(form, "RMSI").Minimum);
