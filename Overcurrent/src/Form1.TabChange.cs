@@ -38,10 +38,10 @@ namespace Over_current
                     // The timer is stopped before the request goes out, so the timer is not also
                     // using the port while this exchange reads the reply.
                     this.timer1.Enabled = false;
-                    // If any port call below throws, text stays empty. The split then gives no
+                    // If any port call below throws, reply stays empty. The split then gives no
                     // tokens, the first v[1] access throws, no control on screen is changed, and
                     // the read error below is shown.
-                    string text = "";
+                    string reply = "";
                     try
                     {
                         // Input is discarded before writing, so ReadExisting returns only bytes
@@ -56,7 +56,7 @@ namespace Over_current
                         Thread.Sleep(330);
                         // ReadExisting returns at once with whatever is buffered and never waits
                         // for more data.
-                        text = this.serialPort.ReadExisting();
+                        reply = this.serialPort.ReadExisting();
                     }
                     catch
                     {
@@ -65,7 +65,7 @@ namespace Over_current
                     // spaces do not shift the indexes. Every later v[n] depends on this fixed
                     // position layout, so inserting or dropping a field on the device side moves
                     // all fields after it.
-                    string[] v = text.Split(new char[]
+                    string[] v = reply.Split(new char[]
 			{
 				' '
 			}, StringSplitOptions.RemoveEmptyEntries);
@@ -820,17 +820,17 @@ namespace Over_current
                         {
                             this.V1_bigger_2.Checked = false;
                         }
-                        // num holds the rated secondary value that the device sends as a plain
+                        // secondary holds the rated secondary value that the device sends as a plain
                         // number, first for phase (v[266]) and then for earth (v[268]).
-                        int num = 0;
+                        int secondary = 0;
                         // The primary rating is put into the control unscaled, as an integer.
                         this.primary_PHcurrent.Value = int.Parse(v[265]);
-                        num = int.Parse(v[266]);
+                        secondary = int.Parse(v[266]);
                         // For current-type relays, a secondary of 5 selects item 1, and any other
                         // value selects item 0. For example, 5 selects 1 and 1 selects 0.
                         if (this.typeOfRelay == Form1.Relay.Over_current || this.typeOfRelay == Form1.Relay.Under_current || this.typeOfRelay == Form1.Relay.Neg_seq_current)
                         {
-                            if (num == 5)
+                            if (secondary == 5)
                             {
                                 this.secondary_PHcurrent.SelectedIndex = 1;
                             }
@@ -844,7 +844,7 @@ namespace Over_current
                         // other relay type the selection is left unchanged.
                         if (this.typeOfRelay == Form1.Relay.Directional)
                         {
-                            if (num == 110)
+                            if (secondary == 110)
                             {
                                 this.secondary_PHcurrent.SelectedIndex = 1;
                             }
@@ -856,10 +856,10 @@ namespace Over_current
                         // The earth CT rating uses the same two-branch mapping as the phase rating
                         // above.
                         this.primary_Ecurrent.Value = int.Parse(v[267]);
-                        num = int.Parse(v[268]);
+                        secondary = int.Parse(v[268]);
                         if (this.typeOfRelay == Form1.Relay.Over_current || this.typeOfRelay == Form1.Relay.Under_current || this.typeOfRelay == Form1.Relay.Neg_seq_current)
                         {
-                            if (num == 5)
+                            if (secondary == 5)
                             {
                                 this.secondary_Ecurrent.SelectedIndex = 1;
                             }
@@ -870,7 +870,7 @@ namespace Over_current
                         }
                         if (this.typeOfRelay == Form1.Relay.Directional)
                         {
-                            if (num == 110)
+                            if (secondary == 110)
                             {
                                 this.secondary_Ecurrent.SelectedIndex = 1;
                             }
