@@ -228,10 +228,10 @@ namespace Over_current
                         this.FunctionRIIIE.SelectedIndex = int.Parse(v[76]);
                         this.FunctionRI2.SelectedIndex = int.Parse(v[77]);
                         // v[78]..v[80] are shared positions. For current-type relays they are 0/1
-                        // flags for the *_bigger checkboxes. For Directional they are zero-based
+                        // flags for the *_bigger checkboxes. For Voltage they are zero-based
                         // indexes into the V*_CMB lists. For any other relay type the value is
                         // skipped, but the position is still used, so later indexes do not move.
-                        if (this.typeOfRelay == Form1.Relay.Over_current || this.typeOfRelay == Form1.Relay.Under_current || this.typeOfRelay == Form1.Relay.Neg_seq_current)
+                        if (this.typeOfRelay == Form1.Relay.Over_current || this.typeOfRelay == Form1.Relay.Sensitive_earth || this.typeOfRelay == Form1.Relay.Earth_fault)
                         {
                             if (int.Parse(v[78]) == 1)
                             {
@@ -244,12 +244,12 @@ namespace Over_current
                         }
                         else
                         {
-                            if (this.typeOfRelay == Form1.Relay.Directional)
+                            if (this.typeOfRelay == Form1.Relay.Voltage)
                             {
                                 this.VI_CMB.SelectedIndex = int.Parse(v[78]);
                             }
                         }
-                        if (this.typeOfRelay == Form1.Relay.Over_current || this.typeOfRelay == Form1.Relay.Under_current || this.typeOfRelay == Form1.Relay.Neg_seq_current)
+                        if (this.typeOfRelay == Form1.Relay.Over_current || this.typeOfRelay == Form1.Relay.Sensitive_earth || this.typeOfRelay == Form1.Relay.Earth_fault)
                         {
                             if (int.Parse(v[79]) == 1)
                             {
@@ -262,12 +262,12 @@ namespace Over_current
                         }
                         else
                         {
-                            if (this.typeOfRelay == Form1.Relay.Directional)
+                            if (this.typeOfRelay == Form1.Relay.Voltage)
                             {
                                 this.VII_CMB.SelectedIndex = int.Parse(v[79]);
                             }
                         }
-                        if (this.typeOfRelay == Form1.Relay.Over_current || this.typeOfRelay == Form1.Relay.Under_current || this.typeOfRelay == Form1.Relay.Neg_seq_current)
+                        if (this.typeOfRelay == Form1.Relay.Over_current || this.typeOfRelay == Form1.Relay.Sensitive_earth || this.typeOfRelay == Form1.Relay.Earth_fault)
                         {
                             if (int.Parse(v[80]) == 1)
                             {
@@ -280,13 +280,13 @@ namespace Over_current
                         }
                         else
                         {
-                            if (this.typeOfRelay == Form1.Relay.Directional)
+                            if (this.typeOfRelay == Form1.Relay.Voltage)
                             {
                                 this.VIII_CMB.SelectedIndex = int.Parse(v[80]);
                             }
                         }
                         // v[81]..v[84] are always checkbox flags, whatever the relay type. Only
-                        // the first three stages switch meaning for Directional.
+                        // the first three stages switch meaning for Voltage.
                         if (int.Parse(v[81]) == 1)
                         {
                             this.IE_bigger.Checked = true;
@@ -453,8 +453,8 @@ namespace Over_current
                         this.FunctionRIIIE_2.SelectedIndex = int.Parse(v[160]);
                         this.FunctionRI2_2.SelectedIndex = int.Parse(v[161]);
                         // As with v[78]..v[80], the positions v[162]..v[164] are checkboxes for
-                        // current relays and combo indexes for Directional.
-                        if (this.typeOfRelay == Form1.Relay.Over_current || this.typeOfRelay == Form1.Relay.Under_current || this.typeOfRelay == Form1.Relay.Neg_seq_current)
+                        // current relays and combo indexes for Voltage.
+                        if (this.typeOfRelay == Form1.Relay.Over_current || this.typeOfRelay == Form1.Relay.Sensitive_earth || this.typeOfRelay == Form1.Relay.Earth_fault)
                         {
                             if (int.Parse(v[162]) == 1)
                             {
@@ -467,12 +467,12 @@ namespace Over_current
                         }
                         else
                         {
-                            if (this.typeOfRelay == Form1.Relay.Directional)
+                            if (this.typeOfRelay == Form1.Relay.Voltage)
                             {
                                 this.VI_CMB_2.SelectedIndex = int.Parse(v[162]);
                             }
                         }
-                        if (this.typeOfRelay == Form1.Relay.Over_current || this.typeOfRelay == Form1.Relay.Under_current || this.typeOfRelay == Form1.Relay.Neg_seq_current)
+                        if (this.typeOfRelay == Form1.Relay.Over_current || this.typeOfRelay == Form1.Relay.Sensitive_earth || this.typeOfRelay == Form1.Relay.Earth_fault)
                         {
                             if (int.Parse(v[163]) == 1)
                             {
@@ -485,12 +485,12 @@ namespace Over_current
                         }
                         else
                         {
-                            if (this.typeOfRelay == Form1.Relay.Directional)
+                            if (this.typeOfRelay == Form1.Relay.Voltage)
                             {
                                 this.VII_CMB_2.SelectedIndex = int.Parse(v[163]);
                             }
                         }
-                        if (this.typeOfRelay == Form1.Relay.Over_current || this.typeOfRelay == Form1.Relay.Under_current || this.typeOfRelay == Form1.Relay.Neg_seq_current)
+                        if (this.typeOfRelay == Form1.Relay.Over_current || this.typeOfRelay == Form1.Relay.Sensitive_earth || this.typeOfRelay == Form1.Relay.Earth_fault)
                         {
                             if (int.Parse(v[164]) == 1)
                             {
@@ -503,7 +503,7 @@ namespace Over_current
                         }
                         else
                         {
-                            if (this.typeOfRelay == Form1.Relay.Directional)
+                            if (this.typeOfRelay == Form1.Relay.Voltage)
                             {
                                 this.VIII_CMB_2.SelectedIndex = int.Parse(v[164]);
                             }
@@ -563,7 +563,7 @@ namespace Over_current
                         this.FunctionRV.SelectedIndex = int.Parse(v[179]);
                         // The last field of each voltage stage switches meaning with the relay
                         // type, just like the first three current stages.
-                        if (this.typeOfRelay == Form1.Relay.Over_current || this.typeOfRelay == Form1.Relay.Under_current || this.typeOfRelay == Form1.Relay.Neg_seq_current)
+                        if (this.typeOfRelay == Form1.Relay.Over_current || this.typeOfRelay == Form1.Relay.Sensitive_earth || this.typeOfRelay == Form1.Relay.Earth_fault)
                         {
                             if (int.Parse(v[180]) == 1)
                             {
@@ -576,7 +576,7 @@ namespace Over_current
                         }
                         else
                         {
-                            if (this.typeOfRelay == Form1.Relay.Directional)
+                            if (this.typeOfRelay == Form1.Relay.Voltage)
                             {
                                 this.VU_CMB.SelectedIndex = int.Parse(v[180]);
                             }
@@ -599,7 +599,7 @@ namespace Over_current
                         this.DMTRV_2.Value = decimal.Parse(v[189]);
                         this.TMSRV_2.Value = decimal.Parse(v[190]);
                         this.FunctionRV_2.SelectedIndex = int.Parse(v[191]);
-                        if (this.typeOfRelay == Form1.Relay.Over_current || this.typeOfRelay == Form1.Relay.Under_current || this.typeOfRelay == Form1.Relay.Neg_seq_current)
+                        if (this.typeOfRelay == Form1.Relay.Over_current || this.typeOfRelay == Form1.Relay.Sensitive_earth || this.typeOfRelay == Form1.Relay.Earth_fault)
                         {
                             if (int.Parse(v[192]) == 1)
                             {
@@ -612,7 +612,7 @@ namespace Over_current
                         }
                         else
                         {
-                            if (this.typeOfRelay == Form1.Relay.Directional)
+                            if (this.typeOfRelay == Form1.Relay.Voltage)
                             {
                                 this.VU_CMB_2.SelectedIndex = int.Parse(v[192]);
                             }
@@ -637,7 +637,7 @@ namespace Over_current
                         this.DMTRVV.Value = decimal.Parse(v[201]);
                         this.TMSRVV.Value = decimal.Parse(v[202]);
                         this.FunctionRVV.SelectedIndex = int.Parse(v[203]);
-                        if (this.typeOfRelay == Form1.Relay.Over_current || this.typeOfRelay == Form1.Relay.Under_current || this.typeOfRelay == Form1.Relay.Neg_seq_current)
+                        if (this.typeOfRelay == Form1.Relay.Over_current || this.typeOfRelay == Form1.Relay.Sensitive_earth || this.typeOfRelay == Form1.Relay.Earth_fault)
                         {
                             if (int.Parse(v[204]) == 1)
                             {
@@ -650,7 +650,7 @@ namespace Over_current
                         }
                         else
                         {
-                            if (this.typeOfRelay == Form1.Relay.Directional)
+                            if (this.typeOfRelay == Form1.Relay.Voltage)
                             {
                                 this.VUU_CMB.SelectedIndex = int.Parse(v[204]);
                             }
@@ -673,7 +673,7 @@ namespace Over_current
                         this.DMTRVV_2.Value = decimal.Parse(v[213]);
                         this.TMSRVV_2.Value = decimal.Parse(v[214]);
                         this.FunctionRVV_2.SelectedIndex = int.Parse(v[215]);
-                        if (this.typeOfRelay == Form1.Relay.Over_current || this.typeOfRelay == Form1.Relay.Under_current || this.typeOfRelay == Form1.Relay.Neg_seq_current)
+                        if (this.typeOfRelay == Form1.Relay.Over_current || this.typeOfRelay == Form1.Relay.Sensitive_earth || this.typeOfRelay == Form1.Relay.Earth_fault)
                         {
                             if (int.Parse(v[216]) == 1)
                             {
@@ -686,7 +686,7 @@ namespace Over_current
                         }
                         else
                         {
-                            if (this.typeOfRelay == Form1.Relay.Directional)
+                            if (this.typeOfRelay == Form1.Relay.Voltage)
                             {
                                 this.VUU_CMB_2.SelectedIndex = int.Parse(v[216]);
                             }
@@ -710,7 +710,7 @@ namespace Over_current
                         this.DMTRVVV.Value = decimal.Parse(v[225]);
                         this.TMSRVVV.Value = decimal.Parse(v[226]);
                         this.FunctionRVVV.SelectedIndex = int.Parse(v[227]);
-                        if (this.typeOfRelay == Form1.Relay.Over_current || this.typeOfRelay == Form1.Relay.Under_current || this.typeOfRelay == Form1.Relay.Neg_seq_current)
+                        if (this.typeOfRelay == Form1.Relay.Over_current || this.typeOfRelay == Form1.Relay.Sensitive_earth || this.typeOfRelay == Form1.Relay.Earth_fault)
                         {
                             if (int.Parse(v[228]) == 1)
                             {
@@ -723,7 +723,7 @@ namespace Over_current
                         }
                         else
                         {
-                            if (this.typeOfRelay == Form1.Relay.Directional)
+                            if (this.typeOfRelay == Form1.Relay.Voltage)
                             {
                                 this.VUUU_CMB.SelectedIndex = int.Parse(v[228]);
                             }
@@ -746,7 +746,7 @@ namespace Over_current
                         this.DMTRVVV_2.Value = decimal.Parse(v[237]);
                         this.TMSRVVV_2.Value = decimal.Parse(v[238]);
                         this.FunctionRVVV_2.SelectedIndex = int.Parse(v[239]);
-                        if (this.typeOfRelay == Form1.Relay.Over_current || this.typeOfRelay == Form1.Relay.Under_current || this.typeOfRelay == Form1.Relay.Neg_seq_current)
+                        if (this.typeOfRelay == Form1.Relay.Over_current || this.typeOfRelay == Form1.Relay.Sensitive_earth || this.typeOfRelay == Form1.Relay.Earth_fault)
                         {
                             if (int.Parse(v[240]) == 1)
                             {
@@ -759,14 +759,14 @@ namespace Over_current
                         }
                         else
                         {
-                            if (this.typeOfRelay == Form1.Relay.Directional)
+                            if (this.typeOfRelay == Form1.Relay.Voltage)
                             {
                                 this.VUUU_CMB_2.SelectedIndex = int.Parse(v[240]);
                             }
                         }
                         // Stage V1 takes v[241]..v[252], and V1_2 takes v[253]..v[264]. Unlike the
                         // other voltage stages, their last field is always a checkbox flag, with
-                        // no Directional combo.
+                        // no Voltage combo.
                         this.RMSV1.Value = decimal.Parse(v[241]);
                         this.FunctionV1.SelectedIndex = int.Parse(v[242]);
                         this.TMSV1.Value = decimal.Parse(v[243]);
@@ -828,7 +828,7 @@ namespace Over_current
                         secondary = int.Parse(v[266]);
                         // For current-type relays, a secondary of 5 selects item 1, and any other
                         // value selects item 0. For example, 5 selects 1 and 1 selects 0.
-                        if (this.typeOfRelay == Form1.Relay.Over_current || this.typeOfRelay == Form1.Relay.Under_current || this.typeOfRelay == Form1.Relay.Neg_seq_current)
+                        if (this.typeOfRelay == Form1.Relay.Over_current || this.typeOfRelay == Form1.Relay.Sensitive_earth || this.typeOfRelay == Form1.Relay.Earth_fault)
                         {
                             if (secondary == 5)
                             {
@@ -839,10 +839,10 @@ namespace Over_current
                                 this.secondary_PHcurrent.SelectedIndex = 0;
                             }
                         }
-                        // For Directional, the same list position is picked by comparing against
+                        // For Voltage, the same list position is picked by comparing against
                         // 110 instead of 5. So a device value of 5 here selects item 0. For any
                         // other relay type the selection is left unchanged.
-                        if (this.typeOfRelay == Form1.Relay.Directional)
+                        if (this.typeOfRelay == Form1.Relay.Voltage)
                         {
                             if (secondary == 110)
                             {
@@ -857,7 +857,7 @@ namespace Over_current
                         // above.
                         this.primary_Ecurrent.Value = int.Parse(v[267]);
                         secondary = int.Parse(v[268]);
-                        if (this.typeOfRelay == Form1.Relay.Over_current || this.typeOfRelay == Form1.Relay.Under_current || this.typeOfRelay == Form1.Relay.Neg_seq_current)
+                        if (this.typeOfRelay == Form1.Relay.Over_current || this.typeOfRelay == Form1.Relay.Sensitive_earth || this.typeOfRelay == Form1.Relay.Earth_fault)
                         {
                             if (secondary == 5)
                             {
@@ -868,7 +868,7 @@ namespace Over_current
                                 this.secondary_Ecurrent.SelectedIndex = 0;
                             }
                         }
-                        if (this.typeOfRelay == Form1.Relay.Directional)
+                        if (this.typeOfRelay == Form1.Relay.Voltage)
                         {
                             if (secondary == 110)
                             {

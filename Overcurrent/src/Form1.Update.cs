@@ -15,9 +15,9 @@ namespace Over_current
         private static class Relay
         {
             public const int Over_current = 0;
-            public const int Under_current = 1;
-            public const int Directional = 2;
-            public const int Neg_seq_current = 3;
+            public const int Sensitive_earth = 1;
+            public const int Voltage = 2;
+            public const int Earth_fault = 3;
         }
 
         /// <summary>
@@ -48,13 +48,13 @@ namespace Over_current
         private static int Bit(CheckBox box) => box.Checked ? 1 : 0;
 
         // The stage switch: the check box for the current models, the combo index for the voltage model.
-        private int Flag(CheckBox bigger, ComboBox cmb) => typeOfRelay == Relay.Directional ? cmb.SelectedIndex : Bit(bigger);
+        private int Flag(CheckBox bigger, ComboBox cmb) => typeOfRelay == Relay.Voltage ? cmb.SelectedIndex : Bit(bigger);
 
         // Device times are in hundredths.
         private static int Hundredths(NumericUpDown time) => (int)Math.Round(time.Value * 100);
 
         // Rated secondary: 1/5 A for the current models, 100/110 V for the voltage model.
-        private int Secondary(ComboBox secondary) => typeOfRelay == Relay.Directional ? (secondary.SelectedIndex == 1 ? 110 : 100) : (secondary.SelectedIndex == 1 ? 5 : 1);
+        private int Secondary(ComboBox secondary) => typeOfRelay == Relay.Voltage ? (secondary.SelectedIndex == 1 ? 110 : 100) : (secondary.SelectedIndex == 1 ? 5 : 1);
 
         private void Update_I_BTN_Click(object sender, EventArgs e)
         {
