@@ -14,7 +14,7 @@ namespace Over_current
         /// </summary>
         private void RMSVVV_ValueChanged(object sender, EventArgs e)
         {
-            if (typeOfRelay == 0)
+            if (typeOfRelay == Relay.Over_current)
             {
                 if (RMSVVV.Value < 0.1M)
                 {
@@ -35,7 +35,7 @@ namespace Over_current
                     RMSVVV.Value = 25.0M;
                 }
             }
-            else if (typeOfRelay == 1)
+            else if (typeOfRelay == Relay.Sensitive_earth)
             {
                 if (RMSVVV.Value < 0.1M)
                 {
@@ -48,7 +48,7 @@ namespace Over_current
                     RMSVVV.Value = 25.0M;
                 }
             }
-            else if (typeOfRelay == 2)
+            else if (typeOfRelay == Relay.Voltage)
             {
                 if (RMSVVV.Value < 0.1M)
                 {
@@ -72,7 +72,7 @@ namespace Over_current
         /// </summary>
         private void RMSVVV_2_ValueChanged(object sender, EventArgs e)
         {
-            if (typeOfRelay == 0)
+            if (typeOfRelay == Relay.Over_current)
             {
                 if (RMSVVV_2.Value < 0.1M)
                 {
@@ -89,7 +89,7 @@ namespace Over_current
                     RMSVVV_2.Value = 25.0M;
                 }
             }
-            else if (typeOfRelay == 1)
+            else if (typeOfRelay == Relay.Sensitive_earth)
             {
                 if (RMSVVV_2.Value < 0.1M)
                 {
@@ -102,7 +102,7 @@ namespace Over_current
                     RMSVVV_2.Value = 25.0M;
                 }
             }
-            else if (typeOfRelay == 2)
+            else if (typeOfRelay == Relay.Voltage)
             {
                 if (RMSVVV_2.Value < 0.1M)
                 {
@@ -125,7 +125,7 @@ namespace Over_current
         /// </summary>
         private void RMSV1_ValueChanged(object sender, EventArgs e)
         {
-            if (typeOfRelay == 0)
+            if (typeOfRelay == Relay.Over_current)
             {
                 if (RMSV1.Value < 0.1M)
                 {
@@ -138,7 +138,7 @@ namespace Over_current
                     RMSV1.Value = 25.0M;
                 }
             }
-            else if (typeOfRelay == 1)
+            else if (typeOfRelay == Relay.Sensitive_earth)
             {
                 if (RMSV1.Value < 0.1M)
                 {
@@ -151,7 +151,7 @@ namespace Over_current
                     RMSV1.Value = 25.0M;
                 }
             }
-            else if (typeOfRelay == 2)
+            else if (typeOfRelay == Relay.Voltage)
             {
                 if (RMSV1.Value < 0.1M)
                 {
@@ -177,7 +177,7 @@ namespace Over_current
         /// </summary>
         private void RMSV1_2_ValueChanged(object sender, EventArgs e)
         {
-            if (typeOfRelay == 0)
+            if (typeOfRelay == Relay.Over_current)
             {
                 if (RMSV1_2.Value < 0.1M)
                 {
@@ -190,7 +190,7 @@ namespace Over_current
                     RMSV1_2.Value = 25.0M;
                 }
             }
-            else if (typeOfRelay == 1)
+            else if (typeOfRelay == Relay.Sensitive_earth)
             {
                 if (RMSV1_2.Value < 0.1M)
                 {
@@ -205,7 +205,7 @@ namespace Over_current
                     RMSV1_2.Value = 25.0M;
                 }
             }
-            else if (typeOfRelay == 2)
+            else if (typeOfRelay == Relay.Voltage)
             {
                 if (RMSV1_2.Value < 0.1M)
                 {

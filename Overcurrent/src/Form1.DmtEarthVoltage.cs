@@ -478,7 +478,7 @@ namespace Over_current
         {
             // Any other typeOfRelay value matches no branch, so the entry is left as typed without
             // a range check.
-            if (typeOfRelay == 0)
+            if (typeOfRelay == Relay.Over_current)
             {
                 // The lower limit is 0.01 rather than 0.0, so a multiplier of zero is reported and
                 // raised to 0.01.
@@ -497,7 +497,7 @@ namespace Over_current
                 }
             }
 
-            else if (typeOfRelay == 1)
+            else if (typeOfRelay == Relay.Sensitive_earth)
             {
                 // Type 1 uses the same 0.01 to 1.5 limits as type 0.
                 if (TMSI.Value < 0.01M)
@@ -513,7 +513,7 @@ namespace Over_current
 
             }
 
-            else if (typeOfRelay == 2)
+            else if (typeOfRelay == Relay.Voltage)
             {
                 // Type 2 shares the 0.01 lower limit with the other types.
                 if (TMSI.Value < 0.01M)

@@ -35,22 +35,22 @@ namespace Over_current
             // Sets the extension filter and the default name for the selected model. Extensions
             // differ per model because the stored layout differs per model. If typeOfRelay is
             // outside 0..3, the filter and name from the previous use of the dialog stay in place.
-            if (typeOfRelay == 0)
+            if (typeOfRelay == Relay.Over_current)
             {
                 openFileDialog1.Filter = "Galdatix10 Files (*.CyriVik10)|*.CyriVik10| All Files (*.*)|*.*";
                 openFileDialog1.FileName = "Over current.CyriVik10";
             }
-            if (typeOfRelay == 1)
+            if (typeOfRelay == Relay.Sensitive_earth)
             {
                 openFileDialog1.Filter = "GaldaTix10SEF Files (*.CyriVik20)|*.CyriVik20| All Files (*.*)|*.*";
                 openFileDialog1.FileName = "Sensetive.CyriVik20";
             }
-            if (typeOfRelay == 2)
+            if (typeOfRelay == Relay.Voltage)
             {
                 openFileDialog1.Filter = "Galdatix30 Files (*.CyriVik30)|*.CyriVik30| All Files (*.*)|*.*";
                 openFileDialog1.FileName = "Over_under Voltage.CyriVik30";
             }
-            if (typeOfRelay == 3)
+            if (typeOfRelay == Relay.Earth_fault)
             {
                 openFileDialog1.Filter = "Galdatix102 Files (*.CyriVik102)|*.CyriVik102| All Files (*.*)|*.*";
                 openFileDialog1.FileName = "Earth_fault_relay.CyriVik102";
@@ -167,7 +167,7 @@ namespace Over_current
                     // Models 0, 1 and 3 store seven booleans for group 1. Model 2 stores three
                     // combo indices followed by four booleans. A file saved under one model and
                     // loaded under another goes out of step from this point on.
-                    if (typeOfRelay == 0 || typeOfRelay == 1 || typeOfRelay == 3)
+                    if (typeOfRelay == Relay.Over_current || typeOfRelay == Relay.Sensitive_earth || typeOfRelay == Relay.Earth_fault)
                     {
                         I_bigger.Checked = (bool)formatter.Deserialize(openStream);
                         II_bigger.Checked = (bool)formatter.Deserialize(openStream);
@@ -177,7 +177,7 @@ namespace Over_current
                         IIIE_bigger.Checked = (bool)formatter.Deserialize(openStream);
                         I2_bigger_1.Checked = (bool)formatter.Deserialize(openStream);
                     }
-                    else if (typeOfRelay == 2)  
+                    else if (typeOfRelay == Relay.Voltage)  
                     {
                         VI_CMB.SelectedIndex = (int)formatter.Deserialize(openStream);
                         VII_CMB.SelectedIndex = (int)formatter.Deserialize(openStream);
@@ -271,7 +271,7 @@ namespace Over_current
 
                     // Same model-dependent layout as the group 1 block at line 137. It must change
                     // together with that block and with the saving code.
-                    if (typeOfRelay == 0 || typeOfRelay == 1 || typeOfRelay == 3)
+                    if (typeOfRelay == Relay.Over_current || typeOfRelay == Relay.Sensitive_earth || typeOfRelay == Relay.Earth_fault)
                     {
                         I_bigger_2.Checked = (bool)formatter.Deserialize(openStream);
                         II_bigger_2.Checked = (bool)formatter.Deserialize(openStream);
@@ -281,7 +281,7 @@ namespace Over_current
                         IIIE_bigger_2.Checked = (bool)formatter.Deserialize(openStream);
                         I2_bigger_2.Checked = (bool)formatter.Deserialize(openStream);
                     }
-                    else if(typeOfRelay == 2)
+                    else if(typeOfRelay == Relay.Voltage)
                     {
                         VI_CMB_2.SelectedIndex = (int)formatter.Deserialize(openStream);
                         VII_CMB_2.SelectedIndex = (int)formatter.Deserialize(openStream);
@@ -310,9 +310,9 @@ namespace Over_current
                     // If typeOfRelay is outside 0..3, neither branch reads here. The next read
                     // then takes this entry as RMSV_2 and fails on the cast or lands on the wrong
                     // field.
-                    if (typeOfRelay == 0 || typeOfRelay == 1 || typeOfRelay == 3)
+                    if (typeOfRelay == Relay.Over_current || typeOfRelay == Relay.Sensitive_earth || typeOfRelay == Relay.Earth_fault)
                         V_bigger.Checked = (bool)formatter.Deserialize(openStream);
-                    else if (typeOfRelay == 2)
+                    else if (typeOfRelay == Relay.Voltage)
                         VU_CMB.SelectedIndex = (int)formatter.Deserialize(openStream);  
                     RMSV_2.Value = (decimal)formatter.Deserialize(openStream);
                     FunctionV_2.SelectedIndex = (int)formatter.Deserialize(openStream);
@@ -326,9 +326,9 @@ namespace Over_current
                     TMSRV_2.Value = (decimal)formatter.Deserialize(openStream);
                     FunctionRV_2.SelectedIndex = (int)formatter.Deserialize(openStream);
 
-                    if (typeOfRelay == 0 || typeOfRelay == 1 || typeOfRelay == 3)
+                    if (typeOfRelay == Relay.Over_current || typeOfRelay == Relay.Sensitive_earth || typeOfRelay == Relay.Earth_fault)
                         V_bigger_2.Checked = (bool)formatter.Deserialize(openStream);
-                    else if (typeOfRelay == 2)
+                    else if (typeOfRelay == Relay.Voltage)
                         VU_CMB_2.SelectedIndex = (int)formatter.Deserialize(openStream);  
                     RMSVV.Value = (decimal)formatter.Deserialize(openStream);
                     FunctionVV.SelectedIndex = (int)formatter.Deserialize(openStream);
@@ -342,9 +342,9 @@ namespace Over_current
                     TMSRVV.Value = (decimal)formatter.Deserialize(openStream);
                     FunctionRVV.SelectedIndex = (int)formatter.Deserialize(openStream);
 
-                    if (typeOfRelay == 0 || typeOfRelay == 1 || typeOfRelay == 3)
+                    if (typeOfRelay == Relay.Over_current || typeOfRelay == Relay.Sensitive_earth || typeOfRelay == Relay.Earth_fault)
                         VV_bigger.Checked = (bool)formatter.Deserialize(openStream);
-                    else if (typeOfRelay == 2)
+                    else if (typeOfRelay == Relay.Voltage)
                         VUU_CMB.SelectedIndex = (int)formatter.Deserialize(openStream);  
                     RMSVV_2.Value = (decimal)formatter.Deserialize(openStream);
                     FunctionVV_2.SelectedIndex = (int)formatter.Deserialize(openStream);
@@ -358,9 +358,9 @@ namespace Over_current
                     TMSRVV_2.Value = (decimal)formatter.Deserialize(openStream);
                     FunctionRVV_2.SelectedIndex = (int)formatter.Deserialize(openStream);
 
-                    if (typeOfRelay == 0 || typeOfRelay == 1 || typeOfRelay == 3)
+                    if (typeOfRelay == Relay.Over_current || typeOfRelay == Relay.Sensitive_earth || typeOfRelay == Relay.Earth_fault)
                         VV_bigger_2.Checked = (bool)formatter.Deserialize(openStream);
-                    else if (typeOfRelay == 2)
+                    else if (typeOfRelay == Relay.Voltage)
                         VUU_CMB_2.SelectedIndex = (int)formatter.Deserialize(openStream);  
 
                     RMSVVV.Value = (decimal)formatter.Deserialize(openStream);
@@ -375,9 +375,9 @@ namespace Over_current
                     TMSRVVV.Value = (decimal)formatter.Deserialize(openStream);
                     FunctionRVVV.SelectedIndex = (int)formatter.Deserialize(openStream);
 
-                    if (typeOfRelay == 0 || typeOfRelay == 1 || typeOfRelay == 3)
+                    if (typeOfRelay == Relay.Over_current || typeOfRelay == Relay.Sensitive_earth || typeOfRelay == Relay.Earth_fault)
                         VVV_bigger.Checked = (bool)formatter.Deserialize(openStream);
-                    else if (typeOfRelay == 2)
+                    else if (typeOfRelay == Relay.Voltage)
                         VUUU_CMB.SelectedIndex = (int)formatter.Deserialize(openStream);  
 
                     RMSVVV_2.Value = (decimal)formatter.Deserialize(openStream);
@@ -392,9 +392,9 @@ namespace Over_current
                     TMSRVVV_2.Value = (decimal)formatter.Deserialize(openStream);
                     FunctionRVVV_2.SelectedIndex = (int)formatter.Deserialize(openStream);
 
-                    if (typeOfRelay == 0 || typeOfRelay == 1 || typeOfRelay == 3)
+                    if (typeOfRelay == Relay.Over_current || typeOfRelay == Relay.Sensitive_earth || typeOfRelay == Relay.Earth_fault)
                         VVV_bigger_2.Checked = (bool)formatter.Deserialize(openStream);
-                    else if (typeOfRelay == 2)
+                    else if (typeOfRelay == Relay.Voltage)
                         VUUU_CMB_2.SelectedIndex = (int)formatter.Deserialize(openStream);  
 
                     
@@ -508,7 +508,7 @@ namespace Over_current
         private void UpdateAll_BTN_Click(object sender, EventArgs e)
         {
             // Model 0 sends the seven current stages, then configuration, then auto-reclose.
-            if (typeOfRelay == 0)
+            if (typeOfRelay == Relay.Over_current)
             {
                 Update_I_BTN_Click(null, null); Update_II_BTN_Click(null, null); Update_III_BTN_Click(null, null);
                 Update_IE_BTN_Click(null, null); Update_IIE_BTN_Click(null, null); Update_IIIE_BTN_Click(null, null);
@@ -518,14 +518,14 @@ namespace Over_current
             // Models 1 and 3 send the same set: only the three earth stages, configuration and
             // auto-reclose. Phase, negative-sequence and voltage sections are not sent even though
             // the form holds values for them.
-            if (typeOfRelay == 1)
+            if (typeOfRelay == Relay.Sensitive_earth)
             {
                 Update_IE_BTN_Click(null, null); Update_IIE_BTN_Click(null, null); Update_IIIE_BTN_Click(null, null);
                 Update_CFG_BTN_Click(null, null); Update_AR_BTN_Click(null, null);
             }
             // Model 2 is the only model that sends the voltage stages. It sends no auto-reclose
             // section.
-            if (typeOfRelay == 2)
+            if (typeOfRelay == Relay.Voltage)
             {
                 Update_I_BTN_Click(null, null); Update_II_BTN_Click(null, null); Update_III_BTN_Click(null, null);
                 Update_IE_BTN_Click(null, null); Update_IIE_BTN_Click(null, null); Update_IIIE_BTN_Click(null, null);
@@ -537,7 +537,7 @@ namespace Over_current
                 Update_CFG_BTN_Click(null, null);
             }
             // If typeOfRelay is outside 0..3, nothing is sent and no message is shown.
-            if (typeOfRelay == 3)
+            if (typeOfRelay == Relay.Earth_fault)
             {
                 Update_IE_BTN_Click(null, null); Update_IIE_BTN_Click(null, null); Update_IIIE_BTN_Click(null, null);
                 Update_CFG_BTN_Click(null, null); Update_AR_BTN_Click(null, null);

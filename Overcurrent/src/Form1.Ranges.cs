@@ -244,7 +244,7 @@ namespace Over_current
             latch_output_V1_2.Enabled = false;
             //************************************
 
-            if (relaytype == 0)//for ieee
+            if (relaytype == Relay.Over_current)//for ieee
             {
                 //******************change the name of low range***
 
@@ -664,7 +664,7 @@ namespace Over_current
             }
 
             //****************************************
-            if (relaytype == 1)//for iec
+            if (relaytype == Relay.Sensitive_earth)//for iec
             {
                 //------resolution manage---for iec
 
@@ -1131,7 +1131,7 @@ namespace Over_current
             }
 
             //************************************
-            if (relaytype == 2)//voltage
+            if (relaytype == Relay.Voltage)//voltage
             {
                 //***--------------low range changes name-------
                 tabControl1.TabPages[2].Text = "V>";
@@ -1388,7 +1388,7 @@ namespace Over_current
 
 
             //************amcp setting 
-            if (relaytype == 3)
+            if (relaytype == Relay.Earth_fault)
             {
 
                 // As in the IEC branch, the earth settings show three decimal places so that the

@@ -12,7 +12,7 @@ namespace Over_current
         {            
             // Models 0 and 1 share the band 0.1 to 25.0 for this stage, while model 2 allows 0.5
             // to 265.0.
-            if (this.typeOfRelay == 0)
+            if (this.typeOfRelay == Relay.Over_current)
             {
                 if (this.RMSI.Value < (decimal)0.1)
                 {
@@ -38,7 +38,7 @@ namespace Over_current
                     this.RMSI.Value = (decimal)25.0;
                 }
             }
-            else if (this.typeOfRelay == 1)
+            else if (this.typeOfRelay == Relay.Sensitive_earth)
             {
                 if (this.RMSI.Value < (decimal)0.1)
                 {
@@ -53,7 +53,7 @@ namespace Over_current
                     this.RMSI.Value = (decimal)25.0;
                 }
             }
-            else if (this.typeOfRelay == 2)
+            else if (this.typeOfRelay == Relay.Voltage)
             {
                 // Model 2 has a wider band with a higher floor. For example, 0.3 is accepted for
                 // models 0 and 1 but is raised to 0.5 here.
@@ -78,7 +78,7 @@ namespace Over_current
         /// </summary>
         private void RMSI_2_ValueChanged(object sender, System.EventArgs e)
         {            
-            if (this.typeOfRelay == 0)
+            if (this.typeOfRelay == Relay.Over_current)
             {
                 // Models 0 and 1 allow 0.1 to 25.0; model 2 allows 0.5 to 265.0.
                 if (this.RMSI_2.Value < (decimal)0.1)
@@ -96,7 +96,7 @@ namespace Over_current
                     this.RMSI_2.Value = (decimal)25.0;
                 }
             }
-            else if (this.typeOfRelay == 1)
+            else if (this.typeOfRelay == Relay.Sensitive_earth)
             {
                 if (this.RMSI_2.Value < (decimal)0.1)
                 {
@@ -111,7 +111,7 @@ namespace Over_current
                     this.RMSI_2.Value = (decimal)25.0;
                 }
             }
-            else if (this.typeOfRelay == 2)
+            else if (this.typeOfRelay == Relay.Voltage)
             {
                 if (this.RMSI_2.Value < (decimal)0.5)
                 {
@@ -134,7 +134,7 @@ namespace Over_current
         /// </summary>
         private void RMSII_ValueChanged(object sender, System.EventArgs e)
         {            
-            if (this.typeOfRelay == 0)
+            if (this.typeOfRelay == Relay.Over_current)
             {
                 // The text in the message and the limit in the comparison are written separately.
                 // Any change to a limit must be made in both, and in the assignment as well.
@@ -151,7 +151,7 @@ namespace Over_current
                     this.RMSII.Value = (decimal)25.0;
                 }
             }
-            else if (this.typeOfRelay == 1)
+            else if (this.typeOfRelay == Relay.Sensitive_earth)
             {
                 if (this.RMSII.Value < (decimal)0.1)
                 {
@@ -166,7 +166,7 @@ namespace Over_current
                     this.RMSII.Value = (decimal)25.0;
                 }
             }
-            else if (this.typeOfRelay == 2)
+            else if (this.typeOfRelay == Relay.Voltage)
             {
                 if (this.RMSII.Value < (decimal)0.5)
                 {
@@ -188,7 +188,7 @@ namespace Over_current
         /// </summary>
         private void RMSII_2_ValueChanged(object sender, System.EventArgs e)
         {            
-            if (this.typeOfRelay == 0)
+            if (this.typeOfRelay == Relay.Over_current)
             {
                 if (this.RMSII_2.Value < (decimal)0.1)
                 {
@@ -203,7 +203,7 @@ namespace Over_current
                     this.RMSII_2.Value = (decimal)25.0;
                 }
             }
-            else if (this.typeOfRelay == 1)
+            else if (this.typeOfRelay == Relay.Sensitive_earth)
             {
                 if (this.RMSII_2.Value < (decimal)0.1)
                 {
@@ -218,7 +218,7 @@ namespace Over_current
                     this.RMSII_2.Value = (decimal)25.0;
                 }
             }
-            else if (this.typeOfRelay == 2)
+            else if (this.typeOfRelay == Relay.Voltage)
             {
                 if (this.RMSII_2.Value < (decimal)0.5)
                 {
@@ -241,7 +241,7 @@ namespace Over_current
         /// </summary>
         private void RMSIII_ValueChanged(object sender, System.EventArgs e)
         {            
-            if (this.typeOfRelay == 0)
+            if (this.typeOfRelay == Relay.Over_current)
             {
                 // For model 0 the floor is 0.5, not 0.1. So 0.3, which would pass RMSI, is raised
                 // to 0.5 here.
@@ -260,7 +260,7 @@ namespace Over_current
                     this.RMSIII.Value = (decimal)40.0;
                 }
             }
-            else if (this.typeOfRelay == 1)
+            else if (this.typeOfRelay == Relay.Sensitive_earth)
             {
                 // Model 1 keeps the 0.1 to 25.0 band of the lower stages, even in the third stage.
                 if (this.RMSIII.Value < (decimal)0.1)
@@ -276,7 +276,7 @@ namespace Over_current
                     this.RMSIII.Value = (decimal)25.0;
                 }
             }
-            else if (this.typeOfRelay == 2)
+            else if (this.typeOfRelay == Relay.Voltage)
             {
                 if (this.RMSIII.Value < (decimal)0.5)
                 {
@@ -299,7 +299,7 @@ namespace Over_current
         /// </summary>
         private void RMSIII_2_ValueChanged(object sender, System.EventArgs e)
         {            
-            if (this.typeOfRelay == 0)
+            if (this.typeOfRelay == Relay.Over_current)
             {
                 // A warning appears for each edit that leaves the band. For example, typing 50
                 // under model 0 shows one warning and leaves 40.
@@ -316,7 +316,7 @@ namespace Over_current
                     this.RMSIII_2.Value = (decimal)40.0;
                 }
             }
-            else if (this.typeOfRelay == 1)
+            else if (this.typeOfRelay == Relay.Sensitive_earth)
             {
                 if (this.RMSIII_2.Value < (decimal)0.1)
                 {
@@ -331,7 +331,7 @@ namespace Over_current
                     this.RMSIII_2.Value = (decimal)25.0;
                 }
             }
-            else if (this.typeOfRelay == 2)
+            else if (this.typeOfRelay == Relay.Voltage)
             {
                 if (this.RMSIII_2.Value < (decimal)0.5)
                 {
@@ -354,7 +354,7 @@ namespace Over_current
         /// </summary>
         private void RMSIE_ValueChanged(object sender, System.EventArgs e)
         {            
-            if (this.typeOfRelay == 0)
+            if (this.typeOfRelay == Relay.Over_current)
             {
                 // The floor of 0.01 can only be reached if the control accepts at least two
                 // decimal places. With fewer places, values near the floor depend on how the
@@ -372,7 +372,7 @@ namespace Over_current
                     this.RMSIE.Value = (decimal)8.0;
                 }
             }
-            else if (this.typeOfRelay == 1)
+            else if (this.typeOfRelay == Relay.Sensitive_earth)
             {
                 // Model 1 allows the lowest threshold in the form, 0.002. That needs three decimal
                 // places, and the limit written back here must be one the control can hold, or
@@ -392,7 +392,7 @@ namespace Over_current
                     this.RMSIE.Value = (decimal)25.0;
                 }
             }
-            else if (this.typeOfRelay == 2)
+            else if (this.typeOfRelay == Relay.Voltage)
             {
                 // Model 2 uses the same band for earth fault as for phase, so 0.01 or 0.002 are
                 // raised to 0.5.
@@ -416,7 +416,7 @@ namespace Over_current
         /// </summary>
         private void RMSIE_2_ValueChanged(object sender, System.EventArgs e)
         {            
-            if (this.typeOfRelay == 0)
+            if (this.typeOfRelay == Relay.Over_current)
             {
                 // For model 0, values between 0.01 and 8.0 pass unchanged; for example, 9 is
                 // lowered to 8.0 with one warning.
@@ -433,7 +433,7 @@ namespace Over_current
                     this.RMSIE_2.Value = (decimal)8.0;
                 }
             }
-            else if (this.typeOfRelay == 1)
+            else if (this.typeOfRelay == Relay.Sensitive_earth)
             {
                 // Model 1 floor 0.002 is the same as RMSIE, so a set copied between the two stays
                 // within range.
@@ -450,7 +450,7 @@ namespace Over_current
                     this.RMSIE_2.Value = (decimal)25.0;
                 }
             }
-            else if (this.typeOfRelay == 2)
+            else if (this.typeOfRelay == Relay.Voltage)
             {
                 if (this.RMSIE_2.Value < (decimal)0.5)
                 {
@@ -474,7 +474,7 @@ namespace Over_current
         /// </summary>
         private void RMSIIE_ValueChanged(object sender, System.EventArgs e)
         {            
-            if (this.typeOfRelay == 0)
+            if (this.typeOfRelay == Relay.Over_current)
             {
                 // The lower check runs first, so a value below 0.01 is raised before the upper
                 // test. Both warnings can never appear for the same change.
@@ -491,7 +491,7 @@ namespace Over_current
                     this.RMSIIE.Value = (decimal)8.0;
                 }
             }
-            else if (this.typeOfRelay == 1)
+            else if (this.typeOfRelay == Relay.Sensitive_earth)
             {
                 // Model 1 uses 0.002 to 25.0 for this stage, the same as the first earth-fault
                 // stage.
@@ -508,7 +508,7 @@ namespace Over_current
                     this.RMSIIE.Value = (decimal)25.0;
                 }
             }
-            else if (this.typeOfRelay == 2)
+            else if (this.typeOfRelay == Relay.Voltage)
             {
                 // Model 2 keeps 0.5 to 265.0 here, as it does on every stage in this form.
                 if (this.RMSIIE.Value < (decimal)0.5)

@@ -14,7 +14,7 @@ namespace Over_current
         {
             // The range depends on typeOfRelay when the value changes. Changing the relay type
             // afterwards does not recheck an entry already made here.
-            if (typeOfRelay == 0)
+            if (typeOfRelay == Relay.Over_current)
             {
                 // The lower bound is tested first. A value clamped up to the minimum can never
                 // exceed the maximum, so the upper test that follows does nothing on that pass.
@@ -35,7 +35,7 @@ namespace Over_current
                     RMSIIE_2.Value = 8.0m;
                 }
             }
-            else if(typeOfRelay == 1)
+            else if(typeOfRelay == Relay.Sensitive_earth)
             {
                 // Type 1 accepts a much lower minimum (0.002) than type 0. This minimum is below
                 // the 0.01 step that type 0 uses, so the control must allow three decimal places
@@ -51,7 +51,7 @@ namespace Over_current
                     RMSIIE_2.Value = 25.0m;
                 }
             }
-            else if (typeOfRelay == 2)
+            else if (typeOfRelay == Relay.Voltage)
             {
                 // Type 2 uses a wider band that goes up to 265.0, and the same band is used for
                 // the other current entries under this type.
@@ -74,7 +74,7 @@ namespace Over_current
         /// </summary>
         private void RMSIIIE_ValueChanged(object sender, EventArgs e)
         {
-            if (typeOfRelay == 0)
+            if (typeOfRelay == Relay.Over_current)
             {
                 // Lower check before upper. After the value is clamped to 0.01, the upper check
                 // against 8.0 cannot fire.
@@ -91,7 +91,7 @@ namespace Over_current
                     RMSIIIE.Value = 8.0m;
                 }
             }
-            else if (typeOfRelay == 1)
+            else if (typeOfRelay == Relay.Sensitive_earth)
             {
                 if (RMSIIIE.Value < 0.002m)
                 {
@@ -104,7 +104,7 @@ namespace Over_current
                     RMSIIIE.Value = 25.0m;
                 }
             }
-            else if (typeOfRelay == 2)
+            else if (typeOfRelay == Relay.Voltage)
             {
                 if (RMSIIIE.Value < 0.5m)
                 {
@@ -125,7 +125,7 @@ namespace Over_current
         /// </summary>
         private void RMSIIIE_2_ValueChanged(object sender, EventArgs e)
         {
-            if (typeOfRelay == 0)
+            if (typeOfRelay == Relay.Over_current)
             {
                 if (RMSIIIE_2.Value < 0.01m)
                 {
@@ -138,7 +138,7 @@ namespace Over_current
                     RMSIIIE_2.Value = 8.0m;
                 }
             }
-            else if (typeOfRelay == 1)
+            else if (typeOfRelay == Relay.Sensitive_earth)
             {
                 if (RMSIIIE_2.Value < 0.002m)
                 {
@@ -151,7 +151,7 @@ namespace Over_current
                     RMSIIIE_2.Value = 25.0m;
                 }
             }
-            else if (typeOfRelay == 2)
+            else if (typeOfRelay == Relay.Voltage)
             {
                 if (RMSIIIE_2.Value < 0.5m)
                 {
@@ -172,7 +172,7 @@ namespace Over_current
         /// </summary>
         private void RMSI2_ValueChanged(object sender, EventArgs e)
         {
-            if (typeOfRelay == 0)
+            if (typeOfRelay == Relay.Over_current)
             {
                 // The type 0 and type 1 branches are identical. Changing one limit without the
                 // other makes the two relay types diverge.
@@ -187,7 +187,7 @@ namespace Over_current
                     RMSI2.Value = 25.0m;
                 }
             }
-            else if (typeOfRelay == 1)
+            else if (typeOfRelay == Relay.Sensitive_earth)
             {
                 if (RMSI2.Value < 0.1m)
                 {
@@ -200,7 +200,7 @@ namespace Over_current
                     RMSI2.Value = 25.0m;
                 }
             }
-            else if (typeOfRelay == 2)
+            else if (typeOfRelay == Relay.Voltage)
             {
                 // Under type 2, a value between 0.1 and 0.5 that was valid for type 0 or type 1 is
                 // rejected here and raised to 0.5.
@@ -223,7 +223,7 @@ namespace Over_current
         /// </summary>
         private void RMSI2_2_ValueChanged(object sender, EventArgs e)
         {
-            if (typeOfRelay == 0)
+            if (typeOfRelay == Relay.Over_current)
             {
                 // Clamp to the minimum first. The later maximum check is then a no-op for that
                 // value.
@@ -238,7 +238,7 @@ namespace Over_current
                     RMSI2_2.Value = 25.0m;
                 }
             }
-            else if (typeOfRelay == 1)
+            else if (typeOfRelay == Relay.Sensitive_earth)
             {
                 if (RMSI2_2.Value < 0.1m)
                 {
@@ -251,7 +251,7 @@ namespace Over_current
                     RMSI2_2.Value = 25.0m;
                 }
             }
-            else if (typeOfRelay == 2)
+            else if (typeOfRelay == Relay.Voltage)
             {
                 if (RMSI2_2.Value < 0.5m)
                 {
@@ -272,7 +272,7 @@ namespace Over_current
         /// </summary>
         private void RMSV_ValueChanged(object sender, EventArgs e)
         {
-            if (typeOfRelay == 0)
+            if (typeOfRelay == Relay.Over_current)
             {
                 if (RMSV.Value < 0.1m)
                 {
@@ -285,7 +285,7 @@ namespace Over_current
                     RMSV.Value = 25.0m;
                 }
             }
-            else if (typeOfRelay == 1)
+            else if (typeOfRelay == Relay.Sensitive_earth)
             {
                 if (RMSV.Value < 0.1m)
                 {
@@ -298,7 +298,7 @@ namespace Over_current
                     RMSV.Value = 25.0m;
                 }
             }
-            else if (typeOfRelay == 2)
+            else if (typeOfRelay == Relay.Voltage)
             {
                 // The type 2 minimum stays at 0.1, unlike the current entries, where type 2 raises
                 // the minimum to 0.5.
@@ -325,7 +325,7 @@ namespace Over_current
         /// </summary>
         private void RMSV_2_ValueChanged(object sender, EventArgs e)
         {
-            if (typeOfRelay == 0)
+            if (typeOfRelay == Relay.Over_current)
             {
                 // Resetting to 0.1 re-enters the handler once with a valid value, so the user sees
                 // a single warning per rejected entry.
@@ -340,7 +340,7 @@ namespace Over_current
                     RMSV_2.Value = 25.0m;
                 }
             }
-            else if (typeOfRelay == 1)
+            else if (typeOfRelay == Relay.Sensitive_earth)
             {
                 if (RMSV_2.Value < 0.1m)
                 {
@@ -353,7 +353,7 @@ namespace Over_current
                     RMSV_2.Value = 25.0m;
                 }
             }
-            else if (typeOfRelay == 2)
+            else if (typeOfRelay == Relay.Voltage)
             {
                 if (RMSV_2.Value < 0.1m)
                 {
@@ -374,7 +374,7 @@ namespace Over_current
         /// </summary>
         private void RMSVV_ValueChanged(object sender, EventArgs e)
         {
-            if (typeOfRelay == 0)
+            if (typeOfRelay == Relay.Over_current)
             {
                 if (RMSVV.Value < 0.1m)
                 {
@@ -387,7 +387,7 @@ namespace Over_current
                     RMSVV.Value = 25.0m;
                 }
             }
-            else if (typeOfRelay == 1)
+            else if (typeOfRelay == Relay.Sensitive_earth)
             {
                 if (RMSVV.Value < 0.1m)
                 {
@@ -400,7 +400,7 @@ namespace Over_current
                     RMSVV.Value = 25.0m;
                 }
             }
-            else if (typeOfRelay == 2)
+            else if (typeOfRelay == Relay.Voltage)
             {
                 // Type 2 keeps the shared 0.1 minimum and raises only the maximum, to 130.0.
                 if (RMSVV.Value < 0.1m)
@@ -422,7 +422,7 @@ namespace Over_current
         /// </summary>
         private void RMSVV_2_ValueChanged(object sender, EventArgs e)
         {
-            if (typeOfRelay == 0)
+            if (typeOfRelay == Relay.Over_current)
             {
                 if (RMSVV_2.Value < 0.1m)
                 {
@@ -435,7 +435,7 @@ namespace Over_current
                     RMSVV_2.Value = 25.0m;
                 }
             }
-            else if (typeOfRelay == 1)
+            else if (typeOfRelay == Relay.Sensitive_earth)
             {
                 if (RMSVV_2.Value < 0.1m)
                 {
@@ -448,7 +448,7 @@ namespace Over_current
                     RMSVV_2.Value = 25.0m;
                 }
             }
-            else if (typeOfRelay == 2)
+            else if (typeOfRelay == Relay.Voltage)
             {
                 if (RMSVV_2.Value < 0.1m)
                 {

@@ -32,22 +32,22 @@ namespace Over_current
                 // The relay type only picks the extension and the suggested name. If typeOfRelay
                 // is outside 0 to 3, the dialog keeps whatever filter and name it had from its
                 // last use.
-                if (typeOfRelay == 0) 
+                if (typeOfRelay == Relay.Over_current) 
                 {
                     saveFileDialog1.Filter = "Galdatix10 Files (*.CyriVik10)|*.CyriVik10| All Files (*.*)|*.*";
                     saveFileDialog1.FileName = "Over current.CyriVik10";
                 }
-                if (typeOfRelay == 1)
+                if (typeOfRelay == Relay.Sensitive_earth)
                 {
                     saveFileDialog1.Filter = "GaldaTix10SEF Files (*.CyriVik20)|*.CyriVik20| All Files (*.*)|*.*";
                     saveFileDialog1.FileName = "Sensetive.CyriVik20";
                 }
-                if (typeOfRelay == 2)
+                if (typeOfRelay == Relay.Voltage)
                 {
                     saveFileDialog1.Filter = "Galdatix30 Files (*.CyriVik30)|*.CyriVik30| All Files (*.*)|*.*";
                     saveFileDialog1.FileName = "Over_under Voltage.CyriVik30";
                 }
-                if (typeOfRelay == 3)
+                if (typeOfRelay == Relay.Earth_fault)
                 {
                     saveFileDialog1.Filter = "Galdatix102 Files (*.CyriVik102)|*.CyriVik102| All Files (*.*)|*.*";
                     saveFileDialog1.FileName = "Earth_fault_relay.CyriVik102";
@@ -75,13 +75,13 @@ namespace Over_current
                         // The first object is a string naming the relay type, and everything after
                         // it is settings. If typeOfRelay is none of 0 to 3, no header string is
                         // written and the stream begins directly with the first threshold decimal.
-                        if (typeOfRelay == 0) bf.Serialize(stream, "CyriVik Over current relay Rev 1.0"); 
+                        if (typeOfRelay == Relay.Over_current) bf.Serialize(stream, "CyriVik Over current relay Rev 1.0"); 
                         else
-                            if (typeOfRelay == 1) bf.Serialize(stream, "CyriVik Sensetive earth relay Rev 1.0"); 
+                            if (typeOfRelay == Relay.Sensitive_earth) bf.Serialize(stream, "CyriVik Sensetive earth relay Rev 1.0"); 
                         else
-                                if (typeOfRelay == 2) bf.Serialize(stream, "CyriVik Voltage relay Rev 1.0"); 
+                                if (typeOfRelay == Relay.Voltage) bf.Serialize(stream, "CyriVik Voltage relay Rev 1.0"); 
                         else
-                                    if (typeOfRelay == 3) bf.Serialize(stream, "CyriVik Earth_fault relay Rev 1.0");
+                                    if (typeOfRelay == Relay.Earth_fault) bf.Serialize(stream, "CyriVik Earth_fault relay Rev 1.0");
                         // Group 1 is written in blocks of seven, always in the element order I,
                         // II, III, IE, IIE, IIIE, I2. This first block holds the pick-up
                         // thresholds as decimals.
@@ -184,7 +184,7 @@ namespace Over_current
                         // ints (combo indexes) followed by four bools. A reader must branch on the
                         // relay type in the same way, or the casts for the first three objects
                         // will fail.
-                        if (typeOfRelay == 0 || typeOfRelay == 1 || typeOfRelay == 3)
+                        if (typeOfRelay == Relay.Over_current || typeOfRelay == Relay.Sensitive_earth || typeOfRelay == Relay.Earth_fault)
                         {
                             bf.Serialize(stream, I_bigger.Checked);
                             bf.Serialize(stream, II_bigger.Checked);
@@ -194,7 +194,7 @@ namespace Over_current
                             bf.Serialize(stream, IIIE_bigger.Checked);
                             bf.Serialize(stream, I2_bigger_1.Checked);
                         }
-                        else if (typeOfRelay == 2)
+                        else if (typeOfRelay == Relay.Voltage)
                         {
                             bf.Serialize(stream, VI_CMB.SelectedIndex);
                             bf.Serialize(stream, VII_CMB.SelectedIndex);
@@ -299,7 +299,7 @@ namespace Over_current
                         bf.Serialize(stream, FunctionRI2_2.SelectedIndex);
                         // This is the same type-dependent slot as in group 1. Types 0, 1 and 3
                         // write a bool here, and type 2 writes an int.
-                        if (typeOfRelay == 0 || typeOfRelay == 1 || typeOfRelay == 3)
+                        if (typeOfRelay == Relay.Over_current || typeOfRelay == Relay.Sensitive_earth || typeOfRelay == Relay.Earth_fault)
                         {
                             bf.Serialize(stream, I_bigger_2.Checked);
                             bf.Serialize(stream, II_bigger_2.Checked);
@@ -309,7 +309,7 @@ namespace Over_current
                             bf.Serialize(stream, IIIE_bigger_2.Checked);
                             bf.Serialize(stream, I2_bigger_2.Checked);
                         }
-                        else if (typeOfRelay == 2)
+                        else if (typeOfRelay == Relay.Voltage)
                         {
                             bf.Serialize(stream, VI_CMB_2.SelectedIndex);
                             bf.Serialize(stream, VII_CMB_2.SelectedIndex);
@@ -339,9 +339,9 @@ namespace Over_current
                         // The twelfth object of the stage is a bool for types 0, 1 and 3 and an
                         // int combo index for type 2. Any other relay type writes nothing here,
                         // which shortens the stage to eleven objects.
-                        if (typeOfRelay == 0 || typeOfRelay == 1 || typeOfRelay == 3)
+                        if (typeOfRelay == Relay.Over_current || typeOfRelay == Relay.Sensitive_earth || typeOfRelay == Relay.Earth_fault)
                         bf.Serialize(stream, V_bigger.Checked);
-                        else if (typeOfRelay == 2)
+                        else if (typeOfRelay == Relay.Voltage)
                         bf.Serialize(stream, VU_CMB.SelectedIndex);
                         
 
@@ -356,9 +356,9 @@ namespace Over_current
                         bf.Serialize(stream, DMTRV_2.Value);
                         bf.Serialize(stream, TMSRV_2.Value);
                         bf.Serialize(stream, FunctionRV_2.SelectedIndex);
-                        if (typeOfRelay == 0 || typeOfRelay == 1 || typeOfRelay == 3)
+                        if (typeOfRelay == Relay.Over_current || typeOfRelay == Relay.Sensitive_earth || typeOfRelay == Relay.Earth_fault)
                             bf.Serialize(stream, V_bigger_2.Checked);
-                        else if (typeOfRelay == 2)
+                        else if (typeOfRelay == Relay.Voltage)
                             bf.Serialize(stream, VU_CMB_2.SelectedIndex);
                         // This second stage has the same twelve-object layout and the same
                         // type-dependent last object.
@@ -373,9 +373,9 @@ namespace Over_current
                         bf.Serialize(stream, DMTRVV.Value);
                         bf.Serialize(stream, TMSRVV.Value);
                         bf.Serialize(stream, FunctionRVV.SelectedIndex);
-                        if (typeOfRelay == 0 || typeOfRelay == 1 || typeOfRelay == 3)
+                        if (typeOfRelay == Relay.Over_current || typeOfRelay == Relay.Sensitive_earth || typeOfRelay == Relay.Earth_fault)
                             bf.Serialize(stream, VV_bigger.Checked);
-                        else if (typeOfRelay == 2)
+                        else if (typeOfRelay == Relay.Voltage)
                             bf.Serialize(stream, VUU_CMB.SelectedIndex);
 
                         bf.Serialize(stream, RMSVV_2.Value);
@@ -389,9 +389,9 @@ namespace Over_current
                         bf.Serialize(stream, DMTRVV_2.Value);
                         bf.Serialize(stream, TMSRVV_2.Value);
                         bf.Serialize(stream, FunctionRVV_2.SelectedIndex);
-                        if (typeOfRelay == 0 || typeOfRelay == 1 || typeOfRelay == 3)
+                        if (typeOfRelay == Relay.Over_current || typeOfRelay == Relay.Sensitive_earth || typeOfRelay == Relay.Earth_fault)
                             bf.Serialize(stream, VV_bigger_2.Checked);
-                        else if (typeOfRelay == 2)
+                        else if (typeOfRelay == Relay.Voltage)
                             bf.Serialize(stream, VUU_CMB_2.SelectedIndex);
                         // The third stage repeats the same layout.
                         bf.Serialize(stream, RMSVVV.Value);
@@ -405,9 +405,9 @@ namespace Over_current
                         bf.Serialize(stream, DMTRVVV.Value);
                         bf.Serialize(stream, TMSRVVV.Value);
                         bf.Serialize(stream, FunctionRVVV.SelectedIndex);
-                        if (typeOfRelay == 0 || typeOfRelay == 1 || typeOfRelay == 3)
+                        if (typeOfRelay == Relay.Over_current || typeOfRelay == Relay.Sensitive_earth || typeOfRelay == Relay.Earth_fault)
                             bf.Serialize(stream, VVV_bigger.Checked);
-                        else if (typeOfRelay == 2)
+                        else if (typeOfRelay == Relay.Voltage)
                            bf.Serialize(stream, VUUU_CMB.SelectedIndex);
 
                         bf.Serialize(stream, RMSVVV_2.Value);
@@ -421,9 +421,9 @@ namespace Over_current
                         bf.Serialize(stream, DMTRVVV_2.Value);
                         bf.Serialize(stream, TMSRVVV_2.Value);
                         bf.Serialize(stream, FunctionRVVV_2.SelectedIndex);
-                        if (typeOfRelay == 0 || typeOfRelay == 1 || typeOfRelay == 3)
+                        if (typeOfRelay == Relay.Over_current || typeOfRelay == Relay.Sensitive_earth || typeOfRelay == Relay.Earth_fault)
                             bf.Serialize(stream, VVV_bigger_2.Checked);
-                        else if (typeOfRelay == 2)
+                        else if (typeOfRelay == Relay.Voltage)
                             bf.Serialize(stream, VUUU_CMB_2.SelectedIndex);
                         // For this stage the last object is always the V1_bigger bool, whatever
                         // the relay type. So, unlike the stages above, it always has twelve

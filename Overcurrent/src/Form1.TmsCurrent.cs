@@ -16,7 +16,7 @@ namespace Over_current
             // The range follows typeOfRelay as it is when this value changes. Switching the relay
             // type does not rerun this check, so a value accepted under type 2, such as 5, is
             // checked again only when this field next changes.
-            if (typeOfRelay == 0)
+            if (typeOfRelay == Relay.Over_current)
             {
                 if (this.TMSI_2.Value < 0.01M)
                 {
@@ -42,7 +42,7 @@ namespace Over_current
                     this.TMSI_2.Value = 1.5M;
                 }
             }
-            else if (typeOfRelay == 1)
+            else if (typeOfRelay == Relay.Sensitive_earth)
             {
                 if (this.TMSI_2.Value < 0.01M)
                 {
@@ -55,7 +55,7 @@ namespace Over_current
                     this.TMSI_2.Value = 1.5M;
                 }
             }
-            else if (typeOfRelay == 2)
+            else if (typeOfRelay == Relay.Voltage)
             {
                 // Type 2 has a wider upper limit. A value such as 2.0 is rejected for types 0 and
                 // 1 but accepted here.
@@ -82,7 +82,7 @@ namespace Over_current
         /// </summary>
         private void TMSII_ValueChanged(object sender, EventArgs e)
         {
-            if (typeOfRelay == 0)
+            if (typeOfRelay == Relay.Over_current)
             {
                 if (this.TMSII.Value < 0.01M)
                 {
@@ -97,7 +97,7 @@ namespace Over_current
                     this.TMSII.Value = 1.5M;
                 }
             }
-            else if (typeOfRelay == 1)
+            else if (typeOfRelay == Relay.Sensitive_earth)
             {
                 if (this.TMSII.Value < 0.01M)
                 {
@@ -110,7 +110,7 @@ namespace Over_current
                     this.TMSII.Value = 1.5M;
                 }
             }
-            else if (typeOfRelay == 2)
+            else if (typeOfRelay == Relay.Voltage)
             {
                 // Type 2 uses the wider limit of 9.9.
                 if (this.TMSII.Value < 0.01M)
@@ -132,7 +132,7 @@ namespace Over_current
         /// </summary>
         private void TMSII_2_ValueChanged(object sender, EventArgs e)
         {
-            if (typeOfRelay == 0)
+            if (typeOfRelay == Relay.Over_current)
             {
                 if (this.TMSII_2.Value < 0.01M)
                 {
@@ -147,7 +147,7 @@ namespace Over_current
                     this.TMSII_2.Value = 1.5M;
                 }
             }
-            else if (typeOfRelay == 1)
+            else if (typeOfRelay == Relay.Sensitive_earth)
             {
                 if (this.TMSII_2.Value < 0.01M)
                 {
@@ -160,7 +160,7 @@ namespace Over_current
                     this.TMSII_2.Value = 1.5M;
                 }
             }
-            else if (typeOfRelay == 2)
+            else if (typeOfRelay == Relay.Voltage)
             {
                 // Type 2 uses the wider limit of 9.9.
                 if (this.TMSII_2.Value < 0.01M)
@@ -182,7 +182,7 @@ namespace Over_current
         /// </summary>
         private void TMSIII_ValueChanged(object sender, EventArgs e)
         {
-            if (typeOfRelay == 0)
+            if (typeOfRelay == Relay.Over_current)
             {
                 if (this.TMSIII.Value < 0.01M)
                 {
@@ -197,7 +197,7 @@ namespace Over_current
                     this.TMSIII.Value = 1.5M;
                 }
             }
-            else if (typeOfRelay == 1)
+            else if (typeOfRelay == Relay.Sensitive_earth)
             {
                 if (this.TMSIII.Value < 0.01M)
                 {
@@ -210,7 +210,7 @@ namespace Over_current
                     this.TMSIII.Value = 1.5M;
                 }
             }
-            else if (typeOfRelay == 2)
+            else if (typeOfRelay == Relay.Voltage)
             {
                 // Type 2 uses the wider limit of 9.9.
                 if (this.TMSIII.Value < 0.01M)
@@ -232,7 +232,7 @@ namespace Over_current
         /// </summary>
         private void TMSIII_2_ValueChanged(object sender, EventArgs e)
         {
-            if (typeOfRelay == 0)
+            if (typeOfRelay == Relay.Over_current)
             {
                 if (this.TMSIII_2.Value < 0.01M)
                 {
@@ -247,7 +247,7 @@ namespace Over_current
                     this.TMSIII_2.Value = 1.5M;
                 }
             }
-            else if (typeOfRelay == 1)
+            else if (typeOfRelay == Relay.Sensitive_earth)
             {
                 if (this.TMSIII_2.Value < 0.01M)
                 {
@@ -260,7 +260,7 @@ namespace Over_current
                     this.TMSIII_2.Value = 1.5M;
                 }
             }
-            else if (typeOfRelay == 2)
+            else if (typeOfRelay == Relay.Voltage)
             {
                 // Type 2 uses the wider limit of 9.9.
                 if (this.TMSIII_2.Value < 0.01M)
@@ -282,7 +282,7 @@ namespace Over_current
         /// </summary>
         private void TMSIE_ValueChanged(object sender, EventArgs e)
         {
-            if (typeOfRelay == 0)
+            if (typeOfRelay == Relay.Over_current)
             {
                 if (this.TMSIE.Value < 0.01M)
                 {
@@ -297,7 +297,7 @@ namespace Over_current
                     this.TMSIE.Value = 1.5M;
                 }
             }
-            else if (typeOfRelay == 1)
+            else if (typeOfRelay == Relay.Sensitive_earth)
             {
                 if (this.TMSIE.Value < 0.01M)
                 {
@@ -310,7 +310,7 @@ namespace Over_current
                     this.TMSIE.Value = 1.5M;
                 }
             }
-            else if (typeOfRelay == 2)
+            else if (typeOfRelay == Relay.Voltage)
             {
                 // Type 2 uses the wider limit of 9.9.
                 if (this.TMSIE.Value < 0.01M)
@@ -332,7 +332,7 @@ namespace Over_current
         /// </summary>
         private void TMSIE_2_ValueChanged(object sender, EventArgs e)
         {
-            if (typeOfRelay == 0)
+            if (typeOfRelay == Relay.Over_current)
             {
                 if (this.TMSIE_2.Value < 0.01M)
                 {
@@ -347,7 +347,7 @@ namespace Over_current
                     this.TMSIE_2.Value = 1.5M;
                 }
             }
-            else if (typeOfRelay == 1)
+            else if (typeOfRelay == Relay.Sensitive_earth)
             {
                 if (this.TMSIE_2.Value < 0.01M)
                 {
@@ -360,7 +360,7 @@ namespace Over_current
                     this.TMSIE_2.Value = 1.5M;
                 }
             }
-            else if (typeOfRelay == 2)
+            else if (typeOfRelay == Relay.Voltage)
             {
                 // Type 2 uses the wider limit of 9.9.
                 if (this.TMSIE_2.Value < 0.01M)
@@ -382,7 +382,7 @@ namespace Over_current
         /// </summary>
         private void TMSIIE_ValueChanged(object sender, EventArgs e)
         {
-            if (typeOfRelay == 0)
+            if (typeOfRelay == Relay.Over_current)
             {
                 if (this.TMSIIE.Value < 0.01M)
                 {
@@ -397,7 +397,7 @@ namespace Over_current
                     this.TMSIIE.Value = 1.5M;
                 }
             }
-            else if (typeOfRelay == 1)
+            else if (typeOfRelay == Relay.Sensitive_earth)
             {
                 if (this.TMSIIE.Value < 0.01M)
                 {
@@ -410,7 +410,7 @@ namespace Over_current
                     this.TMSIIE.Value = 1.5M;
                 }
             }
-            else if (typeOfRelay == 2)
+            else if (typeOfRelay == Relay.Voltage)
             {
                 // Type 2 uses the wider limit of 9.9.
                 if (this.TMSIIE.Value < 0.01M)
@@ -433,7 +433,7 @@ namespace Over_current
         /// </summary>
         private void TMSIIE_2_ValueChanged(object sender, EventArgs e)
         {
-            if (typeOfRelay == 0)
+            if (typeOfRelay == Relay.Over_current)
             {
                 if (this.TMSIIE_2.Value < 0.01M)
                 {
@@ -448,7 +448,7 @@ namespace Over_current
                     this.TMSIIE_2.Value = 1.5M;
                 }
             }
-            else if (typeOfRelay == 1)
+            else if (typeOfRelay == Relay.Sensitive_earth)
             {
                 if (this.TMSIIE_2.Value < 0.01M)
                 {
@@ -461,7 +461,7 @@ namespace Over_current
                     this.TMSIIE_2.Value = 1.5M;
                 }
             }
-            else if (typeOfRelay == 2)
+            else if (typeOfRelay == Relay.Voltage)
             {
                 // Type 2 uses the wider limit of 9.9.
                 if (this.TMSIIE_2.Value < 0.01M)

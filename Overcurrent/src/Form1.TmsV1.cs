@@ -14,7 +14,7 @@ namespace Over_current
         {
             // The limits are chosen by typeOfRelay as it is when the event fires. Changing the
             // relay type later does not recheck a value already entered.
-            if (typeOfRelay == 0)
+            if (typeOfRelay == Relay.Over_current)
             {
                 if(TMSVVV_2.Value < (decimal)0.01)
                 {
@@ -36,7 +36,7 @@ namespace Over_current
                     TMSVVV_2.Value = (decimal)1.5;
                 }
             }
-            else if (typeOfRelay == 1)
+            else if (typeOfRelay == Relay.Sensitive_earth)
             {
                 if(TMSVVV_2.Value < (decimal)0.01)
                 {
@@ -50,7 +50,7 @@ namespace Over_current
                     TMSVVV_2.Value = (decimal)1.5;
                 }                
             }
-            else if (typeOfRelay == 2)
+            else if (typeOfRelay == Relay.Voltage)
             {
                 if(TMSVVV_2.Value < (decimal)0.01)
                 {
@@ -75,7 +75,7 @@ namespace Over_current
         /// </summary>
         private void TMSV1_ValueChanged(object sender, EventArgs e)
         {
-            if (typeOfRelay == 0)
+            if (typeOfRelay == Relay.Over_current)
             {
                 if(TMSV1.Value < (decimal)0.01)
                 {
@@ -89,7 +89,7 @@ namespace Over_current
                     TMSV1.Value = (decimal)1.5;
                 }
             }
-            else if (typeOfRelay == 1)
+            else if (typeOfRelay == Relay.Sensitive_earth)
             {
                 if(TMSV1.Value < (decimal)0.01)
                 {
@@ -103,7 +103,7 @@ namespace Over_current
                     TMSV1.Value = (decimal)1.5;
                 }                
             }
-            else if (typeOfRelay == 2)
+            else if (typeOfRelay == Relay.Voltage)
             {
                 if(TMSV1.Value < (decimal)0.01)
                 {
@@ -126,7 +126,7 @@ namespace Over_current
         /// </summary>
         private void TMSV1_2_ValueChanged(object sender, EventArgs e)
         {
-            if (typeOfRelay == 0)
+            if (typeOfRelay == Relay.Over_current)
             {
                 if(TMSV1_2.Value < (decimal)0.01)
                 {
@@ -140,7 +140,7 @@ namespace Over_current
                     TMSV1_2.Value = (decimal)1.5;
                 }
             }
-            else if (typeOfRelay == 1)
+            else if (typeOfRelay == Relay.Sensitive_earth)
             {
                 if(TMSV1_2.Value < (decimal)0.01)
                 {
@@ -154,7 +154,7 @@ namespace Over_current
                     TMSV1_2.Value = (decimal)1.5;
                 }                
             }
-            else if (typeOfRelay == 2)
+            else if (typeOfRelay == Relay.Voltage)
             {
                 if(TMSV1_2.Value < (decimal)0.01)
                 {

@@ -11,7 +11,7 @@ namespace Over_current
             // Every handler in this class repeats one rule: relay types 0 and 1 allow 0.01 to 1.5
             // and type 2 allows 0.01 to 9.9. A change to a range has to be made in all seven
             // handlers and in both the check and the message text of each.
-            if (typeOfRelay == 0)
+            if (typeOfRelay == Relay.Over_current)
             {
                 // If typeOfRelay is any value other than 0, 1 or 2, none of the branches runs and
                 // the entered value is accepted without a check or a warning.
@@ -38,7 +38,7 @@ namespace Over_current
                     TMSIIIE.Value = 1.5M;
                 }
             }
-            else if (typeOfRelay == 1)
+            else if (typeOfRelay == Relay.Sensitive_earth)
             {
                 // Type 1 has the same limits as type 0. The two branches are kept apart, so a
                 // later change to one type's range does not affect the other.
@@ -53,7 +53,7 @@ namespace Over_current
                     TMSIIIE.Value = 1.5M;
                 }
             }
-            else if (typeOfRelay == 2)
+            else if (typeOfRelay == Relay.Voltage)
             {
                 // Type 2 allows a wider upper limit of 9.9, but its lower limit of 0.01 is the
                 // same as for the other types.
@@ -81,7 +81,7 @@ namespace Over_current
         /// </summary>
         private void TMSIIIE_2_ValueChanged(object sender, EventArgs e)
         {
-            if (typeOfRelay == 0)
+            if (typeOfRelay == Relay.Over_current)
             {
                 if (TMSIIIE_2.Value < 0.01M)
                 {
@@ -98,7 +98,7 @@ namespace Over_current
                     TMSIIIE_2.Value = 1.5M;
                 }
             }
-            else if (typeOfRelay == 1)
+            else if (typeOfRelay == Relay.Sensitive_earth)
             {
                 if (TMSIIIE_2.Value < 0.01M)
                 {
@@ -111,7 +111,7 @@ namespace Over_current
                     TMSIIIE_2.Value = 1.5M;
                 }
             }
-            else if (typeOfRelay == 2)
+            else if (typeOfRelay == Relay.Voltage)
             {
                 if (TMSIIIE_2.Value < 0.01M)
                 {
@@ -131,7 +131,7 @@ namespace Over_current
         //TMSI2
         private void TMSI2_ValueChanged(object sender, EventArgs e)
         {
-            if (typeOfRelay == 0)
+            if (typeOfRelay == Relay.Over_current)
             {
                 if (TMSI2.Value < 0.01M)
                 {
@@ -144,7 +144,7 @@ namespace Over_current
                     TMSI2.Value = 1.5M;
                 }
             }
-            else if (typeOfRelay == 1)
+            else if (typeOfRelay == Relay.Sensitive_earth)
             {
                 if (TMSI2.Value < 0.01M)
                 {
@@ -157,7 +157,7 @@ namespace Over_current
                     TMSI2.Value = 1.5M;
                 }
             }
-            else if (typeOfRelay == 2)
+            else if (typeOfRelay == Relay.Voltage)
             {
                 if (TMSI2.Value < 0.01M)
                 {
@@ -177,7 +177,7 @@ namespace Over_current
         /// </summary>
         private void TMSI2_2_ValueChanged(object sender, EventArgs e)
         {
-            if (typeOfRelay == 0)
+            if (typeOfRelay == Relay.Over_current)
             {
                 if (TMSI2_2.Value < 0.01M)
                 {
@@ -190,7 +190,7 @@ namespace Over_current
                     TMSI2_2.Value = 1.5M;
                 }
             }
-            else if (typeOfRelay == 1)
+            else if (typeOfRelay == Relay.Sensitive_earth)
             {
                 if (TMSI2_2.Value < 0.01M)
                 {
@@ -203,7 +203,7 @@ namespace Over_current
                     TMSI2_2.Value = 1.5M;
                 }
             }
-            else if (typeOfRelay == 2)
+            else if (typeOfRelay == Relay.Voltage)
             {
                 if (TMSI2_2.Value < 0.01M)
                 {
@@ -221,7 +221,7 @@ namespace Over_current
         //TMSV
         private void TMSV_ValueChanged(object sender, EventArgs e)
         {
-            if (typeOfRelay == 0)
+            if (typeOfRelay == Relay.Over_current)
             {
                 if (TMSV.Value < 0.01M)
                 {
@@ -234,7 +234,7 @@ namespace Over_current
                     TMSV.Value = 1.5M;
                 }
             }
-            else if (typeOfRelay == 1)
+            else if (typeOfRelay == Relay.Sensitive_earth)
             {
                 if (TMSV.Value < 0.01M)
                 {
@@ -247,7 +247,7 @@ namespace Over_current
                     TMSV.Value = 1.5M;
                 }
             }
-            else if (typeOfRelay == 2)
+            else if (typeOfRelay == Relay.Voltage)
             {
                 if (TMSV.Value < 0.01M)
                 {
@@ -267,7 +267,7 @@ namespace Over_current
         /// </summary>
         private void TMSV_2_ValueChanged(object sender, EventArgs e)
         {
-            if (typeOfRelay == 0)
+            if (typeOfRelay == Relay.Over_current)
             {
                 if (TMSV_2.Value < 0.01M)
                 {
@@ -280,7 +280,7 @@ namespace Over_current
                     TMSV_2.Value = 1.5M;
                 }
             }
-            else if (typeOfRelay == 1)
+            else if (typeOfRelay == Relay.Sensitive_earth)
             {
                 if (TMSV_2.Value < 0.01M)
                 {
@@ -293,7 +293,7 @@ namespace Over_current
                     TMSV_2.Value = 1.5M;
                 }
             }
-            else if (typeOfRelay == 2)
+            else if (typeOfRelay == Relay.Voltage)
             {
                 if (TMSV_2.Value < 0.01M)
                 {
@@ -311,7 +311,7 @@ namespace Over_current
         //TMSVV
         private void TMSVV_ValueChanged(object sender, EventArgs e)
         {
-            if (typeOfRelay == 0)
+            if (typeOfRelay == Relay.Over_current)
             {
                 if (TMSVV.Value < 0.01M)
                 {
@@ -324,7 +324,7 @@ namespace Over_current
                     TMSVV.Value = 1.5M;
                 }
             }
-            else if (typeOfRelay == 1)
+            else if (typeOfRelay == Relay.Sensitive_earth)
             {
                 if (TMSVV.Value < 0.01M)
                 {
@@ -337,7 +337,7 @@ namespace Over_current
                     TMSVV.Value = 1.5M;
                 }
             }
-            else if (typeOfRelay == 2)
+            else if (typeOfRelay == Relay.Voltage)
             {
                 if (TMSVV.Value < 0.01M)
                 {
@@ -356,7 +356,7 @@ namespace Over_current
         /// </summary>
         private void TMSVV_2_ValueChanged(object sender, EventArgs e)
         {
-            if (typeOfRelay == 0)
+            if (typeOfRelay == Relay.Over_current)
             {
                 if (TMSVV_2.Value < 0.01M)
                 {
@@ -369,7 +369,7 @@ namespace Over_current
                     TMSVV_2.Value = 1.5M;
                 }
             }
-            else if (typeOfRelay == 1)
+            else if (typeOfRelay == Relay.Sensitive_earth)
             {
                 if (TMSVV_2.Value < 0.01M)
                 {
@@ -382,7 +382,7 @@ namespace Over_current
                     TMSVV_2.Value = 1.5M;
                 }
             }
-            else if (typeOfRelay == 2)
+            else if (typeOfRelay == Relay.Voltage)
             {
                 if (TMSVV_2.Value < 0.01M)
                 {
@@ -399,7 +399,7 @@ namespace Over_current
         //TMSVVV
         private void TMSVVV_ValueChanged(object sender, EventArgs e)
         {
-            if (typeOfRelay == 0)
+            if (typeOfRelay == Relay.Over_current)
             {
                 if (TMSVVV.Value < 0.01M)
                 {
@@ -414,7 +414,7 @@ namespace Over_current
                     TMSVVV.Value = 1.5M;
                 }
             }
-            else if (typeOfRelay == 1)
+            else if (typeOfRelay == Relay.Sensitive_earth)
             {
                 if (TMSVVV.Value < 0.01M)
                 {
@@ -427,7 +427,7 @@ namespace Over_current
                     TMSVVV.Value = 1.5M;
                 }
             }
-            else if (typeOfRelay == 2)
+            else if (typeOfRelay == Relay.Voltage)
             {
                 if (TMSVVV.Value < 0.01M)
                 {

@@ -216,8 +216,8 @@ namespace Over_current
                     if (result.Contains("CyriVik Over current relay"))
                     {
                         serialPort.DiscardInBuffer();
-                        Relay_type_setranges(0);
-                        typeOfRelay = 0;
+                        Relay_type_setranges(Relay.Over_current);
+                        typeOfRelay = Relay.Over_current;
                         this.Text = "GaldaTix10 Rev 1.0";
                         // Polling depends on the tabControl1 selection here.
                         if (tabControl1.SelectedIndex == 0) {timer1.Enabled = true; }
@@ -228,8 +228,8 @@ namespace Over_current
                     else if (result.Contains("CyriVik Sensetive earth relay"))
                     {
                         serialPort.DiscardInBuffer();
-                        Relay_type_setranges(1);
-                        typeOfRelay = 1;
+                        Relay_type_setranges(Relay.Sensitive_earth);
+                        typeOfRelay = Relay.Sensitive_earth;
                         this.Text = "GaldaTix10SEF Rev 1.0";
                         if (tabControl1.SelectedIndex == 0) { timer1.Enabled = true; }
                         else timer1.Enabled = false;
@@ -238,8 +238,8 @@ namespace Over_current
                     else if (result.Contains("CyriVik Voltage relay"))
                     {
                         serialPort.DiscardInBuffer();
-                        Relay_type_setranges(2);
-                        typeOfRelay = 2;
+                        Relay_type_setranges(Relay.Voltage);
+                        typeOfRelay = Relay.Voltage;
                         this.Text = "GaldaTix30 Rev 1.0";
                         if (tabControl1.SelectedIndex == 0) { timer1.Enabled = true; }
                         else timer1.Enabled = false;
@@ -248,8 +248,8 @@ namespace Over_current
                     else if (result.Contains("CyriVik Earth fault relay"))
                     {
                         serialPort.DiscardInBuffer();
-                        Relay_type_setranges(3);
-                        typeOfRelay = 3;
+                        Relay_type_setranges(Relay.Earth_fault);
+                        typeOfRelay = Relay.Earth_fault;
                         this.Text = "GaldaTix102 Rev 1.0";
                         if (tabControl1.SelectedIndex == 0) { timer1.Enabled = true; }
                         else timer1.Enabled = false;
@@ -312,7 +312,7 @@ namespace Over_current
                 }
                 catch { }
                 // Current-measuring relays (types 0, 1 and 3) show the seven values as amps.
-                if (typeOfRelay == 0 || typeOfRelay == 1 || typeOfRelay == 3)
+                if (typeOfRelay == Relay.Over_current || typeOfRelay == Relay.Sensitive_earth || typeOfRelay == Relay.Earth_fault)
                 {
 
                     Rlabel.Text = string.Format("R={0:F4} A", R);
@@ -325,7 +325,7 @@ namespace Over_current
                 }
                 // The voltage relay reuses the same seven fields as phase, earth and sequence
                 // voltages.
-                if (typeOfRelay == 2)
+                if (typeOfRelay == Relay.Voltage)
                 {
                     Rlabel.Text = string.Format("A={0:F4} V", R);
                     Slabel.Text = string.Format("B={0:F4} V", S);
